@@ -1,0 +1,26 @@
+using System.ComponentModel;
+using Xamarin.Forms;
+using Xamarin.Forms.Platform.Android;
+using Native = DevExpress.Xamarin.Android.Charts;
+namespace DevExpress.XamarinForms.Charts.Android {
+	internal class PieSeriesStyleController : StyleBaseController {
+		public new PieSeriesStyle Element { get { return (PieSeriesStyle)base.Element; } }
+		public new Native.PieSeriesStyle NativeElement { get { return (Native.PieSeriesStyle)base.NativeElement; } }
+		public PieSeriesStyleController(global::Android.Content.Context context) : base(context) {}
+#if XAMARIN_FORMS_PACKAGE
+		protected override void ElementPropertyChanged(object sender, System.ComponentModel.PropertyChangedEventArgs e) {
+#else
+		protected override void ElementPropertyChanged(object sender, PropertyChangedEventArgs e) {
+#endif
+			base.ElementPropertyChanged(sender, e);
+			switch(e.PropertyName) {
+				case "ExplodedDistance": NativeElement.ExplodedDistance = Element.ExplodedDistance.ToNative(); break;
+				case "Stroke": NativeElement.Stroke = Element.Stroke.ToNative(); break;
+				case "StrokeThickness": NativeElement.StrokeThickness = Context.ToPixels(Element.StrokeThickness).ToNative(); break;
+			}
+		}
+		protected override Native.ChartElement CreateNativeElement() {
+			return new Native.PieSeriesStyle();
+		}
+	}
+}

@@ -1,0 +1,36 @@
+using DevExpress.Xamarin.Android.Charts;
+using System.ComponentModel;
+
+namespace DevExpress.XamarinForms.Charts.Android {
+    internal class TriangularMovingAverageIndicatorController : CalculatedSeriesController {
+        readonly LineIndicatorStyleController styleController;
+        new public TriangularMovingAverageIndicator Element => (TriangularMovingAverageIndicator)base.Element;
+        new public DevExpress.Xamarin.Android.Charts.TriangularMovingAverageIndicator NativeElement => (DevExpress.Xamarin.Android.Charts.TriangularMovingAverageIndicator)base.NativeElement;
+        public TriangularMovingAverageIndicatorController(INativeSeriesProvider nativeSeriesProvider, AxisControllerRepository axisControllerRepository, global::Android.Content.Context context)
+            : base(nativeSeriesProvider, axisControllerRepository, context) {
+            styleController = new LineIndicatorStyleController(context);
+        }
+        protected override void ElementPropertyChanged(object sender, System.ComponentModel.PropertyChangedEventArgs e) {
+            base.ElementPropertyChanged(sender, e);
+            switch (e.PropertyName) {
+                case nameof(TriangularMovingAverageIndicator.Style):
+                    NativeElement.Style = (DevExpress.Xamarin.Android.Charts.LineIndicatorStyle)styleController.UpdateElement(Element.Style);
+                    break;
+                case nameof(TriangularMovingAverageIndicator.ValueLevel):
+                    NativeElement.ValueLevel = Element.ValueLevel.ToNative();
+                    break;
+                case nameof(TriangularMovingAverageIndicator.PointsCount):
+                    NativeElement.PointsCount = Element.PointsCount;
+                    break;
+            }
+        }
+        protected override DevExpress.Xamarin.Android.Charts.ChartElement CreateNativeElement() {
+            return new DevExpress.Xamarin.Android.Charts.TriangularMovingAverageIndicator();
+        }
+        public override void Dispose() {
+            if (!styleController.IsDisposed)
+                styleController.Dispose();
+            base.Dispose();
+        }
+    }
+}

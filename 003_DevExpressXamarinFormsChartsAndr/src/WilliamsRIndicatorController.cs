@@ -1,0 +1,37 @@
+using Android.Content;
+using DevExpress.Xamarin.Android.Charts;
+using System.ComponentModel;
+using DevExpress.XamarinForms.Charts;
+
+namespace DevExpress.XamarinForms.Charts.Android {
+	class WilliamsRIndicatorController : CalculatedSeriesController {
+		private readonly LineIndicatorStyleController styleController;
+
+		public new WilliamsRIndicator Element { get { return (WilliamsRIndicator)base.Element; } }
+		public new DevExpress.Xamarin.Android.Charts.WilliamsRIndicator NativeElement { get { return (DevExpress.Xamarin.Android.Charts.WilliamsRIndicator)base.NativeElement; } }
+		public WilliamsRIndicatorController(INativeSeriesProvider nativeSeriesProvider, AxisControllerRepository axisControllerRepository, Context context)
+			: base(nativeSeriesProvider, axisControllerRepository, context) {
+			styleController = new LineIndicatorStyleController(context);
+		}
+
+		protected override void ElementPropertyChanged(object sender, PropertyChangedEventArgs e) {
+			base.ElementPropertyChanged(sender, e);
+			switch (e.PropertyName) {
+				case "Style":
+					NativeElement.Style = (DevExpress.Xamarin.Android.Charts.LineIndicatorStyle)styleController.UpdateElement(Element.Style);
+					break;
+				case "PointsCount":
+					NativeElement.PointsCount = Element.PointsCount;
+					break;
+			}
+		}
+		protected override DevExpress.Xamarin.Android.Charts.ChartElement CreateNativeElement() {
+			return new DevExpress.Xamarin.Android.Charts.WilliamsRIndicator();
+		}
+		public override void Dispose() {
+			if(!styleController.IsDisposed)
+				styleController.Dispose();
+			base.Dispose();
+		}
+	}
+}

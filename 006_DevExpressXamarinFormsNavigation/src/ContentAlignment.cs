@@ -1,0 +1,8 @@
+namespace DevExpress.XamarinForms.Navigation {
+    public enum ContentAlignment : byte {
+        Start,
+        End,
+        Center
+    }
+
+}

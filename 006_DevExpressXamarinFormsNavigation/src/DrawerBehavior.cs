@@ -1,0 +1,8 @@
+namespace DevExpress.XamarinForms.Navigation {
+    public enum DrawerBehavior : byte {
+        SlideOnTop,
+        Push,
+        Reveal,
+        Split
+    }
+}

@@ -1,0 +1,8 @@
+namespace DevExpress.XamarinForms.Navigation {
+    public enum HeaderElements : byte {
+        Default,
+        Text,
+        Icon,
+        TextAndIcon
+    }
+}

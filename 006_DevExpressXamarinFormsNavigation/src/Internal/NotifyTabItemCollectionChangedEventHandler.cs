@@ -1,0 +1,3 @@
+namespace DevExpress.XamarinForms.Navigation.Internal {
+    delegate void NotifyTabItemCollectionChangedEventHandler(object sender, NotifyTabItemCollectionChangedEventArgs e);
+}

@@ -1,0 +1,3 @@
+namespace DevExpress.XamarinForms.Navigation {
+    public delegate void ItemHeaderTappedEventHandler(object sender, ItemHeaderTappedEventArgs e);
+}

@@ -1,0 +1,8 @@
+namespace DevExpress.XamarinForms.Navigation {
+	enum NotifyTabItemCollectionChangedAction {
+		Add,
+		Remove,
+		Replace,
+		Reset
+	}
+}

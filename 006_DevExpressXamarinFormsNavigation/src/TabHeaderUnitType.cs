@@ -1,0 +1,6 @@
+namespace DevExpress.XamarinForms.Navigation {
+    public enum TabHeaderUnitType {
+        Absolute,
+        Auto
+    }
+}

@@ -1,0 +1,7 @@
+namespace DevExpress.XamarinForms.Navigation {
+    public enum TabItemLengthUnitType {
+        Absolute,
+        Star,
+        Auto
+    }
+}

@@ -1,0 +1,7 @@
+namespace DevExpress.XamarinForms.Scheduler.Android {
+    using global::Android.Content;
+
+    public class WeekViewRenderer : DayViewBaseRenderer<WeekView> {
+        public WeekViewRenderer(Context context) : base(context) { }
+    }
+}

@@ -1,0 +1,7 @@
+namespace DevExpress.XamarinForms.Scheduler.Android {
+    using global::Android.Content;
+
+    public class WorkWeekViewRenderer : DayViewBaseRenderer<WorkWeekView> {
+        public WorkWeekViewRenderer(Context context) : base(context) { }
+    }
+}

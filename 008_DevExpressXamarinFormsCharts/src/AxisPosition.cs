@@ -1,0 +1,9 @@
+namespace DevExpress.XamarinForms.Charts {
+	/// <summary>
+	/// Near is 0 and the default value.
+	/// </summary>
+	public enum AxisPosition {
+		Near,
+		Far
+	}
+}

@@ -1,0 +1,11 @@
+namespace DevExpress.XamarinForms.Charts {
+	/// <summary>
+	/// Center is 0 and the default value.
+	/// </summary>
+	public enum AxisTitleAlignment {
+		Center,
+		Far,
+		Near,
+		Outside
+	}
+}

@@ -1,0 +1,4 @@
+namespace DevExpress.XamarinForms.Charts {
+    public abstract class AxisX : AxisBase {
+    }
+}

@@ -1,0 +1,23 @@
+using Xamarin.Forms;
+using System.Linq.Expressions;
+
+namespace DevExpress.XamarinForms.Charts {
+    public class CandleStickSeries : FinancialSeries {
+
+        public static readonly BindableProperty StyleProperty = ChartsBindingUtils.ChartsInstance.CreateBindableProperty<CandleStickSeries, CandleStickSeriesStyle>(o => o.Style, null, BindingMode.TwoWay, null, null, null, null, null);
+
+
+        public CandleStickSeriesStyle Style {
+            get { return (CandleStickSeriesStyle)GetValue(StyleProperty); }
+            set { SetValue(StyleProperty, value); }
+        }
+
+        /// <summary>
+        /// Shallow copy: reference-typed fields, including Style's storage, are shared with the
+        /// original rather than duplicated.
+        /// </summary>
+        internal override Series Clone() {
+            return (Series)MemberwiseClone();
+        }
+    }
+}

@@ -1,0 +1,144 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+
+namespace DevExpress.XamarinForms.Charts
+{
+    /// <summary>
+    /// One entry per mapped source row. InitialIndex is the row's index in the source, and
+    /// IndexInSeries is its position within that series. The parameterless form (-1, null, -1)
+    /// means "not found".
+    /// </summary>
+    class SeriesMapper {
+        public int InitialIndex { get; set; }
+        public Series Series { get; set; }
+        public int IndexInSeries { get; set; }
+
+        public SeriesMapper(int initIndex, Series series, int indexInSeries) {
+            InitialIndex = initIndex;
+            Series = series;
+            IndexInSeries = indexInSeries;
+        }
+
+        public SeriesMapper()
+            : this(-1, null, -1){
+
+        }
+    }
+
+    /// <summary>
+    /// Entries are sorted by InitialIndex only on demand. currentSorting records whether the list
+    /// is known to be sorted, and methods that add entries clear it.
+    /// </summary>
+    class SeriesIndexMapper
+    {
+        List<SeriesMapper> indexComparator;
+        Dictionary<Series, int> seriesCount;
+        SortType currentSorting;
+
+        public SeriesIndexMapper() {
+            indexComparator = new List<SeriesMapper>();
+            seriesCount = new Dictionary<Series, int>();
+            currentSorting = SortType.None;
+        }
+
+        public void ClearMapper() {
+            indexComparator.Clear();
+            seriesCount.Clear();
+            currentSorting = SortType.None;
+        }
+
+        public void SortByInitialIndex() {
+            indexComparator.Sort((a, b) => { return a.InitialIndex > b.InitialIndex ? 1 : -1; });
+            currentSorting = SortType.ByInitialIndex;
+        }
+
+        /// <summary>
+        /// Gives the row the series' previous count as IndexInSeries, so the third row appended to
+        /// a series gets 2.
+        /// </summary>
+        public void Add(Series series, int initialIndex) {
+            int count;
+
+            if (seriesCount.TryGetValue(series, out count)) {
+                seriesCount[series] = ++count;
+            }
+            else {
+                seriesCount.Add(series, ++count);
+            }
+            indexComparator.Add(new SeriesMapper(initialIndex, series, count - 1));
+
+        }
+
+        /// <summary>
+        /// Walks the series' rows from the highest InitialIndex down and shifts each later row by
+        /// one, until it reaches the first row before the insertion point. The new row takes the
+        /// slot after that row, or 0 if there is none. Returns -1 for an index out of range.
+        /// </summary>
+        public int Insert(Series series, int initialIndex) {
+            if (initialIndex < 0 || initialIndex > indexComparator.Count)
+                return -1;
+            if (currentSorting != SortType.ByInitialIndex) {
+                SortByInitialIndex();
+            }
+
+            IOrderedEnumerable<SeriesMapper> items = indexComparator.Where(s => s.Series == series).OrderByDescending(s => s.InitialIndex);
+            int indexInSeries = 0;
+            foreach (SeriesMapper item in items) {
+                if (item.InitialIndex < initialIndex) {
+                    indexInSeries = item.IndexInSeries + 1;
+                    break;
+                }
+                item.IndexInSeries += 1;
+            }
+            indexComparator.Insert(initialIndex, new SeriesMapper(initialIndex, series, indexInSeries));
+            currentSorting = SortType.None;
+            return indexInSeries;
+        }
+
+        /// <summary>
+        /// Shifts the series' later rows down by one and returns the removed entry, or an empty
+        /// mapper when none matches.
+        /// </summary>
+        public SeriesMapper Remove (int initialIndex) {
+            if (currentSorting != SortType.ByInitialIndex) {
+                SortByInitialIndex();
+            }
+            Series series = indexComparator[initialIndex].Series;
+            IOrderedEnumerable<SeriesMapper> items = indexComparator.Where(s => s.Series == series).OrderByDescending(s => s.InitialIndex);
+            SeriesMapper result = new SeriesMapper();
+            foreach (SeriesMapper item in items) {
+                if (item.InitialIndex == initialIndex) {
+                    result = item;
+                    break;
+                }
+                item.IndexInSeries -= 1;
+            }
+            if (result.InitialIndex < 0 || result.InitialIndex > indexComparator.Count)
+                return new SeriesMapper();
+            indexComparator.RemoveAt(result.InitialIndex);
+            currentSorting = SortType.None;
+            return result;
+        }
+
+        public SeriesMapper GetSeriesMapperByIndex(int initialIndex) {
+            if (currentSorting != SortType.ByInitialIndex) {
+                SortByInitialIndex();
+            }
+            return indexComparator[initialIndex];
+        }
+
+        /// <summary>
+        /// Adds count to InitialIndex for entries from list position startWith onward. A negative
+        /// count is used for removals.
+        /// </summary>
+        public void UpdateInitialIndexes(int startWith, int count) {
+            if (currentSorting != SortType.ByInitialIndex) {
+                SortByInitialIndex();
+            }
+            for(int i = startWith; i < indexComparator.Count; i++) {
+                indexComparator[i].InitialIndex += count;
+            }
+        }
+    }
+}

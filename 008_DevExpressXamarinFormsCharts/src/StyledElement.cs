@@ -1,0 +1,7 @@
+using Xamarin.Forms;
+
+namespace DevExpress.XamarinForms.Charts {
+    public class StyledElement : ChartElement {
+
+    }
+}

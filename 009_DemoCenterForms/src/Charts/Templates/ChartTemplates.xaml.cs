@@ -1,0 +1,11 @@
+using DemoCenter.Forms.Charts.Views;
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+
+namespace DemoCenter.Forms.Charts.Templates {
+    public partial class ChartTemplates : ResourceDictionary {
+        public ChartTemplates() {
+            InitializeComponent();
+        }
+    }
+}

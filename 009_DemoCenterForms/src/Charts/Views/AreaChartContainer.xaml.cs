@@ -1,0 +1,12 @@
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+using DevExpress.XamarinForms.Charts;
+
+namespace DemoCenter.Forms.Charts.Views {
+    public partial class AreaChartContainer : ContentView {
+        public AreaChartContainer() {
+            Initializer.Init();
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,13 @@
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+using DevExpress.XamarinForms.Charts;
+
+namespace DemoCenter.Forms.Charts.Views {
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    public partial class BarChartContainer : ContentView {
+        public BarChartContainer() {
+            Initializer.Init();
+            InitializeComponent();
+        }
+    }
+}

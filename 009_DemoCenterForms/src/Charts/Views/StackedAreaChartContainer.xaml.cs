@@ -1,0 +1,13 @@
+using DevExpress.XamarinForms.Charts;
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+
+namespace DemoCenter.Forms.Charts.Views {
+    [XamlFilePath("DemoModules/Charts/Views/Templates/AreaCharts/StackedAreaChartContainer.xaml")]
+    public partial class StackedAreaChartContainer : ContentView {
+        public StackedAreaChartContainer() {
+            DevExpress.XamarinForms.Charts.Initializer.Init();
+            InitializeComponent();
+        }
+    }
+}

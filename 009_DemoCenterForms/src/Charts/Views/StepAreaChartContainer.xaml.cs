@@ -1,0 +1,13 @@
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+
+using DevExpress.XamarinForms.Charts;
+
+namespace DemoCenter.Forms.Charts.Views {
+    public partial class StepAreaChartContainer : ContentView {
+        public StepAreaChartContainer() {
+            Initializer.Init();
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,15 @@
+using DemoCenter.Forms.DemoModules.Drawer.Data;
+using DemoCenter.Forms.ViewModels;
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+
+namespace DemoCenter.Forms.DemoModules.CollectionView.Views {
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    public partial class CollectionViewLoadMoreView : ContentPage {
+        public CollectionViewLoadMoreView() {
+            DevExpress.XamarinForms.CollectionView.Initializer.Init();
+            InitializeComponent();
+            BindingContext = new LoadMoreViewModel(new MailMessagesRepository());
+        }
+    }
+}

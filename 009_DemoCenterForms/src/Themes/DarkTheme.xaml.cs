@@ -1,0 +1,9 @@
+using Xamarin.Forms;
+
+namespace DemoCenter.Forms.Themes {
+    public partial class DarkTheme : ResourceDictionary {
+        public DarkTheme() {
+            InitializeComponent();
+        }
+    }
+}
