@@ -2,7 +2,6 @@ using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
 namespace DemoCenter.Forms.Themes {
-	[XamlFilePathAttribute("Demo/Themes/LightTheme.xaml")]
 	public partial class LightTheme : ResourceDictionary {
 		public LightTheme() {
 			// Fills this dictionary with the colours and styles declared in the XAML.

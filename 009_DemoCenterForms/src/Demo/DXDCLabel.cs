@@ -1,0 +1,6 @@
+using Xamarin.Forms;
+
+namespace DemoCenter.Forms.Demo {
+    public class DXDCLabel : Label {
+    }
+}

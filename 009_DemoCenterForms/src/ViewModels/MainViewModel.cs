@@ -1,0 +1,88 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Input;
+using DemoCenter.Forms.Views;
+using DevExpress.XamarinForms.Core.Themes;
+using Xamarin.Forms;
+
+namespace DemoCenter.Forms.ViewModels {
+    public class DemoItem {
+        public DemoItem(string header, string module, string title, string icon, Func<Page> createPage) {
+            Header = header;
+            Module = module;
+            Title = title;
+            Icon = icon;
+            CreatePage = createPage;
+        }
+        public string Header { get; }
+        public string Module { get; }
+        public string Title { get; }
+        public string Icon { get; }
+        public Func<Page> CreatePage { get; }
+    }
+
+    public class DemoGroupHeader {
+        public DemoGroupHeader(string title) {
+            Title = title;
+        }
+        public string Title { get; }
+    }
+
+    public class DemoModuleGroup {
+        public DemoModuleGroup(string module, IList<DemoItem> demoItems) {
+            Module = module;
+            DemoItems = demoItems;
+        }
+        public string Title { get { return Module; } }
+        public string Module { get; }
+        public IList<DemoItem> DemoItems { get; }
+    }
+
+    public class MainViewModel : NotificationObject {
+        // The catalogue, in the order shown: header, module, demo title, icon (drawable), page. A demo joins with one line.
+        static readonly DemoItem[] Demos = {
+        };
+
+        readonly ErrorDialogPage page;
+        bool isNavigating;
+
+        public MainViewModel(ErrorDialogPage page) {
+            this.page = page;
+            List<object> items = new List<object>();
+            foreach(IGrouping<string, DemoItem> header in Demos.GroupBy(d => d.Header)) {
+                items.Add(new DemoGroupHeader(header.Key));
+                foreach(IGrouping<string, DemoItem> module in header.GroupBy(d => d.Module))
+                    items.Add(new DemoModuleGroup(module.Key, module.ToList()));
+            }
+            Items = items;
+            NavigationDemoCommand = new Command<DemoItem>(OpenDemo);
+            NavigationControlCommand = new Command<string>(module =>
+                page.Navigation.PushAsync(new ModulePage(items.OfType<DemoModuleGroup>().First(g => g.Module == module), this)));
+            ThemeCommand = new Command(() => ThemeManager.ThemeName = ThemeManager.ThemeName == "Light" ? "Dark" : "Light");
+        }
+
+        public string TitleText { get { return "Demo Center"; } }
+        public IList Items { get; }
+        public ICommand NavigationDemoCommand { get; }
+        public ICommand NavigationControlCommand { get; }
+        public ICommand ThemeCommand { get; }
+
+        async void OpenDemo(DemoItem demo) {
+            if(isNavigating)
+                return;
+            isNavigating = true;
+            try {
+                Page demoPage = demo.CreatePage();
+                if(demoPage.Title == null)
+                    demoPage.Title = demo.Title;
+                await page.Navigation.PushAsync(demoPage);
+            } catch(Exception e) {
+                page.ShowError(e);
+            } finally {
+                isNavigating = false;
+            }
+        }
+    }
+}

@@ -1,0 +1,5 @@
+namespace DemoCenter.Forms.ViewModels.Services {
+    public interface IOpenUriService {
+        void Open(string uri);
+    }
+}

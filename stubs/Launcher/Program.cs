@@ -1,0 +1,96 @@
+// Stand-in for the device: creates 010's MainLauncher activity and calls OnCreate, as Android does,
+// then prints the screen (the current page's title and its element tree).
+// `-- "<title>"` then taps the view that shows that title, as a finger would, and prints the page it opens.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using Android.App;
+using DevExpress.XamarinForms.CollectionView;
+using DevExpress.XamarinForms.Navigation;
+using Xamarin.Forms;
+
+static class Program {
+    static readonly Dictionary<DXCollectionView, List<Element>> realizedItems = new Dictionary<DXCollectionView, List<Element>>();
+
+    static int Main(string[] args) {
+        Type activityType = typeof(DemoCenter.Forms.Droid.Resource).Assembly.GetTypes()
+            .Single(t => t.GetCustomAttribute<ActivityAttribute>()?.MainLauncher == true);
+        object activity = Activator.CreateInstance(activityType);
+        activityType.GetMethod("OnCreate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).Invoke(activity, new object[] { null });
+        PrintScreen();
+        if(args.Length == 0)
+            return 0;
+        View target = FindTappable(CurrentPage(), args[0], null);
+        if(target == null) {
+            Console.Error.WriteLine("No demo titled \"" + args[0] + "\" on the screen.");
+            return 1;
+        }
+        target.GestureRecognizers.OfType<TapGestureRecognizer>().First().SendTapped(target);
+        Console.WriteLine();
+        PrintScreen();
+        return 0;
+    }
+
+    static Page CurrentPage() {
+        Page page = Application.Current.MainPage;
+        if(page is DrawerPage drawer)
+            page = drawer.MainContent;
+        return page is NavigationPage navigation ? navigation.CurrentPage : page;
+    }
+
+    static void PrintScreen() {
+        Page page = CurrentPage();
+        Console.WriteLine("Screen: " + page.Title);
+        View titleView = NavigationPage.GetTitleView(page);
+        if(titleView != null)
+            Print(titleView, 1);
+        Print(page, 1);
+    }
+
+    static void Print(Element element, int depth) {
+        if(element is VisualElement visual && !visual.IsVisible)
+            return;
+        string text = element is Label label && label.Text == null
+            ? label.FormattedText?.ToString()
+            : element.GetType().GetProperties().FirstOrDefault(p => p.Name == "Text" && p.PropertyType == typeof(string))?.GetValue(element) as string;
+        Console.WriteLine(new string(' ', 2 * depth) + element.GetType().Name
+            + (text != null ? " Text=\"" + text + "\"" : "")
+            + (element is Page page && page.Title != null ? " Title=\"" + page.Title + "\"" : ""));
+        foreach(Element child in Children(element))
+            Print(child, depth + 1);
+    }
+
+    // The logical children; a collection view's items are made from its template, as its native list does on a device.
+    static IEnumerable<Element> Children(Element element) {
+        if(!(element is DXCollectionView collectionView))
+            return ((IElementController)element).LogicalChildren;
+        if(!realizedItems.TryGetValue(collectionView, out List<Element> items)) {
+            items = new List<Element>();
+            foreach(object item in collectionView.ItemsSource as IEnumerable ?? new object[0]) {
+                DataTemplate template = collectionView.ItemTemplate is DataTemplateSelector selector
+                    ? selector.SelectTemplate(item, collectionView) : collectionView.ItemTemplate;
+                View view = (View)template.CreateContent();
+                view.BindingContext = item;
+                view.Parent = collectionView;
+                items.Add(view);
+            }
+            realizedItems[collectionView] = items;
+        }
+        return items;
+    }
+
+    static View FindTappable(Element element, string text, View tappable) {
+        if(element is View view && view.GestureRecognizers.OfType<TapGestureRecognizer>().Any())
+            tappable = view;
+        if(tappable != null && element is Label label && label.Text == text)
+            return tappable;
+        foreach(Element child in Children(element)) {
+            View found = FindTappable(child, text, tappable);
+            if(found != null)
+                return found;
+        }
+        return null;
+    }
+}

@@ -1,0 +1,84 @@
+using System;
+using System.Linq;
+using DemoCenter.Forms.Demo;
+using DemoCenter.Forms.Droid;
+using DemoCenter.Forms.ViewModels;
+using DemoCenter.Forms.Views;
+using DevExpress.XamarinForms.CollectionView;
+using DevExpress.XamarinForms.Navigation;
+using Xamarin.Forms;
+using Xunit;
+
+namespace DemoCenter.Tests {
+    public class StartTests {
+        class StartedActivity : MainActivity {
+            public StartedActivity() {
+                OnCreate(null);
+            }
+        }
+
+        static MainPage Start(out DrawerPage drawer, out MainViewModel viewModel) {
+            new StartedActivity();
+            drawer = (DrawerPage)Application.Current.MainPage;
+            MainPage page = (MainPage)((NavigationPage)drawer.MainContent).CurrentPage;
+            viewModel = (MainViewModel)page.BindingContext;
+            return page;
+        }
+
+        static void Tap(View view) {
+            view.GestureRecognizers.OfType<TapGestureRecognizer>().Single().SendTapped(view);
+        }
+
+        [Fact]
+        public void StartShowsTheCatalogueUnderTheDrawer() {
+            MainPage page = Start(out DrawerPage drawer, out MainViewModel viewModel);
+            Assert.IsType<AboutView>(drawer.DrawerContent);
+            Assert.IsType<DemoGroupHeader>(viewModel.Items[0]);
+            Assert.All(viewModel.Items.OfType<DemoModuleGroup>(), g => Assert.NotEmpty(g.DemoItems));
+            Assert.Same(viewModel.Items, ((DXCollectionView)page.PageContent).ItemsSource);
+
+            Tap((View)((Grid)NavigationPage.GetTitleView(page)).Children[0]);
+            Assert.True(drawer.IsDrawerOpened);
+        }
+
+        [Fact]
+        public void TappedDemoOpensItsPageAndAFailingOneShowsTheError() {
+            MainPage page = Start(out _, out MainViewModel viewModel);
+            DemoItem demo = viewModel.Items.OfType<DemoModuleGroup>().First().DemoItems[0];
+            page.DemoItem_TappedControlShortcut(new GroupItemView { BindingContext = demo }, EventArgs.Empty);
+            Page demoPage = page.Navigation.NavigationStack.Last();
+            Assert.Equal(demo.Title, demoPage.Title);
+            Assert.Equal(demo.CreatePage().GetType(), demoPage.GetType());
+
+            Exception failure = new InvalidOperationException();
+            viewModel.NavigationDemoCommand.Execute(new DemoItem("H", "M", "Broken", "info", () => throw failure));
+            ErrorView errorView = ((Grid)page.Content).Children.OfType<ErrorView>().Single();
+            Assert.True(errorView.IsVisible);
+            Assert.Same(failure, ((ErroViewModel)errorView.BindingContext).CurrentException);
+        }
+
+        [Fact]
+        public void MoreListsTheModuleDemosWithTheItemView() {
+            MainPage page = Start(out _, out MainViewModel viewModel);
+            DemoModuleGroup group = viewModel.Items.OfType<DemoModuleGroup>().First();
+            viewModel.NavigationControlCommand.Execute(group.Module);
+            ModulePage modulePage = (ModulePage)page.Navigation.NavigationStack.Last();
+            GroupItemView[] items = ((StackLayout)((ScrollView)modulePage.Content).Content).Children.Cast<GroupItemView>().ToArray();
+            Assert.Equal(group.DemoItems, items.Select(i => i.BindingContext));
+
+            Tap(items[0]);
+            Assert.Equal(group.DemoItems[0].Title, page.Navigation.NavigationStack.Last().Title);
+        }
+
+        [Fact]
+        public void ThemeCommandSwitchesToTheOtherThemeAndBack() {
+            MainPage page = Start(out _, out MainViewModel viewModel);
+            Color light = page.BackgroundColor;
+            viewModel.ThemeCommand.Execute(viewModel);
+            Assert.NotEqual(light, page.BackgroundColor);
+            Assert.Equal(Application.Current.Resources["BackgroundThemeColor"], page.BackgroundColor);
+            viewModel.ThemeCommand.Execute(viewModel);
+            Assert.Equal(light, page.BackgroundColor);
+        }
+    }
+}
