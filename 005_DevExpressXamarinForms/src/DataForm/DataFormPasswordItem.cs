@@ -27,9 +27,9 @@ namespace DevExpress.XamarinForms.DataForm {
         }
         internal override IPropertyMapper RegisterMapper(VisualElement editor) {
             var mapper = PropertyMapper.Create<DataFormPasswordItem, PasswordEdit>(this, (PasswordEdit)editor);
-            mapper.RegisterMapping(AutofillContentTypeProperty, (e, v) => e.AutofillContentType = v);
-            mapper.RegisterMapping(PlaceholderProperty, (e, v) => e.PlaceholderText = v);
-            mapper.RegisterMapping(KeyboardProperty, (e, v) => e.Keyboard = v);
+            mapper.RegisterMapping<PasswordAutofillContentType>(AutofillContentTypeProperty, (e, v) => e.AutofillContentType = v);
+            mapper.RegisterMapping<string>(PlaceholderProperty, (e, v) => e.PlaceholderText = v);
+            mapper.RegisterMapping<Keyboard>(KeyboardProperty, (e, v) => e.Keyboard = v);
             return mapper;
         }
     }

@@ -31,11 +31,11 @@ namespace DevExpress.XamarinForms.DataForm {
         }
         internal override IPropertyMapper RegisterMapper(VisualElement editor) {
             var mapper = PropertyMapper.Create<DataFormTextItem, TextEdit>(this, (TextEdit)editor);
-            mapper.RegisterMapping(AutofillContentTypeProperty, (e, v) => e.AutofillContentType = v);
-            mapper.RegisterMapping(PrefixProperty, (e, v) => e.Prefix = v);
-            mapper.RegisterMapping(SuffixProperty, (e, v) => e.Suffix = v);
-            mapper.RegisterMapping(PlaceholderProperty, (e, v) => e.PlaceholderText = v);
-            mapper.RegisterMapping(KeyboardProperty, (e, v) => e.Keyboard = v);
+            mapper.RegisterMapping<AutofillContentType>(AutofillContentTypeProperty, (e, v) => e.AutofillContentType = v);
+            mapper.RegisterMapping<string>(PrefixProperty, (e, v) => e.Prefix = v);
+            mapper.RegisterMapping<string>(SuffixProperty, (e, v) => e.Suffix = v);
+            mapper.RegisterMapping<string>(PlaceholderProperty, (e, v) => e.PlaceholderText = v);
+            mapper.RegisterMapping<Keyboard>(KeyboardProperty, (e, v) => e.Keyboard = v);
             return mapper;
         }
     }

@@ -33,7 +33,7 @@ namespace DevExpress.XamarinForms.DataForm {
         }
         internal override IPropertyMapper RegisterMapper(VisualElement editor) {
             var mapper = PropertyMapper.Create<DataFormTimeItem, TimeEdit>(this, (TimeEdit)editor);
-            mapper.RegisterMapping(PlaceholderProperty, (e, v) => e.PlaceholderText = v);
+            mapper.RegisterMapping<string>(PlaceholderProperty, (e, v) => e.PlaceholderText = v);
             return mapper;
         }
     }
