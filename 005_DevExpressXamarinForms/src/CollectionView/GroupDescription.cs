@@ -1,0 +1,21 @@
+using Xamarin.Forms;
+
+namespace DevExpress.XamarinForms.CollectionView {
+    /// <summary>
+    /// Groups the items of a DXCollectionView by the value of one property, and orders the groups.
+    /// </summary>
+    public class GroupDescription : BindableObject {
+        public static readonly BindableProperty FieldNameProperty = BindableProperty.Create(nameof(FieldName), typeof(string), typeof(GroupDescription));
+        public static readonly BindableProperty SortOrderProperty = BindableProperty.Create(nameof(SortOrder), typeof(DataSortOrder), typeof(GroupDescription), DataSortOrder.Ascending);
+
+        public string FieldName {
+            get { return (string)GetValue(FieldNameProperty); }
+            set { SetValue(FieldNameProperty, value); }
+        }
+
+        public DataSortOrder SortOrder {
+            get { return (DataSortOrder)GetValue(SortOrderProperty); }
+            set { SetValue(SortOrderProperty, value); }
+        }
+    }
+}

@@ -1,0 +1,9 @@
+namespace DevExpress.XamarinForms.CollectionView {
+    public static class Initializer {
+        /// <summary>
+        /// Empty body; a call still forces this assembly to load.
+        /// </summary>
+        public static void Init() {
+        }
+    }
+}
