@@ -1,0 +1,108 @@
+using System;
+using System.ComponentModel.DataAnnotations;
+using System.Globalization;
+using System.Linq;
+using DevExpress.XamarinForms.DataForm;
+using DevExpress.XamarinForms.Editors;
+using Xunit;
+
+namespace DemoCenter.Tests {
+    public class EditorsTests {
+        [Fact]
+        public void NumericEditKeepsItsValueInRangeWithStepAndLooping() {
+            var edit = new NumericEdit { MinValue = 0, MaxValue = 10, StepValue = 4, Value = 15 };
+            Assert.Equal(10m, edit.Value);
+            edit.Increment();
+            Assert.Equal(10m, edit.Value);
+            edit.Value = 3;
+            edit.Increment();
+            Assert.Equal(7m, edit.Value);
+            edit.Increment();
+            Assert.Equal(10m, edit.Value);
+            edit.AllowLooping = true;
+            edit.Increment();
+            Assert.Equal(0m, edit.Value);
+            edit.Decrement();
+            Assert.Equal(10m, edit.Value);
+            edit.MaxValue = 5;
+            Assert.Equal(5m, edit.Value);
+        }
+
+        [Fact]
+        public void ComboBoxEditFiltersItsItemsByTheTypedText() {
+            var edit = new ComboBoxEdit { ItemsSource = new[] { "Alabama", "Alaska", "Nevada" }, Text = "al" };
+            Assert.Equal(3, edit.FilteredItems.Count);
+            edit.IsFilterEnabled = true;
+            Assert.Equal(new object[] { "Alabama", "Alaska" }, edit.FilteredItems.Cast<object>());
+            edit.FilterMode = FilterMode.Contains;
+            edit.Text = "ADA";
+            Assert.Equal(new object[] { "Nevada" }, edit.FilteredItems.Cast<object>());
+            edit.SelectedItem = "Nevada";
+            Assert.Equal("Nevada", edit.DisplayText);
+        }
+
+        [Fact]
+        public void AutoCompleteEditAsksItsProviderForSuggestionsOfTypedText() {
+            string[] names = { "John", "Joan", "Mary" };
+            var provider = new AsyncItemsSourceProvider { CharacterCountThreshold = 2, RequestDelay = 0 };
+            provider.SuggestionsRequested += (s, e) => e.ItemsSource = names.Where(n => n.StartsWith(e.Text, StringComparison.OrdinalIgnoreCase)).ToList();
+            var edit = new AutoCompleteEdit { ItemsSourceProvider = provider };
+            var reasons = new System.Collections.Generic.List<AutoCompleteEditTextChangeReason>();
+            edit.TextChanged += (s, e) => reasons.Add(e.Reason);
+            edit.Text = "j";
+            Assert.Null(edit.ItemsSource);
+            edit.Text = "jo";
+            Assert.Equal(new[] { "John", "Joan" }, edit.ItemsSource.Cast<string>());
+            edit.ChooseSuggestion("Mary");
+            Assert.Equal("Mary", edit.Text);
+            Assert.Equal(new[] { "John", "Joan" }, edit.ItemsSource.Cast<string>());
+            Assert.Equal(AutoCompleteEditTextChangeReason.SuggestionChosen, reasons.Last());
+        }
+
+        class Account {
+            [Required]
+            public string Login { get; set; }
+            [StringLength(5)]
+            public string Code { get; set; }
+            [Range(1, 10)]
+            public int Count { get; set; } = 1;
+            public DateTime BirthDate { get; set; }
+            [DataFormComboBoxEditor]
+            public DayOfWeek Day { get; set; }
+        }
+
+        [Fact]
+        public void DataFormItemsAreMadeFromTheObjectAndTheirValidatorsRejectAndAccept() {
+            var account = new Account();
+            var form = new DataFormView { DataObject = account };
+            Assert.Equal(new[] { "Login", "Code", "Count", "BirthDate", "Day" }, form.Items.Select(i => i.FieldName));
+            Assert.IsType<DataFormDateItem>(form.Items[3]);
+            Assert.Equal(7, ((DataFormComboBoxItem)form.Items[4]).ItemsSource.Cast<object>().Count());
+            Assert.False(form.Validate());
+            account.Login = "admin";
+            Assert.True(form.Validate());
+            account.Code = "too long";
+            Assert.False(form.Validate());
+            account.Code = "abc";
+            account.Count = 11;
+            Assert.False(form.Validate());
+            account.Count = 10;
+            Assert.True(form.Validate());
+            form.ValidateProperty += (s, e) => e.HasError = e.PropertyName == "Code" && (string)e.NewValue == "abc";
+            Assert.False(form.Validate());
+        }
+
+        [Fact]
+        public void DateEditorAttributeReadsMinAndMaxDateInTheInvariantCulture() {
+            CultureInfo culture = CultureInfo.CurrentCulture;
+            try {
+                CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+                var attribute = new DataFormDateEditorAttribute { MinDate = "12/31/2020 00:00:00", MaxDate = "01/02/2021" };
+                Assert.Equal("12/31/2020 00:00:00", attribute.MinDate);
+                Assert.Equal(new DateTime(2021, 1, 2), DateTime.Parse(attribute.MaxDate, CultureInfo.InvariantCulture));
+            } finally {
+                CultureInfo.CurrentCulture = culture;
+            }
+        }
+    }
+}
