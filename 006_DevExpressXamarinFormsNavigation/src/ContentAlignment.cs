@@ -2,7 +2,9 @@ namespace DevExpress.XamarinForms.Navigation {
     public enum ContentAlignment : byte {
         Start,
         End,
-        Center
+        Center,
+        Near = Start,
+        Top = Start
     }
 
 }

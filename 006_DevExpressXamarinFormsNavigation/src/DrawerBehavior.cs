@@ -3,6 +3,8 @@ namespace DevExpress.XamarinForms.Navigation {
         SlideOnTop,
         Push,
         Reveal,
-        Split
+        Split,
+        Overlap = SlideOnTop,
+        Default = SlideOnTop
     }
 }

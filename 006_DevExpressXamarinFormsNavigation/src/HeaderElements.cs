@@ -3,6 +3,7 @@ namespace DevExpress.XamarinForms.Navigation {
         Default,
         Text,
         Icon,
-        TextAndIcon
+        TextAndIcon,
+        Both = TextAndIcon
     }
 }

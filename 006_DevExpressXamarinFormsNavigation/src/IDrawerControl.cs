@@ -54,7 +54,7 @@ namespace DevExpress.XamarinForms.Navigation {
         Color DrawerBackgroundColor { get; set; }
 
         VisualElement MainContent { get; set; }
-        Color BackgroundColor { get; set; }
+        Color BackgroundColor { set; }
 
         double Opacity { get; set; }
 

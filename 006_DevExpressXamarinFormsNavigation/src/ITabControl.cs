@@ -68,7 +68,7 @@ namespace DevExpress.XamarinForms.Navigation {
         String ItemHeaderFontFamily { get; set; }
         double ItemHeaderFontSize { get; set; }
 
-        Color BackgroundColor { get; set; }
+        Color BackgroundColor { set; }
 
         event Internal.NotifyTabItemCollectionChangedEventHandler ItemsChanged;
 

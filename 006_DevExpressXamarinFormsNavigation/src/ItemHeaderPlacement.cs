@@ -13,6 +13,7 @@ namespace DevExpress.XamarinForms.Navigation {
         /// The first item header is aligned with its left edge, 
         /// and the last one is aligned with its right edge.
         /// </summary>
-        Edge
+        Edge,
+        None
     }
 }

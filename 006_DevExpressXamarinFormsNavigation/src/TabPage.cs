@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Linq;
 using System.Linq.Expressions;
 using System.Runtime.CompilerServices;
 using DevExpress.XamarinForms.Core.Internal;
@@ -39,13 +40,13 @@ namespace DevExpress.XamarinForms.Navigation {
 		/// and also lets the source drive the selection.
 		/// </summary>
 		public static readonly BindableProperty SelectedItemProperty =
-			BindingUtils.Instance.CreateBindableProperty<TabPage, object>(o => o.SelectedItem, null, BindingMode.TwoWay);
+			BindingUtils.Instance.CreateBindableProperty<TabPage, object>(o => o.SelectedItem, null, BindingMode.TwoWay, null, OnSelectedItemChanged);
 		/// <summary>
 		/// A default of -1 means nothing is selected. OnBackButtonPressed relies on that by
 		/// checking for an index of 0 or more.
 		/// </summary>
 		public static readonly BindableProperty SelectedItemIndexProperty =
-			BindingUtils.Instance.CreateBindableProperty<TabPage, int>(o => o.SelectedItemIndex, -1, BindingMode.TwoWay);
+			BindingUtils.Instance.CreateBindableProperty<TabPage, int>(o => o.SelectedItemIndex, -1, BindingMode.TwoWay, null, OnSelectedItemIndexChanged);
 		public static readonly BindableProperty HeaderPanelPositionProperty =
 			BindingUtils.Instance.CreateBindableProperty<TabPage, Position>(o => o.HeaderPanelPosition, Position.Top);
 		public static readonly BindableProperty HeaderPanelContentAlignmentProperty =
@@ -144,6 +145,18 @@ namespace DevExpress.XamarinForms.Navigation {
 		/// </summary>
 		static void OnItemsSourceChanged(BindableObject obj, object oldValue, object newValue) {
 			((TabPage)obj).tabItemCollection.SetItemsSource(newValue);
+		}
+		/// <summary>
+		/// SelectedItem is the ItemsSource element (or, without ItemsSource, the tab) at
+		/// SelectedItemIndex; setting either one sets the other.
+		/// </summary>
+		static void OnSelectedItemChanged(BindableObject obj, object oldValue, object newValue) {
+			TabPage page = (TabPage)obj;
+			page.SelectedItemIndex = (page.ItemsSource ?? page.Items).Cast<object>().ToList().IndexOf(newValue);
+		}
+		static void OnSelectedItemIndexChanged(BindableObject obj, object oldValue, object newValue) {
+			TabPage page = (TabPage)obj;
+			page.SelectedItem = (page.ItemsSource ?? page.Items).Cast<object>().ElementAtOrDefault((int)newValue);
 		}
 		#endregion
 

@@ -38,12 +38,12 @@ namespace DevExpress.XamarinForms.Navigation {
         /// Two-way like SelectedItemIndex, so a selection made by the control can update a bound
         /// view model.
         /// </summary>
-        public static readonly BindableProperty SelectedItemProperty = BindingUtils.Instance.CreateBindableProperty<TabView, object>(o => o.SelectedItem, default(object), BindingMode.TwoWay);
+        public static readonly BindableProperty SelectedItemProperty = BindingUtils.Instance.CreateBindableProperty<TabView, object>(o => o.SelectedItem, default(object), BindingMode.TwoWay, null, OnSelectedItemChanged);
         /// <summary>
         /// Defaults to -1, which is outside every valid index. Two-way binding lets a change made
         /// by the control flow back to a bound source.
         /// </summary>
-        public static readonly BindableProperty SelectedItemIndexProperty = BindingUtils.Instance.CreateBindableProperty<TabView, int>(o => o.SelectedItemIndex, -1, BindingMode.TwoWay);
+        public static readonly BindableProperty SelectedItemIndexProperty = BindingUtils.Instance.CreateBindableProperty<TabView, int>(o => o.SelectedItemIndex, -1, BindingMode.TwoWay, null, OnSelectedItemIndexChanged);
         /// <summary>
         /// Default panel position is Left, the same as the default icon position.
         /// </summary>
@@ -141,6 +141,18 @@ namespace DevExpress.XamarinForms.Navigation {
         /// </summary>
         static void OnItemsSourceChanged(BindableObject obj, object oldValue, object newValue) {
             ((TabView)obj).tabItemCollection.SetItemsSource(newValue);
+        }
+        /// <summary>
+        /// SelectedItem is the ItemsSource element (or, without ItemsSource, the tab) at
+        /// SelectedItemIndex; setting either one sets the other.
+        /// </summary>
+        static void OnSelectedItemChanged(BindableObject obj, object oldValue, object newValue) {
+            TabView view = (TabView)obj;
+            view.SelectedItemIndex = (view.ItemsSource ?? view.Items).Cast<object>().ToList().IndexOf(newValue);
+        }
+        static void OnSelectedItemIndexChanged(BindableObject obj, object oldValue, object newValue) {
+            TabView view = (TabView)obj;
+            view.SelectedItem = (view.ItemsSource ?? view.Items).Cast<object>().ElementAtOrDefault((int)newValue);
         }
 
         #region Properties

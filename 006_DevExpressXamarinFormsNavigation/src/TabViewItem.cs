@@ -35,7 +35,7 @@ namespace DevExpress.XamarinForms.Navigation {
         /// <summary>
         /// The converter lets a XAML string be assigned as the icon.
         /// </summary>
-        [TypeConverter(typeof(ImageSourceConverter))]
+        [Xamarin.Forms.TypeConverter(typeof(ImageSourceConverter))]
         public ImageSource HeaderIcon {
             get { return (ImageSource)GetValue(HeaderIconProperty); }
             set { SetValue(HeaderIconProperty, value); }

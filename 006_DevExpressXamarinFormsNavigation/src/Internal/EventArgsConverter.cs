@@ -16,7 +16,7 @@ namespace DevExpress.XamarinForms.Navigation.Internal {
                 case ListChangedType.Reset:
                     return new NotifyCollectionChangedEventArgs(NotifyCollectionChangedAction.Reset);
                 default:
-                    return new NotifyCollectionChangedEventArgs(NotifyCollectionChangedAction.Replace, bindingList[e.NewIndex], null, e.OldIndex);
+                    return new NotifyCollectionChangedEventArgs(NotifyCollectionChangedAction.Replace, bindingList[e.NewIndex], null, e.NewIndex);
             }
         }
     }

@@ -2,7 +2,6 @@ using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
 namespace DevExpress.XamarinForms.Navigation.Themes {
-	[XamlFilePath("Themes/DarkTheme.xaml")]
 	public partial class DarkTheme : ResourceDictionary {
 		/// <summary>
 		/// Keep the name "DarkTheme", because the loader builds the type name from ThemeName plus

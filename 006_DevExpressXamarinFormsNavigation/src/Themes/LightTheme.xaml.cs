@@ -2,7 +2,6 @@ using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
 namespace DevExpress.XamarinForms.Navigation.Themes {
-	[XamlFilePath("Themes/LightTheme.xaml")]
 	public partial class LightTheme : ResourceDictionary {
 		/// <summary>
 		/// Keep the name "LightTheme", because the loader builds the type name from ThemeName plus

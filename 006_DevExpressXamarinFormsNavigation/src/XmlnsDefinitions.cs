@@ -1,0 +1,3 @@
+using Xamarin.Forms;
+
+[assembly: XmlnsDefinition("http://schemas.devexpress.com/xamarin/2014/forms/navigation", "DevExpress.XamarinForms.Navigation")]
