@@ -40,6 +40,10 @@ namespace DevExpress.XamarinForms.Charts {
 			get { return (double)GetValue(AngleProperty); }
 			set { SetValue(AngleProperty, value); }
 		}
+		/// <summary>
+		/// The axis value that an AxisLabelTextFormatter formats.
+		/// </summary>
+		public object TextValue { get; internal set; }
 	}
 	/// <summary>
 	/// Common base for label kinds. Visible defaults to true, so labels show unless they are turned

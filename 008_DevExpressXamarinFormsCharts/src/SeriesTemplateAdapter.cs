@@ -22,8 +22,8 @@ namespace DevExpress.XamarinForms.Charts {
         static readonly DataTemplate DefaultDataTemplate = new DataTemplate(() => { return new LineSeries(); });
         public static readonly BindableProperty SeriesDataMemberProperty = ChartsBindingUtils.ChartsInstance.CreateBindableProperty((SeriesTemplateAdapter o) => o.SeriesDataMember, (string)null, BindingMode.TwoWay, null, OnDataMemberChanged, null, null, null);
         public static readonly BindableProperty SeriesTemplateProperty = ChartsBindingUtils.ChartsInstance.CreateBindableProperty((SeriesTemplateAdapter o) => o.SeriesTemplate, DefaultDataTemplate, BindingMode.TwoWay, null, OnDataMemberChanged, null, null, null);
-        public static readonly BindableProperty ArgumentDataMemberProperty = ChartsBindingUtils.ChartsInstance.CreateBindableProperty((SeriesDataAdapter o) => o.ArgumentDataMember, (string)null, BindingMode.TwoWay, null, OnDataMemberChanged, null, null, null);
-        static readonly BindablePropertyKey ValueDataMembersPropertyKey = ChartsBindingUtils.ChartsInstance.CreateBindablePropertyReadOnly((SeriesDataAdapter o) => o.ValueDataMembers, null, BindingMode.TwoWay, null, OnDataMemberChanged, null);
+        public static readonly BindableProperty ArgumentDataMemberProperty = ChartsBindingUtils.ChartsInstance.CreateBindableProperty((SeriesTemplateAdapter o) => o.ArgumentDataMember, (string)null, BindingMode.TwoWay, null, OnDataMemberChanged, null, null, null);
+        static readonly BindablePropertyKey ValueDataMembersPropertyKey = ChartsBindingUtils.ChartsInstance.CreateBindablePropertyReadOnly((SeriesTemplateAdapter o) => o.ValueDataMembers, null, BindingMode.TwoWay, null, OnDataMemberChanged, null);
         public static readonly BindableProperty ValueDataMembersProperty = ValueDataMembersPropertyKey.BindableProperty;
 
         /// <summary>

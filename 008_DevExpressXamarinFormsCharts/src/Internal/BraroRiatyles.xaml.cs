@@ -2,7 +2,6 @@ using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
 namespace DevExpress.XamarinForms.Charts.Internal {
-    [XamlFilePath("ChartStyles.xaml")]
     public partial class BraroRiatyles : ResourceDictionary {
         /// <summary>
         /// Loads the XAML resources. The dictionary has no entries until this call returns.

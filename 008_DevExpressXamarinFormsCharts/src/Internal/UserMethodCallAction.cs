@@ -8,8 +8,12 @@ namespace DevExpress.XamarinForms.Charts.Internal {
         public Action<INativeElementController> CallAction { get; private set; }
 
         /// <summary>
-        /// The hash follows the delegate.
+        /// Equality and hash follow the delegate, so a pending set keeps one call per delegate.
         /// </summary>
+        public override bool Equals(object obj) {
+            UserMethodCallAction other = obj as UserMethodCallAction;
+            return other != null && other.CallAction.Equals(CallAction);
+        }
         public override int GetHashCode() {
             return CallAction.GetHashCode();
         }

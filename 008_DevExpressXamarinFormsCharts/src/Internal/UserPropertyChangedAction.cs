@@ -8,10 +8,14 @@ namespace DevExpress.XamarinForms.Charts.Internal {
         public PropertyChangedEventArgs PropertyArgs { get; private set; }
 
         /// <summary>
-        /// The hash follows the wrapped event args.
+        /// Updates of the same property are equal, so a pending set keeps one per property.
         /// </summary>
+        public override bool Equals(object obj) {
+            UserPropertyChangedAction other = obj as UserPropertyChangedAction;
+            return other != null && other.PropertyArgs.PropertyName == PropertyArgs.PropertyName;
+        }
         public override int GetHashCode() {
-            return PropertyArgs.GetHashCode();
+            return PropertyArgs.PropertyName == null ? 0 : PropertyArgs.PropertyName.GetHashCode();
         }
     }
 }

@@ -1,0 +1,5 @@
+using System;
+
+namespace DevExpress.XamarinForms.Charts {
+	public delegate void HintHiddenEventHandler(object sender, EventArgs e);
+}

@@ -1,0 +1,8 @@
+namespace DevExpress.XamarinForms.Charts {
+	public enum HintShowMode {
+		Default,
+		Auto,
+		Tap,
+		LongPress
+	}
+}

@@ -1,0 +1,3 @@
+namespace DevExpress.XamarinForms.Charts {
+	public delegate void HintShownEventHandler(object sender, HintShownEventArgs e);
+}

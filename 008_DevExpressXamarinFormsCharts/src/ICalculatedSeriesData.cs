@@ -1,0 +1,5 @@
+namespace DevExpress.XamarinForms.Charts {
+	public interface ICalculatedSeriesData {
+		Series Series { get; }
+	}
+}

@@ -1,0 +1,5 @@
+namespace DevExpress.XamarinForms.Charts {
+	public interface ICustomColorizerNumericValueProvider {
+		double GetValueForColorizer(int index);
+	}
+}

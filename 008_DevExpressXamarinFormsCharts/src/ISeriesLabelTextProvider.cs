@@ -1,0 +1,5 @@
+namespace DevExpress.XamarinForms.Charts {
+	public interface ISeriesLabelTextProvider {
+		string GetText(SeriesLabelValuesBase values);
+	}
+}

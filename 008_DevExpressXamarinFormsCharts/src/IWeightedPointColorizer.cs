@@ -1,0 +1,4 @@
+namespace DevExpress.XamarinForms.Charts {
+	public interface IWeightedPointColorizer {
+	}
+}

@@ -1,0 +1,5 @@
+namespace DevExpress.XamarinForms.Charts.Internal {
+	public interface IBubbleSeriesController : INativeElementController {
+		void ResetMinMaxSizes();
+	}
+}

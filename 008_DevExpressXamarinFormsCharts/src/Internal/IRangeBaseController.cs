@@ -1,0 +1,6 @@
+namespace DevExpress.XamarinForms.Charts.Internal {
+	public interface IRangeBaseController : INativeElementController {
+		void ResetRange();
+		void ResetVisualRange();
+	}
+}

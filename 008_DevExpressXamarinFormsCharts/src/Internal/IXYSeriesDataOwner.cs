@@ -1,0 +1,6 @@
+namespace DevExpress.XamarinForms.Charts.Internal {
+	public interface IXYSeriesDataOwner {
+		IXYSeriesData Data { get; set; }
+		ValueType SeriesValueTypes { get; }
+	}
+}

@@ -1,0 +1,7 @@
+namespace DevExpress.XamarinForms.Charts {
+	public enum LabelPosition {
+		CommonLabel,
+		HighValueLabel,
+		LowValueLabel
+	}
+}

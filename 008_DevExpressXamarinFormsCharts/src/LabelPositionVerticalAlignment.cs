@@ -1,0 +1,7 @@
+namespace DevExpress.XamarinForms.Charts {
+	public enum LabelPositionVerticalAlignment {
+		Top,
+		Center,
+		Bottom
+	}
+}

@@ -1,0 +1,9 @@
+namespace DevExpress.XamarinForms.Charts {
+	public enum LegendHorizontalPosition {
+		Left,
+		Center,
+		Right,
+		LeftOutside,
+		RightOutside
+	}
+}

@@ -1,0 +1,9 @@
+namespace DevExpress.XamarinForms.Charts {
+	public enum LegendVerticalPosition {
+		Top,
+		Center,
+		Bottom,
+		TopOutside,
+		BottomOutside
+	}
+}

@@ -1,0 +1,6 @@
+namespace DevExpress.XamarinForms.Charts {
+	public enum RangeBarSeriesLabelPosition {
+		Inside,
+		Outside
+	}
+}

@@ -1,0 +1,8 @@
+namespace DevExpress.XamarinForms.Charts {
+	public enum RangeSeriesLabelKind {
+		OneLabel,
+		TwoLabels,
+		HighValueLabel,
+		LowValueLabel
+	}
+}

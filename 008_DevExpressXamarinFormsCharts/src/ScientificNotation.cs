@@ -1,0 +1,8 @@
+namespace DevExpress.XamarinForms.Charts {
+	public enum ScientificNotation {
+		None,
+		E,
+		Normalized,
+		Logarithmic
+	}
+}

@@ -1,0 +1,8 @@
+namespace DevExpress.XamarinForms.Charts {
+	public enum SelectionAction {
+		Add,
+		Remove,
+		Replace,
+		Reset
+	}
+}

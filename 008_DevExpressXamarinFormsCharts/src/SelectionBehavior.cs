@@ -1,0 +1,6 @@
+namespace DevExpress.XamarinForms.Charts {
+	public enum SelectionBehavior {
+		Hatch,
+		Explode
+	}
+}

@@ -1,0 +1,3 @@
+namespace DevExpress.XamarinForms.Charts {
+	public delegate void SelectionChangedEventHandler(object sender, SelectionChangedEventArgs e);
+}

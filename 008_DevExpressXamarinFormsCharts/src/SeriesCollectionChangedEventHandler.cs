@@ -1,0 +1,3 @@
+namespace DevExpress.XamarinForms.Charts {
+	public delegate void SeriesCollectionChangedEventHandler(object sender, SeriesCollectionChangedEventArgs e);
+}

@@ -1,0 +1,11 @@
+namespace DevExpress.XamarinForms.Charts {
+	public enum ValueLevel {
+		Auto,
+		Value,
+		Weight,
+		High,
+		Low,
+		Open,
+		Close
+	}
+}
