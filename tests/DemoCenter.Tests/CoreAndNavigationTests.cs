@@ -1,0 +1,78 @@
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.ComponentModel;
+using System.Linq;
+using DevExpress.XamarinForms.Charts;
+using DevExpress.XamarinForms.Core.Internal;
+using DevExpress.XamarinForms.Core.Themes;
+using DevExpress.XamarinForms.Navigation;
+using DevExpress.XamarinForms.Navigation.Themes;
+using Xamarin.Forms;
+using Xunit;
+
+namespace DemoCenter.Tests {
+    public class CoreAndNavigationTests {
+        public class Probe : BindableObject {
+            public static readonly List<string> Calls = new List<string>();
+            public static readonly BindableProperty CountProperty = BindableRegistrar.New<Probe>().Create(p => p.Count)
+                .WithDefaultValue(3).WithDefaultBinding(BindingMode.TwoWay)
+                .WhenChanging(p => Calls.Add("changing " + p.Count))
+                .WhenChanged((p, oldValue, newValue) => Calls.Add("changed " + oldValue + "->" + newValue))
+                .AsProperty();
+            public int Count { get { return (int)GetValue(CountProperty); } set { SetValue(CountProperty, value); } }
+        }
+
+        class ThemeChangeCounter : IThemeChangingHandler {
+            public int Count;
+            void IThemeChangingHandler.OnThemeChanged() { Count++; }
+        }
+
+        [Fact]
+        public void BindablePropertiesCarryNameDefaultAndCallbacks() {
+            Assert.Equal(("SelectedItemIndex", typeof(TabView), -1, BindingMode.TwoWay), (TabView.SelectedItemIndexProperty.PropertyName,
+                TabView.SelectedItemIndexProperty.DeclaringType, (int)TabView.SelectedItemIndexProperty.DefaultValue, TabView.SelectedItemIndexProperty.DefaultBindingMode));
+            Assert.Equal(("ItemHeaderFontSize", typeof(TabControlStyle), 0d, BindingMode.OneWay), (TabControlStyle.ItemHeaderFontSizeProperty.PropertyName,
+                TabControlStyle.ItemHeaderFontSizeProperty.DeclaringType, (double)TabControlStyle.ItemHeaderFontSizeProperty.DefaultValue, TabControlStyle.ItemHeaderFontSizeProperty.DefaultBindingMode));
+
+            var probe = new Probe();
+            Assert.Equal((3, BindingMode.TwoWay), (probe.Count, Probe.CountProperty.DefaultBindingMode));
+            probe.Count = 5;
+            Assert.Equal(new[] { "changing 3", "changed 3->5" }, Probe.Calls);
+
+            // The child hook hands the owner's binding context to a bindable child, and stops for a replaced one.
+            var series = new LineSeries();
+            var hint = new SeriesHintOptions();
+            series.HintOptions = hint;
+            series.BindingContext = "first";
+            Assert.Equal("first", hint.BindingContext);
+            series.HintOptions = new SeriesHintOptions();
+            series.BindingContext = "second";
+            Assert.Equal(("first", "second"), (hint.BindingContext, series.HintOptions.BindingContext));
+        }
+
+        [Fact]
+        public void TabViewFromItemsSourceFollowsCollectionChangesAndSelection() {
+            var source = new ObservableCollection<string> { "a", "b" };
+            var tabView = new TabView { ItemsSource = source };
+            source.Add("d");
+            source.Insert(2, "c");
+            source.RemoveAt(0);
+            Assert.Equal(new object[] { "b", "c", "d" }, tabView.Items.Select(i => i.BindingContext));
+            Assert.All(tabView.Items, i => Assert.Same(tabView, i.Parent));
+
+            tabView.SelectedItem = "c";
+            Assert.Equal(1, tabView.SelectedItemIndex);
+            tabView.SelectedItemIndex = 2;
+            Assert.Equal("d", tabView.SelectedItem);
+
+            // A BindingList item change replaces that one tab only.
+            var list = new BindingList<string> { "A", "B" };
+            tabView.ItemsSource = list;
+            TabViewItem first = tabView.Items[0];
+            list.ResetItem(1);
+            list.Add("C");
+            Assert.Same(first, tabView.Items[0]);
+            Assert.Equal(new object[] { "A", "B", "C" }, tabView.Items.Select(i => i.BindingContext));
+        }
+    }
+}
