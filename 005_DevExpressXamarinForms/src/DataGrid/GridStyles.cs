@@ -1,0 +1,41 @@
+using System;
+using DevExpress.XamarinForms.Core.Internal;
+using Xamarin.Forms;
+
+namespace DevExpress.XamarinForms.DataGrid {
+    public abstract class GridStyleBase : Element {
+        public static readonly BindableProperty PaddingProperty = BindingUtils.Instance.CreateBindableProperty((GridStyleBase t) => t.Padding, defaultValue: default(Thickness));
+        public Thickness Padding { get => (Thickness)GetValue(PaddingProperty); set => SetValue(PaddingProperty, value); }
+    }
+
+    public class TotalSummaryStyle : GridStyleBase { }
+
+    public class GroupRowStyle : GridStyleBase {
+        public static readonly BindableProperty FontSizeProperty = BindingUtils.Instance.CreateBindableProperty((GroupRowStyle t) => t.FontSize, defaultValue: 0d);
+        public static readonly BindableProperty BorderColorProperty = BindingUtils.Instance.CreateBindableProperty((GroupRowStyle t) => t.BorderColor, defaultValue: Color.Default);
+        public static readonly BindableProperty BackgroundColorProperty = BindingUtils.Instance.CreateBindableProperty((GroupRowStyle t) => t.BackgroundColor, defaultValue: Color.Default);
+        public double FontSize { get => (double)GetValue(FontSizeProperty); set => SetValue(FontSizeProperty, value); }
+        public Color BorderColor { get => (Color)GetValue(BorderColorProperty); set => SetValue(BorderColorProperty, value); }
+        public Color BackgroundColor { get => (Color)GetValue(BackgroundColorProperty); set => SetValue(BackgroundColorProperty, value); }
+    }
+
+    public class CellStyle : GridStyleBase {
+        public static readonly BindableProperty FontSizeProperty = BindingUtils.Instance.CreateBindableProperty((CellStyle t) => t.FontSize, defaultValue: 0d);
+        public static readonly BindableProperty FontFamilyProperty = BindingUtils.Instance.CreateBindableProperty((CellStyle t) => t.FontFamily, defaultValue: null);
+        public static readonly BindableProperty FontColorProperty = BindingUtils.Instance.CreateBindableProperty((CellStyle t) => t.FontColor, defaultValue: Color.Default);
+        public static readonly BindableProperty HorizontalLineThicknessProperty = BindingUtils.Instance.CreateBindableProperty((CellStyle t) => t.HorizontalLineThickness, defaultValue: 1d);
+        public static readonly BindableProperty SelectionColorProperty = BindingUtils.Instance.CreateBindableProperty((CellStyle t) => t.SelectionColor, defaultValue: Color.Default);
+        public double FontSize { get => (double)GetValue(FontSizeProperty); set => SetValue(FontSizeProperty, value); }
+        public string FontFamily { get => (string)GetValue(FontFamilyProperty); set => SetValue(FontFamilyProperty, value); }
+        public Color FontColor { get => (Color)GetValue(FontColorProperty); set => SetValue(FontColorProperty, value); }
+        public double HorizontalLineThickness { get => (double)GetValue(HorizontalLineThicknessProperty); set => SetValue(HorizontalLineThicknessProperty, value); }
+        public Color SelectionColor { get => (Color)GetValue(SelectionColorProperty); set => SetValue(SelectionColorProperty, value); }
+    }
+
+    public class DataGridGestureEventArgs : EventArgs {
+        public DataGridGestureEventArgs(object item) {
+            Item = item;
+        }
+        public object Item { get; }
+    }
+}
