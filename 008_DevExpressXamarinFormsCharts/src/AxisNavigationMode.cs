@@ -5,6 +5,7 @@ namespace DevExpress.XamarinForms.Charts {
 	public enum AxisNavigationMode {
 		None,
 		Scrolling,
-		ScrollingAndZooming
+		ScrollingAndZooming,
+		ScrollingZooming = ScrollingAndZooming
 	}
 }

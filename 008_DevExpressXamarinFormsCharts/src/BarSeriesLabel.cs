@@ -14,7 +14,8 @@ namespace DevExpress.XamarinForms.Charts {
         /// </summary>
         public enum BarSeriesLabelBehavior {
             Cut,
-            Moving
+            Moving,
+            MinimizeIntersection = Moving
         }
 
         public static readonly BindableProperty StyleProperty = ChartsBindingUtils.ChartsInstance.CreateBindableProperty<BarSeriesLabelBase, SeriesLabelStyle>(o => o.Style, null, BindingMode.TwoWay, null, null, null, null, null);

@@ -7,5 +7,6 @@ namespace DevExpress.XamarinForms.Charts {
 		InsideBottom,
 		InsideTop,
 		Outside,
+		TopInside = InsideTop,
 	}
 }

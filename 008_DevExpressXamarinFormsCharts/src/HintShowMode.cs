@@ -3,6 +3,8 @@ namespace DevExpress.XamarinForms.Charts {
 		Default,
 		Auto,
 		Tap,
-		LongPress
+		LongPress,
+		Always,
+		OnTap = Tap
 	}
 }

@@ -1,6 +1,7 @@
 namespace DevExpress.XamarinForms.Charts {
 	public enum LegendOrientation {
 		LeftToRight,
-		TopToBottom
+		TopToBottom,
+		Horizontal = LeftToRight
 	}
 }
