@@ -1,10 +1,31 @@
 using System;
 using DevExpress.XamarinForms.Core.Internal;
 using Xamarin.Forms;
+using Xamarin.Forms.Internals;
 
 namespace DevExpress.XamarinForms.DataGrid {
     public abstract class GridStyleBase : Element {
         public static readonly BindableProperty PaddingProperty = BindingUtils.Instance.CreateBindableProperty((GridStyleBase t) => t.Padding, defaultValue: default(Thickness));
+        // Xamarin.Forms styles only visual elements: the implicit Style of a style holder is found
+        // through its parents' resources and fills the properties that are not set locally.
+        static readonly BindableProperty ImplicitStyleProperty = BindableProperty.Create("ImplicitStyle", typeof(Style), typeof(GridStyleBase), null,
+            propertyChanged: (bindable, oldValue, newValue) => ((GridStyleBase)bindable).ApplyStyle((Style)newValue));
+
+        protected GridStyleBase() {
+            SetDynamicResource(ImplicitStyleProperty, GetType().FullName);
+        }
+        void ApplyStyle(Style style) {
+            for(; style != null; style = style.BasedOn) {
+                foreach(Setter setter in style.Setters) {
+                    if(IsSet(setter.Property))
+                        continue;
+                    if(setter.Value is DynamicResource dynamicResource)
+                        SetDynamicResource(setter.Property, dynamicResource.Key);
+                    else
+                        SetValue(setter.Property, setter.Value);
+                }
+            }
+        }
         public Thickness Padding { get => (Thickness)GetValue(PaddingProperty); set => SetValue(PaddingProperty, value); }
     }
 
