@@ -10,6 +10,9 @@ namespace DemoCenter.Forms.Droid {
             global::Xamarin.Forms.Forms.Init(this, bundle);
             DevExpress.XamarinForms.Navigation.Initializer.Init();
             DevExpress.XamarinForms.Charts.Initializer.Init();
+            DevExpress.XamarinForms.Editors.Initializer.Init();
+            DevExpress.XamarinForms.CollectionView.Initializer.Init();
+            DevExpress.XamarinForms.Scheduler.Initializer.Init();
             LoadApplication(new App());
         }
     }
