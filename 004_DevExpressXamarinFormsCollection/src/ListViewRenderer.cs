@@ -11,6 +11,8 @@ using Xamarin.Forms.Platform.Android;
 using IRunnable = Java.Lang.IRunnable;
 using Math = System.Math;
 
+[assembly: ExportRenderer(typeof(DevExpress.XamarinForms.CollectionView.DXCollectionView), typeof(DevExpress.XamarinForms.CollectionView.Android.ListViewRenderer))]
+
 namespace DevExpress.XamarinForms.CollectionView.Android {
     class ListViewRenderer : ViewRenderer<DXCollectionView, BraviViaNative> {
         ListViewController controller;
