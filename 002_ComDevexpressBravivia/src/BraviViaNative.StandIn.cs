@@ -15,11 +15,9 @@ namespace Com.Devexpress.Bravivia {
 			for (int i = 0; i < shownViews.Count; i++)
 				provider.RecycleView (shownViews [i].view, i, shownViews [i].viewType);
 			shownViews.Clear ();
-			RemoveAllViews ();
 			for (int i = 0; i < provider.ItemCount; i++) {
 				var view = provider.GetViewByIndex (i);
 				provider.UpdateView (view, i);
-				AddView (view);
 				shownViews.Add ((view, provider.GetViewTypeByIndex (i)));
 			}
 		}

@@ -10,7 +10,7 @@ namespace Com.Devexpress.Bravivia {
 	public partial class BraviViaNative : global::Android.Views.ViewGroup {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/devexpress/bravivia/BraviViaNative", typeof (BraviViaNative));
 
-		internal static new IntPtr class_ref {
+		internal static IntPtr class_ref {
 			get {
 				return _members.JniPeerType.PeerReference.Handle;
 			}
@@ -29,6 +29,18 @@ namespace Com.Devexpress.Bravivia {
 		}
 
 		protected BraviViaNative (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		[Register ("onLayout", "(ZIIII)V", "")]
+		protected override unsafe void OnLayout (bool changed, int l, int t, int r, int b)
+		{
+			JniArgumentValue* __args = stackalloc JniArgumentValue [5];
+			__args [0] = new JniArgumentValue (changed);
+			__args [1] = new JniArgumentValue (l);
+			__args [2] = new JniArgumentValue (t);
+			__args [3] = new JniArgumentValue (r);
+			__args [4] = new JniArgumentValue (b);
+			_members.InstanceMethods.InvokeVirtualVoidMethod ("onLayout.(ZIIII)V", this, __args);
+		}
 
 		[Register (".ctor", "(Landroid/content/Context;)V", "")]
 		public unsafe BraviViaNative (global::Android.Content.Context context) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)

@@ -7,7 +7,7 @@ namespace Com.Devexpress.Bravivia.Core {
 	public class DXSize : global::Java.Lang.Object {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/devexpress/bravivia/core/DXSize", typeof (DXSize));
 
-		internal static new IntPtr class_ref {
+		internal static IntPtr class_ref {
 			get {
 				return _members.JniPeerType.PeerReference.Handle;
 			}

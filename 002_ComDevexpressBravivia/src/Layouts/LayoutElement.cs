@@ -7,7 +7,7 @@ namespace Com.Devexpress.Bravivia.Layouts {
 	public class LayoutElement : global::Java.Lang.Object {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/devexpress/bravivia/layouts/LayoutElement", typeof (LayoutElement));
 
-		internal static new IntPtr class_ref {
+		internal static IntPtr class_ref {
 			get {
 				return _members.JniPeerType.PeerReference.Handle;
 			}
@@ -32,7 +32,7 @@ namespace Com.Devexpress.Bravivia.Layouts {
 	public class LayoutResult : global::Java.Lang.Object {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/devexpress/bravivia/layouts/LayoutResult", typeof (LayoutResult));
 
-		internal static new IntPtr class_ref {
+		internal static IntPtr class_ref {
 			get {
 				return _members.JniPeerType.PeerReference.Handle;
 			}
@@ -57,7 +57,7 @@ namespace Com.Devexpress.Bravivia.Layouts {
 	public class LayoutAnchor : global::Java.Lang.Object {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/devexpress/bravivia/layouts/LayoutAnchor", typeof (LayoutAnchor));
 
-		internal static new IntPtr class_ref {
+		internal static IntPtr class_ref {
 			get {
 				return _members.JniPeerType.PeerReference.Handle;
 			}
@@ -82,7 +82,7 @@ namespace Com.Devexpress.Bravivia.Layouts {
 	public class Thickness : global::Java.Lang.Object {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/devexpress/bravivia/layouts/Thickness", typeof (Thickness));
 
-		internal static new IntPtr class_ref {
+		internal static IntPtr class_ref {
 			get {
 				return _members.JniPeerType.PeerReference.Handle;
 			}

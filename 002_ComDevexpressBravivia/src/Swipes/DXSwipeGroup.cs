@@ -20,7 +20,7 @@ namespace Com.Devexpress.Bravivia.Swipes {
 			}
 		}
 
-		internal static new IntPtr class_ref {
+		internal static IntPtr class_ref {
 			get {
 				return _members.JniPeerType.PeerReference.Handle;
 			}
