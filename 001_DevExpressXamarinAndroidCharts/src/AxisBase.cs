@@ -1,0 +1,240 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace DevExpress.Xamarin.Android.Charts {
+	[global::Android.Runtime.Register ("com/devexpress/braroria/AxisBase", DoNotGenerateAcw=true)]
+	public class AxisBase : ChartElement {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/devexpress/braroria/AxisBase", typeof (AxisBase));
+		internal static new IntPtr class_ref {
+			get {
+				return _members.JniPeerType.PeerReference.Handle;
+			}
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected AxisBase (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
+		public virtual unsafe AxisDisplayPositionBase DisplayPosition {
+			[Register ("getDisplayPosition", "()Lcom/devexpress/braroria/AxisDisplayPositionBase;", "")]
+			get {
+				const string __id = "getDisplayPosition.()Lcom/devexpress/braroria/AxisDisplayPositionBase;";
+				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+				return global::Java.Lang.Object.GetObject<AxisDisplayPositionBase> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+			[Register ("setDisplayPosition", "(Lcom/devexpress/braroria/AxisDisplayPositionBase;)V", "")]
+			set {
+				const string __id = "setDisplayPosition.(Lcom/devexpress/braroria/AxisDisplayPositionBase;)V";
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+					_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+				} finally {
+					global::System.GC.KeepAlive (value);
+				}
+			}
+		}
+
+		public virtual unsafe AxisHintOptions HintOptions {
+			[Register ("getHintOptions", "()Lcom/devexpress/braroria/AxisHintOptions;", "")]
+			get {
+				const string __id = "getHintOptions.()Lcom/devexpress/braroria/AxisHintOptions;";
+				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+				return global::Java.Lang.Object.GetObject<AxisHintOptions> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+			[Register ("setHintOptions", "(Lcom/devexpress/braroria/AxisHintOptions;)V", "")]
+			set {
+				const string __id = "setHintOptions.(Lcom/devexpress/braroria/AxisHintOptions;)V";
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+					_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+				} finally {
+					global::System.GC.KeepAlive (value);
+				}
+			}
+		}
+
+		public virtual unsafe AxisLabel Label {
+			[Register ("getLabel", "()Lcom/devexpress/braroria/AxisLabel;", "")]
+			get {
+				const string __id = "getLabel.()Lcom/devexpress/braroria/AxisLabel;";
+				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+				return global::Java.Lang.Object.GetObject<AxisLabel> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+			[Register ("setLabel", "(Lcom/devexpress/braroria/AxisLabel;)V", "")]
+			set {
+				const string __id = "setLabel.(Lcom/devexpress/braroria/AxisLabel;)V";
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+					_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+				} finally {
+					global::System.GC.KeepAlive (value);
+				}
+			}
+		}
+
+		public virtual unsafe IAxisLabelTextFormatter LabelTextFormatter {
+			[Register ("getLabelTextFormatter", "()Lcom/devexpress/braroria/AxisLabelTextFormatter;", "")]
+			get {
+				const string __id = "getLabelTextFormatter.()Lcom/devexpress/braroria/AxisLabelTextFormatter;";
+				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+				return global::Java.Lang.Object.GetObject<IAxisLabelTextFormatter> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+			[Register ("setLabelTextFormatter", "(Lcom/devexpress/braroria/AxisLabelTextFormatter;)V", "")]
+			set {
+				const string __id = "setLabelTextFormatter.(Lcom/devexpress/braroria/AxisLabelTextFormatter;)V";
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+					_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+				} finally {
+					global::System.GC.KeepAlive (value);
+				}
+			}
+		}
+
+		public virtual unsafe AxisLayout Layout {
+			[Register ("getLayout", "()Lcom/devexpress/braroria/AxisLayout;", "")]
+			get {
+				const string __id = "getLayout.()Lcom/devexpress/braroria/AxisLayout;";
+				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+				return global::Java.Lang.Object.GetObject<AxisLayout> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+			[Register ("setLayout", "(Lcom/devexpress/braroria/AxisLayout;)V", "")]
+			set {
+				const string __id = "setLayout.(Lcom/devexpress/braroria/AxisLayout;)V";
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+					_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+				} finally {
+					global::System.GC.KeepAlive (value);
+				}
+			}
+		}
+
+		public virtual unsafe AxisPosition Position {
+			[Register ("getPosition", "()Lcom/devexpress/braroria/AxisPosition;", "")]
+			get {
+				const string __id = "getPosition.()Lcom/devexpress/braroria/AxisPosition;";
+				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+				return global::Java.Lang.Object.GetObject<AxisPosition> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+			[Register ("setPosition", "(Lcom/devexpress/braroria/AxisPosition;)V", "")]
+			set {
+				const string __id = "setPosition.(Lcom/devexpress/braroria/AxisPosition;)V";
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+					_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+				} finally {
+					global::System.GC.KeepAlive (value);
+				}
+			}
+		}
+
+		[Register ("removeAllConstantLines", "()V", "")]
+		public virtual unsafe void RemoveAllConstantLines ()
+		{
+			const string __id = "removeAllConstantLines.()V";
+			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
+		}
+
+		[Register ("removeAllStrips", "()V", "")]
+		public virtual unsafe void RemoveAllStrips ()
+		{
+			const string __id = "removeAllStrips.()V";
+			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
+		}
+
+		public virtual unsafe AxisStyle Style {
+			[Register ("getStyle", "()Lcom/devexpress/braroria/AxisStyle;", "")]
+			get {
+				const string __id = "getStyle.()Lcom/devexpress/braroria/AxisStyle;";
+				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+				return global::Java.Lang.Object.GetObject<AxisStyle> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+			[Register ("setStyle", "(Lcom/devexpress/braroria/AxisStyle;)V", "")]
+			set {
+				const string __id = "setStyle.(Lcom/devexpress/braroria/AxisStyle;)V";
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+					_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+				} finally {
+					global::System.GC.KeepAlive (value);
+				}
+			}
+		}
+
+		public virtual unsafe ChartSynchronizer Synchronizer {
+			[Register ("getSynchronizer", "()Lcom/devexpress/braroria/ChartSynchronizer;", "")]
+			get {
+				const string __id = "getSynchronizer.()Lcom/devexpress/braroria/ChartSynchronizer;";
+				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+				return global::Java.Lang.Object.GetObject<ChartSynchronizer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+			[Register ("setSynchronizer", "(Lcom/devexpress/braroria/ChartSynchronizer;)V", "")]
+			set {
+				const string __id = "setSynchronizer.(Lcom/devexpress/braroria/ChartSynchronizer;)V";
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+					_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+				} finally {
+					global::System.GC.KeepAlive (value);
+				}
+			}
+		}
+
+		public virtual unsafe AxisTitle Title {
+			[Register ("getTitle", "()Lcom/devexpress/braroria/AxisTitle;", "")]
+			get {
+				const string __id = "getTitle.()Lcom/devexpress/braroria/AxisTitle;";
+				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+				return global::Java.Lang.Object.GetObject<AxisTitle> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+			[Register ("setTitle", "(Lcom/devexpress/braroria/AxisTitle;)V", "")]
+			set {
+				const string __id = "setTitle.(Lcom/devexpress/braroria/AxisTitle;)V";
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+					_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+				} finally {
+					global::System.GC.KeepAlive (value);
+				}
+			}
+		}
+
+		public virtual unsafe bool Visible {
+			[Register ("isVisible", "()Z", "")]
+			get {
+				const string __id = "isVisible.()Z";
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
+			}
+			[Register ("setVisible", "(Z)V", "")]
+			set {
+				const string __id = "setVisible.(Z)V";
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (value);
+				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+			}
+		}
+	}
+}

@@ -1,0 +1,73 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace DevExpress.Xamarin.Android.Charts {
+	[global::Android.Runtime.Register ("com/devexpress/braroria/AxisLayout", DoNotGenerateAcw=true)]
+	public class AxisLayout : ChartElement {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/devexpress/braroria/AxisLayout", typeof (AxisLayout));
+		internal static new IntPtr class_ref {
+			get {
+				return _members.JniPeerType.PeerReference.Handle;
+			}
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected AxisLayout (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
+		[Register (".ctor", "()V", "")]
+		public unsafe AxisLayout () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			const string __id = "()V";
+			var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), null);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance (__id, this, null);
+		}
+
+		public virtual unsafe double Anchor1 {
+			[Register ("getAnchor1", "()D", "")]
+			get {
+				const string __id = "getAnchor1.()D";
+				return _members.InstanceMethods.InvokeVirtualDoubleMethod (__id, this, null);
+			}
+			[Register ("setAnchor1", "(D)V", "")]
+			set {
+				const string __id = "setAnchor1.(D)V";
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (value);
+				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+			}
+		}
+
+		public virtual unsafe double Anchor2 {
+			[Register ("getAnchor2", "()D", "")]
+			get {
+				const string __id = "getAnchor2.()D";
+				return _members.InstanceMethods.InvokeVirtualDoubleMethod (__id, this, null);
+			}
+			[Register ("setAnchor2", "(D)V", "")]
+			set {
+				const string __id = "setAnchor2.(D)V";
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (value);
+				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+			}
+		}
+	}
+}

@@ -1,0 +1,63 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace DevExpress.Xamarin.Android.Charts {
+	[global::Android.Runtime.Register ("com/devexpress/braroria/AxisTitle", DoNotGenerateAcw=true)]
+	public class AxisTitle : TitleBase {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/devexpress/braroria/AxisTitle", typeof (AxisTitle));
+		internal static new IntPtr class_ref {
+			get {
+				return _members.JniPeerType.PeerReference.Handle;
+			}
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected AxisTitle (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
+		[Register (".ctor", "()V", "")]
+		public unsafe AxisTitle () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			const string __id = "()V";
+			var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), null);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance (__id, this, null);
+		}
+
+		public virtual unsafe AxisTitleAlignment Alignment {
+			[Register ("getAlignment", "()Lcom/devexpress/braroria/AxisTitleAlignment;", "")]
+			get {
+				const string __id = "getAlignment.()Lcom/devexpress/braroria/AxisTitleAlignment;";
+				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+				return global::Java.Lang.Object.GetObject<AxisTitleAlignment> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+			[Register ("setAlignment", "(Lcom/devexpress/braroria/AxisTitleAlignment;)V", "")]
+			set {
+				const string __id = "setAlignment.(Lcom/devexpress/braroria/AxisTitleAlignment;)V";
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+					_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+				} finally {
+					global::System.GC.KeepAlive (value);
+				}
+			}
+		}
+	}
+}

@@ -1,0 +1,123 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace DevExpress.Xamarin.Android.Charts {
+	[global::Android.Runtime.Register ("com/devexpress/braroria/BollingerBandsIndicatorStyle", DoNotGenerateAcw=true)]
+	public class BollingerBandsIndicatorStyle : LineIndicatorStyle {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/devexpress/braroria/BollingerBandsIndicatorStyle", typeof (BollingerBandsIndicatorStyle));
+		internal static new IntPtr class_ref {
+			get {
+				return _members.JniPeerType.PeerReference.Handle;
+			}
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected BollingerBandsIndicatorStyle (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
+		[Register (".ctor", "()V", "")]
+		public unsafe BollingerBandsIndicatorStyle () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			const string __id = "()V";
+			var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), null);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance (__id, this, null);
+		}
+
+		public virtual unsafe global::Java.Lang.Integer UpperStroke {
+			[Register ("getUpperStroke", "()Ljava/lang/Integer;", "")]
+			get {
+				const string __id = "getUpperStroke.()Ljava/lang/Integer;";
+				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+				return global::Java.Lang.Object.GetObject<global::Java.Lang.Integer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+			[Register ("setUpperStroke", "(Ljava/lang/Integer;)V", "")]
+			set {
+				const string __id = "setUpperStroke.(Ljava/lang/Integer;)V";
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+					_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+				} finally {
+					global::System.GC.KeepAlive (value);
+				}
+			}
+		}
+
+		public virtual unsafe global::Java.Lang.Integer LowerStroke {
+			[Register ("getLowerStroke", "()Ljava/lang/Integer;", "")]
+			get {
+				const string __id = "getLowerStroke.()Ljava/lang/Integer;";
+				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+				return global::Java.Lang.Object.GetObject<global::Java.Lang.Integer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+			[Register ("setLowerStroke", "(Ljava/lang/Integer;)V", "")]
+			set {
+				const string __id = "setLowerStroke.(Ljava/lang/Integer;)V";
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+					_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+				} finally {
+					global::System.GC.KeepAlive (value);
+				}
+			}
+		}
+
+		public virtual unsafe global::Java.Lang.Float UpperStrokeThickness {
+			[Register ("getUpperStrokeThickness", "()Ljava/lang/Float;", "")]
+			get {
+				const string __id = "getUpperStrokeThickness.()Ljava/lang/Float;";
+				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+				return global::Java.Lang.Object.GetObject<global::Java.Lang.Float> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+			[Register ("setUpperStrokeThickness", "(Ljava/lang/Float;)V", "")]
+			set {
+				const string __id = "setUpperStrokeThickness.(Ljava/lang/Float;)V";
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+					_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+				} finally {
+					global::System.GC.KeepAlive (value);
+				}
+			}
+		}
+
+		public virtual unsafe global::Java.Lang.Float LowerStrokeThickness {
+			[Register ("getLowerStrokeThickness", "()Ljava/lang/Float;", "")]
+			get {
+				const string __id = "getLowerStrokeThickness.()Ljava/lang/Float;";
+				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+				return global::Java.Lang.Object.GetObject<global::Java.Lang.Float> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+			[Register ("setLowerStrokeThickness", "(Ljava/lang/Float;)V", "")]
+			set {
+				const string __id = "setLowerStrokeThickness.(Ljava/lang/Float;)V";
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+					_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+				} finally {
+					global::System.GC.KeepAlive (value);
+				}
+			}
+		}
+	}
+}

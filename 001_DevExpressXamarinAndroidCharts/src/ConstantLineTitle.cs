@@ -1,0 +1,78 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace DevExpress.Xamarin.Android.Charts {
+	[global::Android.Runtime.Register ("com/devexpress/braroria/ConstantLineTitle", DoNotGenerateAcw=true)]
+	public class ConstantLineTitle : TitleBase {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/devexpress/braroria/ConstantLineTitle", typeof (ConstantLineTitle));
+		internal static new IntPtr class_ref {
+			get {
+				return _members.JniPeerType.PeerReference.Handle;
+			}
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected ConstantLineTitle (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
+		[Register (".ctor", "()V", "")]
+		public unsafe ConstantLineTitle () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			const string __id = "()V";
+			var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), null);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance (__id, this, null);
+		}
+
+		public virtual unsafe ConstantLineTitleAlignment Alignment {
+			[Register ("getAlignment", "()Lcom/devexpress/braroria/ConstantLineTitleAlignment;", "")]
+			get {
+				const string __id = "getAlignment.()Lcom/devexpress/braroria/ConstantLineTitleAlignment;";
+				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+				return global::Java.Lang.Object.GetObject<ConstantLineTitleAlignment> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+			[Register ("setAlignment", "(Lcom/devexpress/braroria/ConstantLineTitleAlignment;)V", "")]
+			set {
+				const string __id = "setAlignment.(Lcom/devexpress/braroria/ConstantLineTitleAlignment;)V";
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+					_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+				} finally {
+					global::System.GC.KeepAlive (value);
+				}
+			}
+		}
+
+		public virtual unsafe bool ShowBelowLine {
+			[Register ("isShowBelowLine", "()Z", "")]
+			get {
+				const string __id = "isShowBelowLine.()Z";
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
+			}
+			[Register ("setShowBelowLine", "(Z)V", "")]
+			set {
+				const string __id = "setShowBelowLine.(Z)V";
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (value);
+				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+			}
+		}
+	}
+}

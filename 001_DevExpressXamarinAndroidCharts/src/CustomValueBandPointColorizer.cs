@@ -1,0 +1,63 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace DevExpress.Xamarin.Android.Charts {
+	[global::Android.Runtime.Register ("com/devexpress/braroria/CustomValueBandPointColorizer", DoNotGenerateAcw=true)]
+	public class CustomValueBandPointColorizer : BandPointColorizerBase, IPointColorizer, IStackedPointColorizer, IWeightedPointColorizer, IRangePointColorizer {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/devexpress/braroria/CustomValueBandPointColorizer", typeof (CustomValueBandPointColorizer));
+		internal static new IntPtr class_ref {
+			get {
+				return _members.JniPeerType.PeerReference.Handle;
+			}
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected CustomValueBandPointColorizer (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
+		[Register (".ctor", "()V", "")]
+		public unsafe CustomValueBandPointColorizer () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			const string __id = "()V";
+			var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), null);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance (__id, this, null);
+		}
+
+		public virtual unsafe ICustomColorizerNumericValueProvider ValueProvider {
+			[Register ("getValueProvider", "()Lcom/devexpress/braroria/CustomColorizerNumericValueProvider;", "")]
+			get {
+				const string __id = "getValueProvider.()Lcom/devexpress/braroria/CustomColorizerNumericValueProvider;";
+				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+				return global::Java.Lang.Object.GetObject<ICustomColorizerNumericValueProvider> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+			[Register ("setValueProvider", "(Lcom/devexpress/braroria/CustomColorizerNumericValueProvider;)V", "")]
+			set {
+				const string __id = "setValueProvider.(Lcom/devexpress/braroria/CustomColorizerNumericValueProvider;)V";
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+					_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+				} finally {
+					global::System.GC.KeepAlive (value);
+				}
+			}
+		}
+	}
+}

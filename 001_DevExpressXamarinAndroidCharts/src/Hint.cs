@@ -1,0 +1,83 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace DevExpress.Xamarin.Android.Charts {
+	[global::Android.Runtime.Register ("com/devexpress/braroria/Hint", DoNotGenerateAcw=true)]
+	public class Hint : HintBase {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/devexpress/braroria/Hint", typeof (Hint));
+		internal static new IntPtr class_ref {
+			get {
+				return _members.JniPeerType.PeerReference.Handle;
+			}
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected Hint (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
+		[Register (".ctor", "()V", "")]
+		public unsafe Hint () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			const string __id = "()V";
+			var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), null);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance (__id, this, null);
+		}
+
+		public virtual unsafe HintBehavior Behavior {
+			[Register ("getBehavior", "()Lcom/devexpress/braroria/HintBehavior;", "")]
+			get {
+				const string __id = "getBehavior.()Lcom/devexpress/braroria/HintBehavior;";
+				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+				return global::Java.Lang.Object.GetObject<HintBehavior> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+			[Register ("setBehavior", "(Lcom/devexpress/braroria/HintBehavior;)V", "")]
+			set {
+				const string __id = "setBehavior.(Lcom/devexpress/braroria/HintBehavior;)V";
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+					_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+				} finally {
+					global::System.GC.KeepAlive (value);
+				}
+			}
+		}
+
+		public virtual unsafe HintStyle Style {
+			[Register ("getStyle", "()Lcom/devexpress/braroria/HintStyle;", "")]
+			get {
+				const string __id = "getStyle.()Lcom/devexpress/braroria/HintStyle;";
+				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+				return global::Java.Lang.Object.GetObject<HintStyle> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+			[Register ("setStyle", "(Lcom/devexpress/braroria/HintStyle;)V", "")]
+			set {
+				const string __id = "setStyle.(Lcom/devexpress/braroria/HintStyle;)V";
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+					_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+				} finally {
+					global::System.GC.KeepAlive (value);
+				}
+			}
+		}
+	}
+}

@@ -1,0 +1,138 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace DevExpress.Xamarin.Android.Charts {
+	[global::Android.Runtime.Register ("com/devexpress/braroria/Legend", DoNotGenerateAcw=true)]
+	public class Legend : ChartElement {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/devexpress/braroria/Legend", typeof (Legend));
+		internal static new IntPtr class_ref {
+			get {
+				return _members.JniPeerType.PeerReference.Handle;
+			}
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected Legend (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
+		[Register (".ctor", "()V", "")]
+		public unsafe Legend () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			const string __id = "()V";
+			var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), null);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance (__id, this, null);
+		}
+
+		public virtual unsafe LegendHorizontalPosition HorizontalPosition {
+			[Register ("getHorizontalPosition", "()Lcom/devexpress/braroria/LegendHorizontalPosition;", "")]
+			get {
+				const string __id = "getHorizontalPosition.()Lcom/devexpress/braroria/LegendHorizontalPosition;";
+				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+				return global::Java.Lang.Object.GetObject<LegendHorizontalPosition> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+			[Register ("setHorizontalPosition", "(Lcom/devexpress/braroria/LegendHorizontalPosition;)V", "")]
+			set {
+				const string __id = "setHorizontalPosition.(Lcom/devexpress/braroria/LegendHorizontalPosition;)V";
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+					_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+				} finally {
+					global::System.GC.KeepAlive (value);
+				}
+			}
+		}
+
+		public virtual unsafe LegendOrientation Orientation {
+			[Register ("getOrientation", "()Lcom/devexpress/braroria/LegendOrientation;", "")]
+			get {
+				const string __id = "getOrientation.()Lcom/devexpress/braroria/LegendOrientation;";
+				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+				return global::Java.Lang.Object.GetObject<LegendOrientation> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+			[Register ("setOrientation", "(Lcom/devexpress/braroria/LegendOrientation;)V", "")]
+			set {
+				const string __id = "setOrientation.(Lcom/devexpress/braroria/LegendOrientation;)V";
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+					_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+				} finally {
+					global::System.GC.KeepAlive (value);
+				}
+			}
+		}
+
+		public virtual unsafe LegendStyle Style {
+			[Register ("getStyle", "()Lcom/devexpress/braroria/LegendStyle;", "")]
+			get {
+				const string __id = "getStyle.()Lcom/devexpress/braroria/LegendStyle;";
+				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+				return global::Java.Lang.Object.GetObject<LegendStyle> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+			[Register ("setStyle", "(Lcom/devexpress/braroria/LegendStyle;)V", "")]
+			set {
+				const string __id = "setStyle.(Lcom/devexpress/braroria/LegendStyle;)V";
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+					_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+				} finally {
+					global::System.GC.KeepAlive (value);
+				}
+			}
+		}
+
+		public virtual unsafe LegendVerticalPosition VerticalPosition {
+			[Register ("getVerticalPosition", "()Lcom/devexpress/braroria/LegendVerticalPosition;", "")]
+			get {
+				const string __id = "getVerticalPosition.()Lcom/devexpress/braroria/LegendVerticalPosition;";
+				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+				return global::Java.Lang.Object.GetObject<LegendVerticalPosition> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+			[Register ("setVerticalPosition", "(Lcom/devexpress/braroria/LegendVerticalPosition;)V", "")]
+			set {
+				const string __id = "setVerticalPosition.(Lcom/devexpress/braroria/LegendVerticalPosition;)V";
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+					_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+				} finally {
+					global::System.GC.KeepAlive (value);
+				}
+			}
+		}
+
+		public virtual unsafe bool Visible {
+			[Register ("isVisible", "()Z", "")]
+			get {
+				const string __id = "isVisible.()Z";
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
+			}
+			[Register ("setVisible", "(Z)V", "")]
+			set {
+				const string __id = "setVisible.(Z)V";
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (value);
+				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+			}
+		}
+	}
+}

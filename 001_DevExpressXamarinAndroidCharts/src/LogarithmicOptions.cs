@@ -1,0 +1,73 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace DevExpress.Xamarin.Android.Charts {
+	[global::Android.Runtime.Register ("com/devexpress/braroria/LogarithmicOptions", DoNotGenerateAcw=true)]
+	public class LogarithmicOptions : ChartElement {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/devexpress/braroria/LogarithmicOptions", typeof (LogarithmicOptions));
+		internal static new IntPtr class_ref {
+			get {
+				return _members.JniPeerType.PeerReference.Handle;
+			}
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected LogarithmicOptions (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
+		[Register (".ctor", "()V", "")]
+		public unsafe LogarithmicOptions () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			const string __id = "()V";
+			var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), null);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance (__id, this, null);
+		}
+
+		public virtual unsafe double Base {
+			[Register ("getBase", "()D", "")]
+			get {
+				const string __id = "getBase.()D";
+				return _members.InstanceMethods.InvokeVirtualDoubleMethod (__id, this, null);
+			}
+			[Register ("setBase", "(D)V", "")]
+			set {
+				const string __id = "setBase.(D)V";
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (value);
+				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+			}
+		}
+
+		public virtual unsafe bool Enabled {
+			[Register ("isEnabled", "()Z", "")]
+			get {
+				const string __id = "isEnabled.()Z";
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
+			}
+			[Register ("setEnabled", "(Z)V", "")]
+			set {
+				const string __id = "setEnabled.(Z)V";
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (value);
+				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+			}
+		}
+	}
+}

@@ -1,0 +1,93 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace DevExpress.Xamarin.Android.Charts {
+	[global::Android.Runtime.Register ("com/devexpress/braroria/MassIndexIndicator", DoNotGenerateAcw=true)]
+	public class MassIndexIndicator : CalculatedSeries {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/devexpress/braroria/MassIndexIndicator", typeof (MassIndexIndicator));
+		internal static new IntPtr class_ref {
+			get {
+				return _members.JniPeerType.PeerReference.Handle;
+			}
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected MassIndexIndicator (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
+		[Register (".ctor", "()V", "")]
+		public unsafe MassIndexIndicator () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			const string __id = "()V";
+			var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), null);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance (__id, this, null);
+		}
+
+		public virtual unsafe int MovingAveragePointsCount {
+			[Register ("getMovingAveragePointsCount", "()I", "")]
+			get {
+				const string __id = "getMovingAveragePointsCount.()I";
+				return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
+			}
+			[Register ("setMovingAveragePointsCount", "(I)V", "")]
+			set {
+				const string __id = "setMovingAveragePointsCount.(I)V";
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (value);
+				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+			}
+		}
+
+		public virtual unsafe LineIndicatorStyle Style {
+			[Register ("getStyle", "()Lcom/devexpress/braroria/LineIndicatorStyle;", "")]
+			get {
+				const string __id = "getStyle.()Lcom/devexpress/braroria/LineIndicatorStyle;";
+				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+				return global::Java.Lang.Object.GetObject<LineIndicatorStyle> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+			[Register ("setStyle", "(Lcom/devexpress/braroria/LineIndicatorStyle;)V", "")]
+			set {
+				const string __id = "setStyle.(Lcom/devexpress/braroria/LineIndicatorStyle;)V";
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+					_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+				} finally {
+					global::System.GC.KeepAlive (value);
+				}
+			}
+		}
+
+		public virtual unsafe int SumPointsCount {
+			[Register ("getSumPointsCount", "()I", "")]
+			get {
+				const string __id = "getSumPointsCount.()I";
+				return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
+			}
+			[Register ("setSumPointsCount", "(I)V", "")]
+			set {
+				const string __id = "setSumPointsCount.(I)V";
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (value);
+				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+			}
+		}
+	}
+}

@@ -1,0 +1,103 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace DevExpress.Xamarin.Android.Charts {
+	[global::Android.Runtime.Register ("com/devexpress/braroria/NumericRange", DoNotGenerateAcw=true)]
+	public class NumericRange : RangeBase {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/devexpress/braroria/NumericRange", typeof (NumericRange));
+		internal static new IntPtr class_ref {
+			get {
+				return _members.JniPeerType.PeerReference.Handle;
+			}
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected NumericRange (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
+		[Register (".ctor", "()V", "")]
+		public unsafe NumericRange () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			const string __id = "()V";
+			var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), null);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance (__id, this, null);
+		}
+
+		public virtual unsafe double Min {
+			[Register ("getMin", "()D", "")]
+			get {
+				const string __id = "getMin.()D";
+				return _members.InstanceMethods.InvokeVirtualDoubleMethod (__id, this, null);
+			}
+			[Register ("setMin", "(D)V", "")]
+			set {
+				const string __id = "setMin.(D)V";
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (value);
+				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+			}
+		}
+
+		public virtual unsafe double Max {
+			[Register ("getMax", "()D", "")]
+			get {
+				const string __id = "getMax.()D";
+				return _members.InstanceMethods.InvokeVirtualDoubleMethod (__id, this, null);
+			}
+			[Register ("setMax", "(D)V", "")]
+			set {
+				const string __id = "setMax.(D)V";
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (value);
+				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+			}
+		}
+
+		public virtual unsafe double VisualMin {
+			[Register ("getVisualMin", "()D", "")]
+			get {
+				const string __id = "getVisualMin.()D";
+				return _members.InstanceMethods.InvokeVirtualDoubleMethod (__id, this, null);
+			}
+			[Register ("setVisualMin", "(D)V", "")]
+			set {
+				const string __id = "setVisualMin.(D)V";
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (value);
+				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+			}
+		}
+
+		public virtual unsafe double VisualMax {
+			[Register ("getVisualMax", "()D", "")]
+			get {
+				const string __id = "getVisualMax.()D";
+				return _members.InstanceMethods.InvokeVirtualDoubleMethod (__id, this, null);
+			}
+			[Register ("setVisualMax", "(D)V", "")]
+			set {
+				const string __id = "setVisualMax.(D)V";
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (value);
+				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+			}
+		}
+	}
+}

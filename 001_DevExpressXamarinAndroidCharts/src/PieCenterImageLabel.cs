@@ -1,0 +1,78 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace DevExpress.Xamarin.Android.Charts {
+	[global::Android.Runtime.Register ("com/devexpress/braroria/PieCenterImageLabel", DoNotGenerateAcw=true)]
+	public class PieCenterImageLabel : PieCenterLabel {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/devexpress/braroria/PieCenterImageLabel", typeof (PieCenterImageLabel));
+		internal static new IntPtr class_ref {
+			get {
+				return _members.JniPeerType.PeerReference.Handle;
+			}
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected PieCenterImageLabel (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
+		[Register (".ctor", "()V", "")]
+		public unsafe PieCenterImageLabel () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			const string __id = "()V";
+			var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), null);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance (__id, this, null);
+		}
+
+		public virtual unsafe float ContentRatio {
+			[Register ("getContentRatio", "()F", "")]
+			get {
+				const string __id = "getContentRatio.()F";
+				return _members.InstanceMethods.InvokeVirtualSingleMethod (__id, this, null);
+			}
+			[Register ("setContentRatio", "(F)V", "")]
+			set {
+				const string __id = "setContentRatio.(F)V";
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (value);
+				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+			}
+		}
+
+		public virtual unsafe PieCenterImageLabelScaleType ScaleType {
+			[Register ("getScaleType", "()Lcom/devexpress/braroria/PieCenterImageLabelScaleType;", "")]
+			get {
+				const string __id = "getScaleType.()Lcom/devexpress/braroria/PieCenterImageLabelScaleType;";
+				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+				return global::Java.Lang.Object.GetObject<PieCenterImageLabelScaleType> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+			[Register ("setScaleType", "(Lcom/devexpress/braroria/PieCenterImageLabelScaleType;)V", "")]
+			set {
+				const string __id = "setScaleType.(Lcom/devexpress/braroria/PieCenterImageLabelScaleType;)V";
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+					_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+				} finally {
+					global::System.GC.KeepAlive (value);
+				}
+			}
+		}
+	}
+}

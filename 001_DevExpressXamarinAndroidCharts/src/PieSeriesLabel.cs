@@ -1,0 +1,83 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace DevExpress.Xamarin.Android.Charts {
+	[global::Android.Runtime.Register ("com/devexpress/braroria/PieSeriesLabel", DoNotGenerateAcw=true)]
+	public class PieSeriesLabel : SeriesLabel {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/devexpress/braroria/PieSeriesLabel", typeof (PieSeriesLabel));
+		internal static new IntPtr class_ref {
+			get {
+				return _members.JniPeerType.PeerReference.Handle;
+			}
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected PieSeriesLabel (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
+		[Register (".ctor", "()V", "")]
+		public unsafe PieSeriesLabel () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			const string __id = "()V";
+			var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), null);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance (__id, this, null);
+		}
+
+		public virtual unsafe PieSeriesLabelPosition Position {
+			[Register ("getPosition", "()Lcom/devexpress/braroria/PieSeriesLabelPosition;", "")]
+			get {
+				const string __id = "getPosition.()Lcom/devexpress/braroria/PieSeriesLabelPosition;";
+				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+				return global::Java.Lang.Object.GetObject<PieSeriesLabelPosition> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+			[Register ("setPosition", "(Lcom/devexpress/braroria/PieSeriesLabelPosition;)V", "")]
+			set {
+				const string __id = "setPosition.(Lcom/devexpress/braroria/PieSeriesLabelPosition;)V";
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+					_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+				} finally {
+					global::System.GC.KeepAlive (value);
+				}
+			}
+		}
+
+		public virtual unsafe PieSeriesLabelStyle Style {
+			[Register ("getStyle", "()Lcom/devexpress/braroria/PieSeriesLabelStyle;", "")]
+			get {
+				const string __id = "getStyle.()Lcom/devexpress/braroria/PieSeriesLabelStyle;";
+				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+				return global::Java.Lang.Object.GetObject<PieSeriesLabelStyle> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+			[Register ("setStyle", "(Lcom/devexpress/braroria/PieSeriesLabelStyle;)V", "")]
+			set {
+				const string __id = "setStyle.(Lcom/devexpress/braroria/PieSeriesLabelStyle;)V";
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+					_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+				} finally {
+					global::System.GC.KeepAlive (value);
+				}
+			}
+		}
+	}
+}

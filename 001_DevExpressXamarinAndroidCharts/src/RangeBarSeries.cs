@@ -1,0 +1,83 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace DevExpress.Xamarin.Android.Charts {
+	[global::Android.Runtime.Register ("com/devexpress/braroria/RangeBarSeries", DoNotGenerateAcw=true)]
+	public class RangeBarSeries : BarSeriesBase {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/devexpress/braroria/RangeBarSeries", typeof (RangeBarSeries));
+		internal static new IntPtr class_ref {
+			get {
+				return _members.JniPeerType.PeerReference.Handle;
+			}
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected RangeBarSeries (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
+		[Register (".ctor", "()V", "")]
+		public unsafe RangeBarSeries () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			const string __id = "()V";
+			var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), null);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance (__id, this, null);
+		}
+
+		public virtual unsafe RangeBarSeriesLabel Label {
+			[Register ("getLabel", "()Lcom/devexpress/braroria/RangeBarSeriesLabel;", "")]
+			get {
+				const string __id = "getLabel.()Lcom/devexpress/braroria/RangeBarSeriesLabel;";
+				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+				return global::Java.Lang.Object.GetObject<RangeBarSeriesLabel> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+			[Register ("setLabel", "(Lcom/devexpress/braroria/RangeBarSeriesLabel;)V", "")]
+			set {
+				const string __id = "setLabel.(Lcom/devexpress/braroria/RangeBarSeriesLabel;)V";
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+					_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+				} finally {
+					global::System.GC.KeepAlive (value);
+				}
+			}
+		}
+
+		public virtual unsafe IRangePointColorizer PointColorizer {
+			[Register ("getPointColorizer", "()Lcom/devexpress/braroria/RangePointColorizer;", "")]
+			get {
+				const string __id = "getPointColorizer.()Lcom/devexpress/braroria/RangePointColorizer;";
+				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+				return global::Java.Lang.Object.GetObject<IRangePointColorizer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+			[Register ("setPointColorizer", "(Lcom/devexpress/braroria/RangePointColorizer;)V", "")]
+			set {
+				const string __id = "setPointColorizer.(Lcom/devexpress/braroria/RangePointColorizer;)V";
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+					_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+				} finally {
+					global::System.GC.KeepAlive (value);
+				}
+			}
+		}
+	}
+}

@@ -1,0 +1,83 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace DevExpress.Xamarin.Android.Charts {
+	[global::Android.Runtime.Register ("com/devexpress/braroria/RangeBarSeriesLabel", DoNotGenerateAcw=true)]
+	public class RangeBarSeriesLabel : BarSeriesLabelBase {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/devexpress/braroria/RangeBarSeriesLabel", typeof (RangeBarSeriesLabel));
+		internal static new IntPtr class_ref {
+			get {
+				return _members.JniPeerType.PeerReference.Handle;
+			}
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected RangeBarSeriesLabel (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
+		[Register (".ctor", "()V", "")]
+		public unsafe RangeBarSeriesLabel () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			const string __id = "()V";
+			var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), null);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance (__id, this, null);
+		}
+
+		public virtual unsafe RangeSeriesLabelKind Kind {
+			[Register ("getKind", "()Lcom/devexpress/braroria/RangeSeriesLabelKind;", "")]
+			get {
+				const string __id = "getKind.()Lcom/devexpress/braroria/RangeSeriesLabelKind;";
+				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+				return global::Java.Lang.Object.GetObject<RangeSeriesLabelKind> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+			[Register ("setKind", "(Lcom/devexpress/braroria/RangeSeriesLabelKind;)V", "")]
+			set {
+				const string __id = "setKind.(Lcom/devexpress/braroria/RangeSeriesLabelKind;)V";
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+					_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+				} finally {
+					global::System.GC.KeepAlive (value);
+				}
+			}
+		}
+
+		public virtual unsafe RangeBarSeriesLabelPosition Position {
+			[Register ("getPosition", "()Lcom/devexpress/braroria/RangeBarSeriesLabelPosition;", "")]
+			get {
+				const string __id = "getPosition.()Lcom/devexpress/braroria/RangeBarSeriesLabelPosition;";
+				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+				return global::Java.Lang.Object.GetObject<RangeBarSeriesLabelPosition> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+			[Register ("setPosition", "(Lcom/devexpress/braroria/RangeBarSeriesLabelPosition;)V", "")]
+			set {
+				const string __id = "setPosition.(Lcom/devexpress/braroria/RangeBarSeriesLabelPosition;)V";
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+					_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+				} finally {
+					global::System.GC.KeepAlive (value);
+				}
+			}
+		}
+	}
+}

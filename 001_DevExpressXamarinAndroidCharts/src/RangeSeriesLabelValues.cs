@@ -1,0 +1,82 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace DevExpress.Xamarin.Android.Charts {
+	[global::Android.Runtime.Register ("com/devexpress/braroria/RangeSeriesLabelValues", DoNotGenerateAcw=true)]
+	public class RangeSeriesLabelValues : SeriesLabelValuesBase {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/devexpress/braroria/RangeSeriesLabelValues", typeof (RangeSeriesLabelValues));
+		internal static new IntPtr class_ref {
+			get {
+				return _members.JniPeerType.PeerReference.Handle;
+			}
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected RangeSeriesLabelValues (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
+		[Register ("getPointIndexes", "()[I", "")]
+		public virtual unsafe int[] GetPointIndexes ()
+		{
+			const string __id = "getPointIndexes.()[I";
+			var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+			return (int[]) JNIEnv.GetArray (__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (int));
+		}
+
+		public virtual unsafe string SeriesName {
+			[Register ("getSeriesName", "()Ljava/lang/String;", "")]
+			get {
+				const string __id = "getSeriesName.()Ljava/lang/String;";
+				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+				return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		public virtual unsafe global::Java.Lang.Object Argument {
+			[Register ("getArgument", "()Ljava/lang/Object;", "")]
+			get {
+				const string __id = "getArgument.()Ljava/lang/Object;";
+				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+				return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		public virtual unsafe double HighValue {
+			[Register ("getHighValue", "()D", "")]
+			get {
+				const string __id = "getHighValue.()D";
+				return _members.InstanceMethods.InvokeVirtualDoubleMethod (__id, this, null);
+			}
+		}
+
+		public virtual unsafe double LowValue {
+			[Register ("getLowValue", "()D", "")]
+			get {
+				const string __id = "getLowValue.()D";
+				return _members.InstanceMethods.InvokeVirtualDoubleMethod (__id, this, null);
+			}
+		}
+
+		public virtual unsafe LabelPosition LabelPosition {
+			[Register ("getLabelPosition", "()Lcom/devexpress/braroria/LabelPosition;", "")]
+			get {
+				const string __id = "getLabelPosition.()Lcom/devexpress/braroria/LabelPosition;";
+				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+				return global::Java.Lang.Object.GetObject<LabelPosition> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+	}
+}

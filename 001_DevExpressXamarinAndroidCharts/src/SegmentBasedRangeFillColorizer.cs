@@ -1,0 +1,83 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace DevExpress.Xamarin.Android.Charts {
+	[global::Android.Runtime.Register ("com/devexpress/braroria/SegmentBasedRangeFillColorizer", DoNotGenerateAcw=true)]
+	public class SegmentBasedRangeFillColorizer : ChartElement, IRangeFillColorizer {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/devexpress/braroria/SegmentBasedRangeFillColorizer", typeof (SegmentBasedRangeFillColorizer));
+		internal static new IntPtr class_ref {
+			get {
+				return _members.JniPeerType.PeerReference.Handle;
+			}
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected SegmentBasedRangeFillColorizer (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
+		[Register (".ctor", "()V", "")]
+		public unsafe SegmentBasedRangeFillColorizer () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			const string __id = "()V";
+			var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), null);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance (__id, this, null);
+		}
+
+		public virtual unsafe ISegmentColorizer SegmentColorizer1 {
+			[Register ("getSegmentColorizer1", "()Lcom/devexpress/braroria/SegmentColorizer;", "")]
+			get {
+				const string __id = "getSegmentColorizer1.()Lcom/devexpress/braroria/SegmentColorizer;";
+				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+				return global::Java.Lang.Object.GetObject<ISegmentColorizer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+			[Register ("setSegmentColorizer1", "(Lcom/devexpress/braroria/SegmentColorizer;)V", "")]
+			set {
+				const string __id = "setSegmentColorizer1.(Lcom/devexpress/braroria/SegmentColorizer;)V";
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+					_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+				} finally {
+					global::System.GC.KeepAlive (value);
+				}
+			}
+		}
+
+		public virtual unsafe ISegmentColorizer SegmentColorizer2 {
+			[Register ("getSegmentColorizer2", "()Lcom/devexpress/braroria/SegmentColorizer;", "")]
+			get {
+				const string __id = "getSegmentColorizer2.()Lcom/devexpress/braroria/SegmentColorizer;";
+				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+				return global::Java.Lang.Object.GetObject<ISegmentColorizer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+			[Register ("setSegmentColorizer2", "(Lcom/devexpress/braroria/SegmentColorizer;)V", "")]
+			set {
+				const string __id = "setSegmentColorizer2.(Lcom/devexpress/braroria/SegmentColorizer;)V";
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+					_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+				} finally {
+					global::System.GC.KeepAlive (value);
+				}
+			}
+		}
+	}
+}

@@ -1,0 +1,103 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace DevExpress.Xamarin.Android.Charts {
+	[global::Android.Runtime.Register ("com/devexpress/braroria/StackedAreaSeries", DoNotGenerateAcw=true)]
+	public class StackedAreaSeries : AreaSeriesBase {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/devexpress/braroria/StackedAreaSeries", typeof (StackedAreaSeries));
+		internal static new IntPtr class_ref {
+			get {
+				return _members.JniPeerType.PeerReference.Handle;
+			}
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected StackedAreaSeries (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
+		[Register (".ctor", "()V", "")]
+		public unsafe StackedAreaSeries () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			const string __id = "()V";
+			var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), null);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance (__id, this, null);
+		}
+
+		public virtual unsafe IStackedFillColorizer FillColorizer {
+			[Register ("getFillColorizer", "()Lcom/devexpress/braroria/StackedFillColorizer;", "")]
+			get {
+				const string __id = "getFillColorizer.()Lcom/devexpress/braroria/StackedFillColorizer;";
+				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+				return global::Java.Lang.Object.GetObject<IStackedFillColorizer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+			[Register ("setFillColorizer", "(Lcom/devexpress/braroria/StackedFillColorizer;)V", "")]
+			set {
+				const string __id = "setFillColorizer.(Lcom/devexpress/braroria/StackedFillColorizer;)V";
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+					_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+				} finally {
+					global::System.GC.KeepAlive (value);
+				}
+			}
+		}
+
+		public virtual unsafe IStackedPointColorizer PointColorizer {
+			[Register ("getPointColorizer", "()Lcom/devexpress/braroria/StackedPointColorizer;", "")]
+			get {
+				const string __id = "getPointColorizer.()Lcom/devexpress/braroria/StackedPointColorizer;";
+				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+				return global::Java.Lang.Object.GetObject<IStackedPointColorizer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+			[Register ("setPointColorizer", "(Lcom/devexpress/braroria/StackedPointColorizer;)V", "")]
+			set {
+				const string __id = "setPointColorizer.(Lcom/devexpress/braroria/StackedPointColorizer;)V";
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+					_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+				} finally {
+					global::System.GC.KeepAlive (value);
+				}
+			}
+		}
+
+		public virtual unsafe IStackedSegmentColorizer SegmentColorizer {
+			[Register ("getSegmentColorizer", "()Lcom/devexpress/braroria/StackedSegmentColorizer;", "")]
+			get {
+				const string __id = "getSegmentColorizer.()Lcom/devexpress/braroria/StackedSegmentColorizer;";
+				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+				return global::Java.Lang.Object.GetObject<IStackedSegmentColorizer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+			[Register ("setSegmentColorizer", "(Lcom/devexpress/braroria/StackedSegmentColorizer;)V", "")]
+			set {
+				const string __id = "setSegmentColorizer.(Lcom/devexpress/braroria/StackedSegmentColorizer;)V";
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+					_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+				} finally {
+					global::System.GC.KeepAlive (value);
+				}
+			}
+		}
+	}
+}

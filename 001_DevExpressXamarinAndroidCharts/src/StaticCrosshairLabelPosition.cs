@@ -1,0 +1,83 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace DevExpress.Xamarin.Android.Charts {
+	[global::Android.Runtime.Register ("com/devexpress/braroria/StaticCrosshairLabelPosition", DoNotGenerateAcw=true)]
+	public class StaticCrosshairLabelPosition : CrosshairLabelPositionBase {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/devexpress/braroria/StaticCrosshairLabelPosition", typeof (StaticCrosshairLabelPosition));
+		internal static new IntPtr class_ref {
+			get {
+				return _members.JniPeerType.PeerReference.Handle;
+			}
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected StaticCrosshairLabelPosition (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
+		[Register (".ctor", "()V", "")]
+		public unsafe StaticCrosshairLabelPosition () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			const string __id = "()V";
+			var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), null);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance (__id, this, null);
+		}
+
+		public virtual unsafe LabelPositionHorizontalAlignment HorizontalAlignment {
+			[Register ("getHorizontalAlignment", "()Lcom/devexpress/braroria/LabelPositionHorizontalAlignment;", "")]
+			get {
+				const string __id = "getHorizontalAlignment.()Lcom/devexpress/braroria/LabelPositionHorizontalAlignment;";
+				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+				return global::Java.Lang.Object.GetObject<LabelPositionHorizontalAlignment> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+			[Register ("setHorizontalAlignment", "(Lcom/devexpress/braroria/LabelPositionHorizontalAlignment;)V", "")]
+			set {
+				const string __id = "setHorizontalAlignment.(Lcom/devexpress/braroria/LabelPositionHorizontalAlignment;)V";
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+					_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+				} finally {
+					global::System.GC.KeepAlive (value);
+				}
+			}
+		}
+
+		public virtual unsafe LabelPositionVerticalAlignment VerticalAlignment {
+			[Register ("getVerticalAlignment", "()Lcom/devexpress/braroria/LabelPositionVerticalAlignment;", "")]
+			get {
+				const string __id = "getVerticalAlignment.()Lcom/devexpress/braroria/LabelPositionVerticalAlignment;";
+				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+				return global::Java.Lang.Object.GetObject<LabelPositionVerticalAlignment> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+			[Register ("setVerticalAlignment", "(Lcom/devexpress/braroria/LabelPositionVerticalAlignment;)V", "")]
+			set {
+				const string __id = "setVerticalAlignment.(Lcom/devexpress/braroria/LabelPositionVerticalAlignment;)V";
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+					_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+				} finally {
+					global::System.GC.KeepAlive (value);
+				}
+			}
+		}
+	}
+}

@@ -1,0 +1,98 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace DevExpress.Xamarin.Android.Charts {
+	[global::Android.Runtime.Register ("com/devexpress/braroria/TriangularMovingAverageIndicator", DoNotGenerateAcw=true)]
+	public class TriangularMovingAverageIndicator : CalculatedSeries {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/devexpress/braroria/TriangularMovingAverageIndicator", typeof (TriangularMovingAverageIndicator));
+		internal static new IntPtr class_ref {
+			get {
+				return _members.JniPeerType.PeerReference.Handle;
+			}
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected TriangularMovingAverageIndicator (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
+		[Register (".ctor", "()V", "")]
+		public unsafe TriangularMovingAverageIndicator () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			const string __id = "()V";
+			var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), null);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance (__id, this, null);
+		}
+
+		public virtual unsafe int PointsCount {
+			[Register ("getPointsCount", "()I", "")]
+			get {
+				const string __id = "getPointsCount.()I";
+				return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
+			}
+			[Register ("setPointsCount", "(I)V", "")]
+			set {
+				const string __id = "setPointsCount.(I)V";
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (value);
+				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+			}
+		}
+
+		public virtual unsafe LineIndicatorStyle Style {
+			[Register ("getStyle", "()Lcom/devexpress/braroria/LineIndicatorStyle;", "")]
+			get {
+				const string __id = "getStyle.()Lcom/devexpress/braroria/LineIndicatorStyle;";
+				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+				return global::Java.Lang.Object.GetObject<LineIndicatorStyle> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+			[Register ("setStyle", "(Lcom/devexpress/braroria/LineIndicatorStyle;)V", "")]
+			set {
+				const string __id = "setStyle.(Lcom/devexpress/braroria/LineIndicatorStyle;)V";
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+					_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+				} finally {
+					global::System.GC.KeepAlive (value);
+				}
+			}
+		}
+
+		public virtual unsafe ValueLevel ValueLevel {
+			[Register ("getValueLevel", "()Lcom/devexpress/braroria/ValueLevel;", "")]
+			get {
+				const string __id = "getValueLevel.()Lcom/devexpress/braroria/ValueLevel;";
+				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+				return global::Java.Lang.Object.GetObject<ValueLevel> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+			[Register ("setValueLevel", "(Lcom/devexpress/braroria/ValueLevel;)V", "")]
+			set {
+				const string __id = "setValueLevel.(Lcom/devexpress/braroria/ValueLevel;)V";
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+					_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+				} finally {
+					global::System.GC.KeepAlive (value);
+				}
+			}
+		}
+	}
+}
