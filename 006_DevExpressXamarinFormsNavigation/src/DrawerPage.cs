@@ -6,7 +6,7 @@ using DevExpress.XamarinForms.Navigation.Themes;
 
 namespace DevExpress.XamarinForms.Navigation {
     [ContentProperty(nameof(MainContent))]
-    public class DrawerPage : Page, IDrawerControl {
+    public class DrawerPage : Page, IDrawerControl, IBindingContextParent {
         public static readonly BindableProperty MainContentProperty = BindingUtils.Instance.CreateBindableProperty((DrawerPage o) => o.MainContent);
         public static readonly BindableProperty DrawerContentProperty = BindingUtils.Instance.CreateBindableProperty((DrawerPage o) => o.DrawerContent);
         public static readonly BindableProperty DrawerHeaderContentProperty = BindingUtils.Instance.CreateBindableProperty((DrawerPage o) => o.DrawerHeaderContent);
@@ -80,6 +80,12 @@ namespace DevExpress.XamarinForms.Navigation {
             style = new DrawerPageStyleResolver(this);
             ThemeManager.Initialize(this);
             NavigationThemeLoader.Instance.LoadTheme();
+        }
+        void IBindingContextParent.ChildChanged(BindableObject oldObject, BindableObject newObject) {
+            if(oldObject is Element oldElement)
+                InternalChildren.Remove(oldElement);
+            if(newObject is Element newElement)
+                InternalChildren.Add(newElement);
         }
         protected override bool OnBackButtonPressed() {
             if(MainContent != null && MainContent.SendBackButtonPressed()) {

@@ -34,7 +34,7 @@ static class Program {
     }
 
     static Page CurrentPage() {
-        Page page = Application.Current.MainPage;
+        Page page = Xamarin.Forms.Application.Current.MainPage;
         if(page is DrawerPage drawer)
             page = drawer.MainContent;
         return page is NavigationPage navigation ? navigation.CurrentPage : page;

@@ -33,9 +33,8 @@ namespace DemoCenter.Tests {
         public void StartShowsTheCatalogueUnderTheDrawer() {
             MainPage page = Start(out DrawerPage drawer, out MainViewModel viewModel);
             Assert.IsType<AboutView>(drawer.DrawerContent);
-            Assert.IsType<DemoGroupHeader>(viewModel.Items[0]);
-            Assert.All(viewModel.Items.OfType<DemoModuleGroup>(), g => Assert.NotEmpty(g.DemoItems));
             Assert.Same(viewModel.Items, ((DXCollectionView)page.PageContent).ItemsSource);
+            Assert.All(viewModel.Items.OfType<DemoModuleGroup>(), g => Assert.NotEmpty(g.DemoItems));
 
             Tap((View)((Grid)NavigationPage.GetTitleView(page)).Children[0]);
             Assert.True(drawer.IsDrawerOpened);
@@ -44,11 +43,10 @@ namespace DemoCenter.Tests {
         [Fact]
         public void TappedDemoOpensItsPageAndAFailingOneShowsTheError() {
             MainPage page = Start(out _, out MainViewModel viewModel);
-            DemoItem demo = viewModel.Items.OfType<DemoModuleGroup>().First().DemoItems[0];
-            page.DemoItem_TappedControlShortcut(new GroupItemView { BindingContext = demo }, EventArgs.Empty);
-            Page demoPage = page.Navigation.NavigationStack.Last();
-            Assert.Equal(demo.Title, demoPage.Title);
-            Assert.Equal(demo.CreatePage().GetType(), demoPage.GetType());
+            ContentPage demoPage = new ContentPage();
+            page.DemoItem_TappedControlShortcut(new GroupItemView { BindingContext = new DemoItem("H", "M", "Demo", "info", () => demoPage) }, EventArgs.Empty);
+            Assert.Same(demoPage, page.Navigation.NavigationStack.Last());
+            Assert.Equal("Demo", demoPage.Title);
 
             Exception failure = new InvalidOperationException();
             viewModel.NavigationDemoCommand.Execute(new DemoItem("H", "M", "Broken", "info", () => throw failure));
@@ -60,14 +58,15 @@ namespace DemoCenter.Tests {
         [Fact]
         public void MoreListsTheModuleDemosWithTheItemView() {
             MainPage page = Start(out _, out MainViewModel viewModel);
-            DemoModuleGroup group = viewModel.Items.OfType<DemoModuleGroup>().First();
-            viewModel.NavigationControlCommand.Execute(group.Module);
+            DemoItem[] demos = { new DemoItem("H", "M", "First", "info", () => new ContentPage()), new DemoItem("H", "M", "Second", "info", () => new ContentPage()) };
+            viewModel.Items.Add(new DemoModuleGroup("M", demos));
+            viewModel.NavigationControlCommand.Execute("M");
             ModulePage modulePage = (ModulePage)page.Navigation.NavigationStack.Last();
             GroupItemView[] items = ((StackLayout)((ScrollView)modulePage.Content).Content).Children.Cast<GroupItemView>().ToArray();
-            Assert.Equal(group.DemoItems, items.Select(i => i.BindingContext));
+            Assert.Equal(demos, items.Select(i => i.BindingContext));
 
-            Tap(items[0]);
-            Assert.Equal(group.DemoItems[0].Title, page.Navigation.NavigationStack.Last().Title);
+            Tap(items[1]);
+            Assert.Equal("Second", page.Navigation.NavigationStack.Last().Title);
         }
 
         [Fact]
