@@ -11,12 +11,6 @@ namespace Android.Content
 		protected Context () { }
 		protected Context (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
-
-	[Register ("android/content/Context", DoNotGenerateAcw = true)]
-	sealed class ContextInvoker : Context
-	{
-		public ContextInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-	}
 }
 
 namespace Android.Content.Res
@@ -80,15 +74,9 @@ namespace Android.App
 
 namespace Android.Util
 {
-	[Register ("android/util/AttributeSet", "", "Android.Util.IAttributeSetInvoker")]
+	[Register ("android/util/AttributeSet")]
 	public interface IAttributeSet : IJavaObject
 	{
-	}
-
-	[Register ("android/util/AttributeSet", DoNotGenerateAcw = true)]
-	sealed class IAttributeSetInvoker : Java.Lang.Object, IAttributeSet
-	{
-		public IAttributeSetInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 
 	[Register ("android/util/SparseArray", DoNotGenerateAcw = true)]

@@ -76,12 +76,6 @@ namespace Android.Graphics.Drawables
 		protected Drawable (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 
-	[Register ("android/graphics/drawable/Drawable", DoNotGenerateAcw = true)]
-	sealed class DrawableInvoker : Drawable
-	{
-		public DrawableInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-	}
-
 	[Register ("android/graphics/drawable/ColorDrawable", DoNotGenerateAcw = true)]
 	public class ColorDrawable : Drawable
 	{

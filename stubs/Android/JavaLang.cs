@@ -83,12 +83,6 @@ namespace Java.Lang
 		public double DoubleValue () => Convert.ToDouble (value);
 	}
 
-	[Register ("java/lang/Number", DoNotGenerateAcw = true)]
-	sealed class NumberInvoker : Number
-	{
-		public NumberInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-	}
-
 	[Register ("java/lang/Integer", DoNotGenerateAcw = true)]
 	public sealed class Integer : Number
 	{
@@ -135,17 +129,10 @@ namespace Java.Lang
 		public override string ToString () => value;
 	}
 
-	[Register ("java/lang/Runnable", "", "Java.Lang.IRunnableInvoker")]
+	[Register ("java/lang/Runnable")]
 	public interface IRunnable : IJavaObject, IJavaPeerable
 	{
 		void Run ();
-	}
-
-	[Register ("java/lang/Runnable", DoNotGenerateAcw = true)]
-	sealed class IRunnableInvoker : Object, IRunnable
-	{
-		public IRunnableInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-		public void Run () { }
 	}
 
 	[Register ("java/lang/Thread$RunnableImplementor")]
