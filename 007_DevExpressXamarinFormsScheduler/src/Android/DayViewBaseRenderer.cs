@@ -65,8 +65,10 @@ namespace DevExpress.XamarinForms.Scheduler.Android {
             else {
                 Element.NavigateBackward(-scrollDelta);
             }
-            if(currentUpdateDescriptor == null)
+            if(currentUpdateDescriptor == null) {
+                disableApplyChanges = false;
                 return new DayContainerViewInfo[] { };
+            }
             List<DayContainerViewInfo> containerViewInfos = new List<DayContainerViewInfo>(currentUpdateDescriptor.NewContainers.Count);
             var visualData = Element.VisualData as DayViewVisualData;
             var cellContainers = visualData.CellContainers;
@@ -77,6 +79,7 @@ namespace DevExpress.XamarinForms.Scheduler.Android {
                 if(currentUpdateDescriptor.NewContainers.Contains(vm.LogicalIndex)) {
                     vm.Invalidate();
                     var allDayContainer = allDayCellContainers[i];
+                    allDayContainer.Invalidate();
                     var dateHeader = visualData.DateHeaders[i];
                     var containerViewInfo = ViewInfoFactory.CreateDayContainerViewInfo<T>(Context, allDayContainer, vm, Element, dateHeader, dateHeader.IsToday, viewLoaders);
                     containerViewInfos.Add(containerViewInfo);
@@ -121,7 +124,7 @@ namespace DevExpress.XamarinForms.Scheduler.Android {
         }
 
         SchedulerGestureEventArgs ConvertHitInfoToEventArgs(SchedulerHitInfo hitInfo) {
-            var interopPoint = new Point(hitInfo.X, hitInfo.Y);
+            var interopPoint = new Point(Xamarin.Forms.Platform.Android.ContextExtensions.FromPixels(Context, hitInfo.X), Xamarin.Forms.Platform.Android.ContextExtensions.FromPixels(Context, hitInfo.Y));
             bool isCellHitTest = hitInfo.HitTest == SchedulerHitTest.Cell || hitInfo.HitTest == SchedulerHitTest.AllDayAreaCell;
             bool isAppointmentHitTest = hitInfo.HitTest == SchedulerHitTest.Appointment || hitInfo.HitTest == SchedulerHitTest.AllDayAreaAppointment;
             bool isAllDayAreaHitTest = hitInfo.HitTest == SchedulerHitTest.AllDayAreaCell || hitInfo.HitTest == SchedulerHitTest.AllDayAreaAppointment;

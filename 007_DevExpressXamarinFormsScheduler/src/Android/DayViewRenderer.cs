@@ -1,3 +1,5 @@
+[assembly: Xamarin.Forms.ExportRenderer(typeof(DevExpress.XamarinForms.Scheduler.DayView), typeof(DevExpress.XamarinForms.Scheduler.Android.DayViewRenderer))]
+
 namespace DevExpress.XamarinForms.Scheduler.Android {
     using global::Android.Content;
 

@@ -14,6 +14,8 @@ using DevExpress.XamarinForms.Scheduler.Droid.Internal;
 using DevExpress.XamarinForms.Scheduler.Internal;
 using V4 = DevExpress.XamarinAndroid.Scheduler.Visual;
 
+[assembly: Xamarin.Forms.ExportRenderer(typeof(DevExpress.XamarinForms.Scheduler.MonthView), typeof(DevExpress.XamarinForms.Scheduler.Android.MonthViewRenderer))]
+
 namespace DevExpress.XamarinForms.Scheduler.Android {
 	public class MonthViewRenderer : SchedulerViewRenderer<MonthView, V4.MonthView>, INativeMonthViewInterop,
 		INativeGestureListener, INativeIdleProvider {
@@ -75,7 +77,7 @@ namespace DevExpress.XamarinForms.Scheduler.Android {
 		}
 		#endregion
 		SchedulerGestureEventArgs ConvertHitInfoToEventArgs(SchedulerHitInfo hitInfo) {
-			Xamarin.Forms.Point point = new Xamarin.Forms.Point(hitInfo.X, hitInfo.Y);
+			Xamarin.Forms.Point point = new Xamarin.Forms.Point(Xamarin.Forms.Platform.Android.ContextExtensions.FromPixels(Context, hitInfo.X), Xamarin.Forms.Platform.Android.ContextExtensions.FromPixels(Context, hitInfo.Y));
 			bool isInCell = hitInfo.HitTest == SchedulerHitTest.Cell || hitInfo.HitTest == SchedulerHitTest.AllDayAreaCell;
 			bool isInAppointment = hitInfo.HitTest == SchedulerHitTest.Appointment || hitInfo.HitTest == SchedulerHitTest.AllDayAreaAppointment;
 			bool inAllDayArea = hitInfo.HitTest == SchedulerHitTest.AllDayAreaCell || hitInfo.HitTest == SchedulerHitTest.AllDayAreaAppointment;

@@ -45,3 +45,14 @@ namespace DevExpress.XamarinForms.Scheduler.Android {
         }
     }
 }
+
+namespace DevExpress.XamarinForms.Scheduler.Android {
+    public class DayViewProviderService : DayViewProviderServiceBase<DayView> {
+    }
+
+    public class WeekViewProviderService : DayViewProviderServiceBase<WeekView> {
+    }
+
+    public class WorkWeekViewProviderService : DayViewProviderServiceBase<WorkWeekView> {
+    }
+}

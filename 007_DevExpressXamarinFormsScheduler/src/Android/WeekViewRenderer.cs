@@ -1,3 +1,5 @@
+[assembly: Xamarin.Forms.ExportRenderer(typeof(DevExpress.XamarinForms.Scheduler.WeekView), typeof(DevExpress.XamarinForms.Scheduler.Android.WeekViewRenderer))]
+
 namespace DevExpress.XamarinForms.Scheduler.Android {
     using global::Android.Content;
 

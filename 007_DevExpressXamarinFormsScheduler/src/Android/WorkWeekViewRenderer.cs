@@ -1,3 +1,5 @@
+[assembly: Xamarin.Forms.ExportRenderer(typeof(DevExpress.XamarinForms.Scheduler.WorkWeekView), typeof(DevExpress.XamarinForms.Scheduler.Android.WorkWeekViewRenderer))]
+
 namespace DevExpress.XamarinForms.Scheduler.Android {
     using global::Android.Content;
 

@@ -9,6 +9,8 @@ using System.ComponentModel;
 using Xamarin.Forms.Platform.Android;
 using X = Xamarin.Forms;
 
+[assembly: Xamarin.Forms.ExportRenderer(typeof(DevExpress.XamarinForms.Scheduler.Internal.DXSwitch), typeof(DevExpress.XamarinForms.Scheduler.Android.Internal.DXSwitchRenderer))]
+
 namespace DevExpress.XamarinForms.Scheduler.Android.Internal
 {
     internal class DXSwitchRenderer : SwitchRenderer, CompoundButton.IOnCheckedChangeListener
@@ -55,7 +57,8 @@ namespace DevExpress.XamarinForms.Scheduler.Android.Internal
         (int) NormalThumbColor, (int) switchElement.OnColor.ToAndroid(), (int) NormalThumbColor
             });
             Control.ThumbTintList = colorStateList;
-            Control.TrackTintList = colorStateList;
+            Control.TrackTintList = new ColorStateList(new int[3][] { new int[1] { -16842910 }, new int[1] { 16842912 }, new int[0] },
+                new int[3] { (int) NormalTrackColor, (int) switchElement.OnColor.ToAndroid(), (int) NormalTrackColor });
         }
 
         void UpdateBackground()

@@ -23,6 +23,8 @@ using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 using Xamarin.Forms.Internals;
 
+[assembly: Xamarin.Forms.ExportRenderer(typeof(DevExpress.XamarinForms.Scheduler.Internal.DatePickerEx), typeof(DevExpress.XamarinForms.Scheduler.Android.Internal.DatePickerExRenderer))]
+
 namespace DevExpress.XamarinForms.Scheduler.Android.Internal {
     public class DatePickerExRenderer : DatePickerRenderer {
         private EditTextHighlightingHelper highlightHelper;

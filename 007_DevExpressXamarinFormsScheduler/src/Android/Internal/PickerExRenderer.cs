@@ -23,6 +23,8 @@ using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 using Xamarin.Forms.Internals;
 
+[assembly: Xamarin.Forms.ExportRenderer(typeof(DevExpress.XamarinForms.Scheduler.Internal.PickerEx), typeof(DevExpress.XamarinForms.Scheduler.Android.Internal.PickerExRenderer))]
+
 namespace DevExpress.XamarinForms.Scheduler.Android.Internal {
     public class PickerExRenderer : PickerRenderer {
         private EditTextHighlightingHelper highlightHelper;

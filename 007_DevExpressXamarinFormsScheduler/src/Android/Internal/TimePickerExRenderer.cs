@@ -23,6 +23,8 @@ using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 using Xamarin.Forms.Internals;
 
+[assembly: Xamarin.Forms.ExportRenderer(typeof(DevExpress.XamarinForms.Scheduler.Internal.TimePickerEx), typeof(DevExpress.XamarinForms.Scheduler.Android.Internal.TimePickerExRenderer))]
+
 namespace DevExpress.XamarinForms.Scheduler.Android.Internal {
     public class TimePickerExRenderer : TimePickerRenderer {
         private EditTextHighlightingHelper highlightHelper;

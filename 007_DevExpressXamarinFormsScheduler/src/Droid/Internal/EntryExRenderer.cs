@@ -6,6 +6,8 @@ using DevExpress.XamarinForms.Scheduler.Internal;
 using System;
 using System.ComponentModel;
 
+[assembly: Xamarin.Forms.ExportRenderer(typeof(DevExpress.XamarinForms.Scheduler.Internal.EntryEx), typeof(DevExpress.XamarinForms.Scheduler.Droid.Internal.EntryExRenderer))]
+
 namespace DevExpress.XamarinForms.Scheduler.Droid.Internal
 {
     public class EntryExRenderer : EntryRenderer

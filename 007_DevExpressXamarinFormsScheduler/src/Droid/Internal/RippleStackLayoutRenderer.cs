@@ -1,5 +1,7 @@
 using Xamarin.Forms.Platform.Android;
 
+[assembly: Xamarin.Forms.ExportRenderer(typeof(DevExpress.XamarinForms.Scheduler.Internal.RippleStackLayout), typeof(DevExpress.XamarinForms.Scheduler.Droid.Internal.RippleStackLayoutRenderer))]
+
 namespace DevExpress.XamarinForms.Scheduler.Droid.Internal {
     public class RippleStackLayoutRenderer : Xamarin.Forms.Platform.Android.VisualElementRenderer<DevExpress.XamarinForms.Scheduler.Internal.RippleStackLayout> {
         public RippleStackLayoutRenderer(global::Android.Content.Context context) : 
