@@ -5,7 +5,6 @@ using DevExpress.XamarinForms.Scheduler;
 using DemoCenter.Forms.ViewModels;
 
 namespace DemoCenter.Forms.Views {
-    [XamlFilePath("DemoModules/Scheduler/Views/FirstLookDemo.xaml")]
     public partial class FirstLookDemo : ContentPage {
         public FirstLookDemo() {
             // Must precede InitializeComponent, which builds the scheduler controls from XAML.
