@@ -41,8 +41,12 @@ namespace DemoCenter.Forms.ViewModels {
     }
 
     public class MainViewModel : NotificationObject {
-        // The catalogue, in the order shown: header, module, demo title, icon (drawable), page. A demo joins with one line.
+        // The catalogue: header, module, demo title, icon (drawable; default_icon where a demo has none), page.
+        // A demo joins with one line; headers and modules show in the order they first appear.
         static readonly DemoItem[] Demos = {
+            new DemoItem("DATA PRESENTATION", "Scheduler", "Day View", "scheduler_dayview", () => new FirstLookDemo()),
+            new DemoItem("DATA PRESENTATION", "Scheduler", "Multi-Day View", "default_icon", () => new MultiDayViewDemo()),
+            new DemoItem("DATA PRESENTATION", "Scheduler", "Week View", "scheduler_weekview", () => new WeekViewDemo()),
         };
 
         readonly ErrorDialogPage page;
