@@ -162,7 +162,9 @@ namespace Xamarin.Forms.Platform.Android
 
 	public class Platform
 	{
-		static readonly BindableProperty RendererProperty = BindableProperty.CreateAttached ("Renderer", typeof (IVisualElementRenderer), typeof (Platform), null);
+		// An element with a renderer is on the platform: Forms measures and lays it out.
+		static readonly BindableProperty RendererProperty = BindableProperty.CreateAttached ("Renderer", typeof (IVisualElementRenderer), typeof (Platform), null,
+			propertyChanged: (bindable, oldValue, newValue) => ((VisualElement) bindable).IsPlatformEnabled = newValue != null);
 
 		public static IVisualElementRenderer GetRenderer (VisualElement bindable) => (IVisualElementRenderer) bindable.GetValue (RendererProperty);
 		public static void SetRenderer (VisualElement bindable, IVisualElementRenderer value) => bindable.SetValue (RendererProperty, value);
