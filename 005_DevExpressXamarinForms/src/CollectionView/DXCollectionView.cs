@@ -147,8 +147,12 @@ namespace DevExpress.XamarinForms.CollectionView {
         internal IListViewDataAdapter DataAdapter { get { return dataAdapter; } }
         internal Style ActualSelectedItemStyle { get { return DefaultSelectedItemStyle; } }
 
+        /// <summary>
+        /// A newly set native list is built from the current data.
+        /// </summary>
         internal void SetNativeView(INativeCollectionView view) {
             nativeView = view;
+            nativeView?.Rebuild();
         }
 
         /// <summary>
