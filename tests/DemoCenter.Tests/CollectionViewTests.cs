@@ -1,0 +1,70 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using Com.Devexpress.Bravivia;
+using DevExpress.XamarinForms.CollectionView;
+using DevExpress.XamarinForms.CollectionView.Android;
+using Xamarin.Forms;
+using Xamarin.Forms.Platform.Android;
+using Xunit;
+
+namespace DemoCenter.Tests {
+    public class CollectionViewTests {
+        public class Call {
+            public string Name { get; set; }
+            public DateTime Date { get; set; }
+        }
+
+        static BraviViaNative ShowOnPlatform(DXCollectionView view) {
+            TestPlatform.Init();
+            TestPlatform.Activity.LoadApplication(new Application { MainPage = new ContentPage { Content = view } });
+            return ((ViewRenderer<DXCollectionView, BraviViaNative>)Platform.GetRenderer(view)).Control;
+        }
+
+        static DataTemplate LabelTemplate(string kind, string path, List<Label> shown) {
+            return new DataTemplate(() => {
+                var label = new Label { StyleId = kind };
+                label.SetBinding(Label.TextProperty, path);
+                shown.Add(label);
+                return label;
+            });
+        }
+
+        [Fact]
+        public void GroupedItemsGiveTheNativeListHeadersAndItemsBySortedGroup() {
+            var today = DateTime.Today;
+            var calls = new ObservableCollection<Call> {
+                new Call { Name = "Ann", Date = today.AddDays(-1) },
+                new Call { Name = "Bob", Date = today },
+                new Call { Name = "Cid", Date = today.AddDays(-1) }
+            };
+            var shown = new List<Label>();
+            var taps = new List<CollectionViewGestureEventArgs>();
+            var view = new DXCollectionView {
+                ItemsSource = calls,
+                GroupDescription = new GroupDescription { FieldName = nameof(Call.Date), SortOrder = DataSortOrder.Descending },
+                GroupHeaderTemplate = LabelTemplate("header", "Value", shown),
+                ItemTemplate = LabelTemplate("item", nameof(Call.Name), shown)
+            };
+            view.Tap += (sender, e) => taps.Add(e);
+            var native = ShowOnPlatform(view);
+            var provider = (ViewProvider)native.ItemsViewProvider;
+
+            Assert.Equal(5, provider.ItemCount);
+            Assert.Equal(new[] { "header " + today, "item Bob", "header " + today.AddDays(-1), "item Ann", "item Cid" },
+                shown.Select(label => label.StyleId + " " + label.Text));
+            Assert.All(shown, label => Assert.Same(view, label.Parent));
+
+            native.Listener.ItemTap(3);
+            native.Listener.ItemTap(2);
+            Assert.Equal(new object[] { calls[0], null }, taps.Select(e => e.Item));
+            Assert.Equal(new[] { 0 }, view.SelectedIndexes);
+            Assert.NotEqual(provider.GetViewTypeByIndex(4), provider.GetViewTypeByIndex(3));
+
+            calls.Add(new Call { Name = "Dan", Date = today.AddDays(-2) });
+            Assert.Equal(7, provider.ItemCount);
+            Assert.Empty(view.SelectedIndexes.Except(new[] { 0 }));
+        }
+    }
+}
