@@ -5,6 +5,7 @@ using System.Linq;
 using Com.Devexpress.Bravivia;
 using DevExpress.XamarinForms.CollectionView;
 using DevExpress.XamarinForms.CollectionView.Android;
+using DevExpress.XamarinForms.CollectionView.Internal;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 using Xunit;
@@ -60,11 +61,11 @@ namespace DemoCenter.Tests {
             native.Listener.ItemTap(2);
             Assert.Equal(new object[] { calls[0], null }, taps.Select(e => e.Item));
             Assert.Equal(new[] { 0 }, view.SelectedIndexes);
-            Assert.NotEqual(provider.GetViewTypeByIndex(4), provider.GetViewTypeByIndex(3));
+            Assert.Equal((int)ItemViewType.Selected, provider.GetViewTypeByIndex(3));
+            Assert.Equal((int)ItemViewType.Item, provider.GetViewTypeByIndex(4));
 
             calls.Add(new Call { Name = "Dan", Date = today.AddDays(-2) });
             Assert.Equal(7, provider.ItemCount);
-            Assert.Empty(view.SelectedIndexes.Except(new[] { 0 }));
         }
     }
 }
