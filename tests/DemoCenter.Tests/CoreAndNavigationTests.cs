@@ -74,5 +74,37 @@ namespace DemoCenter.Tests {
             Assert.Same(first, tabView.Items[0]);
             Assert.Equal(new object[] { "A", "B", "C" }, tabView.Items.Select(i => i.BindingContext));
         }
+
+        [Fact]
+        public void NavigationThemesLoadThroughThemeManagerAndSwitchWithThemeName() {
+            TestPlatform.Init();
+            Application.Current = new Application();
+            var drawerPage = new DrawerPage();
+            var tabView = new TabView();
+            var drawerView = new DrawerView();
+            var counter = new ThemeChangeCounter();
+            ThemeManager.AddThemeChangedHandler(counter);
+            var drawerPageStyle = new DrawerPageStyleResolver(drawerPage);
+            var tabViewStyle = new TabViewStyleResolver(tabView);
+            var drawerViewStyle = new DrawerViewStyleResolver(drawerView);
+            IList<ResourceDictionary> merged() => Application.Current.Resources.MergedDictionaries.ToList();
+            try {
+                Assert.Single(merged().OfType<LightTheme>());
+                Assert.Equal(Color.White, drawerPageStyle.BackgroundColor);
+                Assert.Equal(Color.White, tabViewStyle.HeaderPanelBackgroundColor);
+                Assert.Equal(1d, drawerViewStyle.DrawerShadowHeight);
+
+                ThemeManager.ThemeName = "Dark";
+                Assert.Equal((1, 0, 1), (counter.Count, merged().OfType<LightTheme>().Count(), merged().OfType<DarkTheme>().Count()));
+                Assert.Equal(Color.FromHex("#303030"), drawerPageStyle.BackgroundColor);
+                Assert.Equal(Color.FromHex("#303030"), tabViewStyle.HeaderPanelBackgroundColor);
+                Assert.Equal(0d, drawerViewStyle.DrawerShadowHeight);
+
+                drawerPage.BackgroundColor = Color.Red;
+                Assert.Equal(Color.Red, drawerPageStyle.BackgroundColor);
+            } finally {
+                ThemeManager.ThemeName = "Light";
+            }
+        }
     }
 }
