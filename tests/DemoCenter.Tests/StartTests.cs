@@ -34,6 +34,7 @@ namespace DemoCenter.Tests {
             MainPage page = Start(out DrawerPage drawer, out MainViewModel viewModel);
             Assert.IsType<AboutView>(drawer.DrawerContent);
             Assert.Same(viewModel.Items, ((DXCollectionView)page.PageContent).ItemsSource);
+            Assert.IsType<DemoGroupHeader>(viewModel.Items[0]);
             Assert.All(viewModel.Items.OfType<DemoModuleGroup>(), g => Assert.NotEmpty(g.DemoItems));
 
             Tap((View)((Grid)NavigationPage.GetTitleView(page)).Children[0]);
