@@ -4,6 +4,9 @@ using DevExpress.Xamarin.Android.Charts;
 using Android.Content;
 using Java.Util;
 
+[assembly: global::Xamarin.Forms.ExportRenderer(typeof(global::DevExpress.XamarinForms.Charts.ChartView), typeof(DevExpress.XamarinForms.Charts.Android.ChartViewRenderer))]
+[assembly: global::Xamarin.Forms.ExportRenderer(typeof(global::DevExpress.XamarinForms.Charts.PieChartView), typeof(DevExpress.XamarinForms.Charts.Android.PieChartViewRenderer))]
+
 namespace DevExpress.XamarinForms.Charts.Android {
 	abstract class ChartBaseViewRenderer<TChartView, TChartViewNative> : ViewRenderer<TChartView, TChartViewNative>
 		where TChartView : ChartBaseView

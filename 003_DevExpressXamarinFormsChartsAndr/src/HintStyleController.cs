@@ -56,7 +56,7 @@ namespace DevExpress.XamarinForms.Charts.Android {
 		protected override void ElementPropertyChanged(object sender, PropertyChangedEventArgs e) {
 			base.ElementPropertyChanged(sender, e);
 			switch(e.PropertyName) {
-				case "TextIndent":
+				case "ItemsIndent":
 					NativeElement.ItemsIndent = ((int)Context.ToPixels(Element.ItemsIndent)).ToNative();
 					break;
 				case "ArgumentLineStyle":

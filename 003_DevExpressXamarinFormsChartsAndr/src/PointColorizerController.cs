@@ -11,7 +11,7 @@ namespace DevExpress.XamarinForms.Charts.Android {
 		int[] GetPalette() {
 			int[] result = new int[Element.Palette.Length];
 			for(int i = 0; i < result.Length; i++) {
-				result[i] = Element.Palette[i].ToNative();
+				result[i] = (int)Element.Palette[i].ToNative();
 			}
 			return result;
 		}

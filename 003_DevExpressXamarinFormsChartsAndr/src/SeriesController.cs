@@ -11,7 +11,7 @@ namespace DevExpress.XamarinForms.Charts.Android {
 		SeriesHintOptionsController seriesHintOptionsController;
 		DisposableObjectContainer<AndroidChart.IXYSeriesData> seriesData;
 		DisposableObjectContainer<AndroidChart.ICalculatedSeriesData> calculatedSeriesData;
-		Charts.Internal.SeriesDataAdapter dataSourceAdapter;
+		Charts.SeriesDataAdapter dataSourceAdapter;
 		NumericAxisYController axisYController;
 		AxisXController axisXController;
 		protected abstract void UpdateNativeSeriesData(AndroidChart.IXYSeriesData nativeData);
@@ -85,7 +85,7 @@ namespace DevExpress.XamarinForms.Charts.Android {
 			return null;
 		}
 		SeriesDataType GetTypeForSeriesData(IXYSeriesData data) {
-			Charts.Internal.SeriesDataAdapter adapter = data as Charts.Internal.SeriesDataAdapter;
+			Charts.SeriesDataAdapter adapter = data as Charts.SeriesDataAdapter;
 			if(adapter != null) {
 				Charts.Internal.IXYSeriesDataOwner owner = (Charts.Internal.IXYSeriesDataOwner)Element;
 				return adapter.GetSeriesType(owner.SeriesValueTypes);
@@ -93,7 +93,7 @@ namespace DevExpress.XamarinForms.Charts.Android {
 			return data.GetDataType();
 		}
 		void UpdateChartDataAdapter(IXYSeriesData data) {
-			Charts.Internal.SeriesDataAdapter adapter = data as Charts.Internal.SeriesDataAdapter;
+			Charts.SeriesDataAdapter adapter = data as Charts.SeriesDataAdapter;
 			if(adapter == null) return;
 			if(dataSourceAdapter != null) dataSourceAdapter.ScaleTypeChanged -= DataSourceAdapterScaleTypeChanged;
 			dataSourceAdapter = adapter;
