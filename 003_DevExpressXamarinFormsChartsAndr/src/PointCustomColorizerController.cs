@@ -75,7 +75,7 @@ namespace DevExpress.XamarinForms.Charts.Android {
 			LegendItemProvider = legendItemProvider;
 		}
 		int Native.ICustomPointColorizer.GetColor(Native.ColoredPointInfo info) {
-			return colorizer.GetColor(info.ToPlatform()).ToNative();
+			return (int)colorizer.GetColor(info.ToPlatform()).ToNative();
 		}
 	}
 
@@ -89,7 +89,7 @@ namespace DevExpress.XamarinForms.Charts.Android {
 			LegendItemProvider = legendItemProvider;
 		}
 		int Native.IStackedCustomPointColorizer.GetColor(Native.ColoredStackedPointInfo info) {
-			return colorizer.GetColor(info.ToPlatform()).ToNative();
+			return (int)colorizer.GetColor(info.ToPlatform()).ToNative();
 		}
 	}
 }

@@ -13,7 +13,7 @@ namespace DevExpress.XamarinForms.Charts.Android {
             this.LegendItemProvider = legendItemProvider;
         }
         int DevExpress.Xamarin.Android.Charts.IWeightedCustomPointColorizer.GetColor(DevExpress.Xamarin.Android.Charts.ColoredWeightedPointInfo info) {
-            return colorizer.GetColor(info.ToPlatform()).ToNative();
+            return (int)colorizer.GetColor(info.ToPlatform()).ToNative();
         }
     }
     class RangePointCustomColorizer : Java.Lang.Object, DevExpress.Xamarin.Android.Charts.IRangeCustomPointColorizer {
@@ -26,7 +26,7 @@ namespace DevExpress.XamarinForms.Charts.Android {
             this.LegendItemProvider = legendItemProvider;
         }
         int DevExpress.Xamarin.Android.Charts.IRangeCustomPointColorizer.GetColor(DevExpress.Xamarin.Android.Charts.ColoredRangePointInfo info) {
-            return colorizer.GetColor(info.ToPlatform()).ToNative();
+            return (int)colorizer.GetColor(info.ToPlatform()).ToNative();
         }
     }
     class IndexBasedCustomColorizerNative : Java.Lang.Object, DevExpress.Xamarin.Android.Charts.IIndexBasedCustomPointColorizer {
@@ -39,7 +39,7 @@ namespace DevExpress.XamarinForms.Charts.Android {
             this.LegendItemProvider = legendItemProvider;
         }
         int DevExpress.Xamarin.Android.Charts.IIndexBasedCustomPointColorizer.GetColor(int pointIndex) {
-            return colorizer.GetColor(pointIndex).ToNative();
+            return (int)colorizer.GetColor(pointIndex).ToNative();
         }
     }
 }
