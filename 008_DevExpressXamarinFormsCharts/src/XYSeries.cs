@@ -26,6 +26,7 @@ namespace DevExpress.XamarinForms.Charts {
 
         protected void OnDataChanged(IXYSeriesData oldValue, IXYSeriesData newValue) {
            actualData = newValue;
+           OnPropertyChanged("ActualData");
         }
 
         /// <summary>
