@@ -42,11 +42,17 @@ namespace DemoCenter.Forms.ViewModels {
 
     public class MainViewModel : NotificationObject {
         // The catalogue: header, module, demo title, icon (drawable; default_icon where a demo has none), page.
-        // A demo joins with one line; headers and modules show in the order they first appear.
+        // A demo joins with one line under its area; headers and modules show in the order they first appear.
         static readonly DemoItem[] Demos = {
+            // "DATA PRESENTATION", "Collection View"
+            // "DATA PRESENTATION", "Data Grid"
             new DemoItem("DATA PRESENTATION", "Scheduler", "Day View", "scheduler_dayview", () => new FirstLookDemo()),
             new DemoItem("DATA PRESENTATION", "Scheduler", "Multi-Day View", "default_icon", () => new MultiDayViewDemo()),
             new DemoItem("DATA PRESENTATION", "Scheduler", "Week View", "scheduler_weekview", () => new WeekViewDemo()),
+            // "NAVIGATION", "Tab View"
+            // "NAVIGATION", "Drawer"
+            // "DATA EDITORS", "Editors"
+            // "CHARTS", "Charts"
         };
 
         readonly ErrorDialogPage page;
