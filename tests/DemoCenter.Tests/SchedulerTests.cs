@@ -131,10 +131,19 @@ namespace DemoCenter.Tests {
             Assert.Equal(2, page.Navigation.NavigationStack.Count);
             var editPage = (ContentPage)page.Navigation.NavigationStack[1];
             Assert.Equal("Edit Appointment", editPage.Title);
+            ((Entry)((StackLayout)((ScrollView)editPage.Content).Content).Children[0]).Text = "Renamed";
+            ((IMenuItemController)editPage.ToolbarItems[0]).Activate();
+            Assert.Equal("Renamed", ((TeamAppointment)appointment.Appointment.SourceObject).Subject);
+            Assert.Single(page.Navigation.NavigationStack);
 
             ((INativeGestureListener)renderer).Tap(HitInfo(SchedulerHitTest.AllDayAreaCell, container.LogicalIndex));
             Assert.True(tapped[1].IntervalInfo.AllDay);
-            Assert.Equal("New Appointment", EditHelper.CreateAppointmentPageOnTap(view.DataStorage, tapped[1], true).Title);
+            var newPage = EditHelper.CreateAppointmentPageOnTap(view.DataStorage, tapped[1], true);
+            Assert.Equal("New Appointment", newPage.Title);
+            page.Navigation.PushAsync(newPage);
+            ((IMenuItemController)newPage.ToolbarItems[0]).Activate();
+            var added = ((EmployeeCalendarViewModel)page.BindingContext).Appointments.Last();
+            Assert.Equal((true, container.Interval.Start), (added.AllDay, added.Start));
             ((INativeGestureListener)renderer).Tap(HitInfo(null));
             Assert.Null(tapped[2].IntervalInfo);
             Assert.Null(EditHelper.CreateAppointmentPageOnTap(view.DataStorage, tapped[2], true));
