@@ -13,7 +13,7 @@ namespace DemoCenter.Forms.Views
     {
         public PointsCharts()
         {
-            Initializer.Init();
+            DevExpress.XamarinForms.Charts.Initializer.Init();
             InitializeComponent();
 
             BindingContext = new PointChartsViewModel();

@@ -1,0 +1,9 @@
+using Xamarin.Forms;
+
+namespace DemoCenter.Forms.Charts.Templates {
+    public partial class AreaChartTemplates : ResourceDictionary {
+        public AreaChartTemplates() {
+            InitializeComponent();
+        }
+    }
+}

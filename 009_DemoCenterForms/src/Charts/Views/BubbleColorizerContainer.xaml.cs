@@ -1,0 +1,11 @@
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+using DevExpress.XamarinForms.Charts;
+namespace DemoCenter.Forms.Charts.Views {
+    public partial class BubbleColorizerContainer : ContentView {
+        public BubbleColorizerContainer() {
+            Initializer.Init();
+            InitializeComponent();
+        }
+    }
+}
