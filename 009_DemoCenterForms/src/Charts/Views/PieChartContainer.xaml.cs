@@ -4,7 +4,6 @@ using Xamarin.Forms.Xaml;
 using DevExpress.XamarinForms.Charts;
 
 namespace DemoCenter.Forms.Charts.Views {
-	[XamlFilePath("DemoModules/Charts/Views/Templates/PieCharts/PieChartContainer.xaml")]
 	public partial class PieChartContainer : ContentView {
 		public PieChartContainer() {
 			Initializer.Init();

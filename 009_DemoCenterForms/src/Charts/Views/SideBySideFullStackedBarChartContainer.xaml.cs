@@ -4,7 +4,6 @@ using Xamarin.Forms.Xaml;
 using DevExpress.XamarinForms.Charts;
 
 namespace DemoCenter.Forms.Charts.Views {
-    [XamlFilePath("DemoModules/Charts/Views/Templates/BarCharts/SideBySideFullStackedBarChartContainer.xaml")]
     public partial class SideBySideFullStackedBarChartContainer : RotationHandleView {
         public SideBySideFullStackedBarChartContainer() {
             Initializer.Init();

@@ -3,7 +3,6 @@ using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
 namespace DemoCenter.Forms.Charts.Views {
-    [XamlFilePath("DemoModules/Charts/Views/Templates/AreaCharts/StackedAreaChartContainer.xaml")]
     public partial class StackedAreaChartContainer : ContentView {
         public StackedAreaChartContainer() {
             DevExpress.XamarinForms.Charts.Initializer.Init();
