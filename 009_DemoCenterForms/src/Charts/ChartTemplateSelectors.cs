@@ -43,7 +43,8 @@ namespace DemoCenter.Forms {
     // The gallery pages: a tab item names its template, a key of Charts.Templates.ChartTemplates (merged into the app resources).
     public class ChartGalleryTemplateSelector : DataTemplateSelector {
         protected override DataTemplate OnSelectTemplate(object item, BindableObject container) {
-            return (DataTemplate)Application.Current.Resources[((ChartGalleryItem)item).TemplateKey];
+            Application.Current.Resources.TryGetValue(((ChartGalleryItem)item).TemplateKey, out object template);
+            return (DataTemplate)template;
         }
     }
 }
