@@ -1,3 +1,4 @@
+using DemoCenter.Forms.Charts.Templates;
 using DemoCenter.Forms.Services;
 using DemoCenter.Forms.Themes;
 using DemoCenter.Forms.ViewModels;
@@ -9,6 +10,7 @@ namespace DemoCenter.Forms {
     public class App : Application {
         public App() {
             ThemeLoader.Instance.LoadTheme();
+            Resources.MergedDictionaries.Add(new ChartTemplates());
             MainPage mainPage = new MainPage();
             mainPage.BindingContext = new MainViewModel(mainPage);
             MainPage = new DrawerPage {

@@ -3,6 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Input;
+using DemoCenter.Forms.Charts.ViewModels;
 using DemoCenter.Forms.Views;
 using DevExpress.XamarinForms.Core.Themes;
 using Xamarin.Forms;
@@ -47,6 +48,17 @@ namespace DemoCenter.Forms.ViewModels {
             new DemoItem("DATA PRESENTATION", "Scheduler", "Day View", "scheduler_dayview", () => new FirstLookDemo()),
             new DemoItem("DATA PRESENTATION", "Scheduler", "Multi-Day View", "default_icon", () => new MultiDayViewDemo()),
             new DemoItem("DATA PRESENTATION", "Scheduler", "Week View", "scheduler_weekview", () => new WeekViewDemo()),
+            new DemoItem("DATA VISUALIZATION", "Charts", "Area Charts", "charts_areacharts", () => new ChartsGalleryPage(ChartGalleryViewModel.Area())),
+            new DemoItem("DATA VISUALIZATION", "Charts", "Bar Charts", "charts_barcharts", () => new ChartsGalleryPage(ChartGalleryViewModel.Bar())),
+            new DemoItem("DATA VISUALIZATION", "Charts", "Line Charts", "charts_linecharts", () => new ChartsGalleryPage(ChartGalleryViewModel.Line())),
+            new DemoItem("DATA VISUALIZATION", "Charts", "Pie and Donut Charts", "charts_pieanddonutcharts", () => new ChartsGalleryPage(ChartGalleryViewModel.Pie())),
+            new DemoItem("DATA VISUALIZATION", "Charts", "Point and Bubble Charts", "charts_pointandbublecharts", () => new PointsCharts()),
+            new DemoItem("DATA VISUALIZATION", "Charts", "Custom Appearance", "charts_custom_appearance", () => new ChartsGalleryPage(ChartGalleryViewModel.Colorizers())),
+            new DemoItem("DATA VISUALIZATION", "Charts", "Axis Label Options", "charts_axislabeloptions", () => new AxisLabelOptions()),
+            new DemoItem("DATA VISUALIZATION", "Charts", "Large Dataset", "charts_largedataset", () => new LargeDataset()),
+            new DemoItem("DATA VISUALIZATION", "Charts", "Logarithmic Scale", "charts_headphones", () => new LogarithmicScale()),
+            new DemoItem("DATA VISUALIZATION", "Charts", "Multiple Axes", "charts_multipleaxes", () => new MultipleAxes()),
+            new DemoItem("DATA VISUALIZATION", "Charts", "Selection", "charts_selection", () => new Selection()),
         };
 
         readonly ErrorDialogPage page;
