@@ -3,6 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Input;
+using DemoCenter.Forms.Charts.ViewModels;
 using DemoCenter.Forms.Views;
 using DevExpress.XamarinForms.Core.Themes;
 using Xamarin.Forms;
@@ -52,7 +53,18 @@ namespace DemoCenter.Forms.ViewModels {
             // "NAVIGATION", "Tab View"
             // "NAVIGATION", "Drawer"
             // "DATA EDITORS", "Editors"
-            // "CHARTS", "Charts"
+            // "DATA VISUALIZATION", "Charts"
+            new DemoItem("DATA VISUALIZATION", "Charts", "Area Charts", "charts_areacharts", () => new ChartsGalleryPage(ChartGalleryViewModel.Area())),
+            new DemoItem("DATA VISUALIZATION", "Charts", "Bar Charts", "charts_barcharts", () => new ChartsGalleryPage(ChartGalleryViewModel.Bar())),
+            new DemoItem("DATA VISUALIZATION", "Charts", "Line Charts", "charts_linecharts", () => new ChartsGalleryPage(ChartGalleryViewModel.Line())),
+            new DemoItem("DATA VISUALIZATION", "Charts", "Pie and Donut Charts", "charts_pieanddonutcharts", () => new ChartsGalleryPage(ChartGalleryViewModel.Pie())),
+            new DemoItem("DATA VISUALIZATION", "Charts", "Point and Bubble Charts", "charts_pointandbublecharts", () => new PointsCharts()),
+            new DemoItem("DATA VISUALIZATION", "Charts", "Custom Appearance", "charts_custom_appearance", () => new ChartsGalleryPage(ChartGalleryViewModel.Colorizers())),
+            new DemoItem("DATA VISUALIZATION", "Charts", "Axis Label Options", "charts_axislabeloptions", () => new AxisLabelOptions()),
+            new DemoItem("DATA VISUALIZATION", "Charts", "Large Dataset", "charts_largedataset", () => new LargeDataset()),
+            new DemoItem("DATA VISUALIZATION", "Charts", "Logarithmic Scale", "charts_headphones", () => new LogarithmicScale()),
+            new DemoItem("DATA VISUALIZATION", "Charts", "Multiple Axes", "charts_multipleaxes", () => new MultipleAxes()),
+            new DemoItem("DATA VISUALIZATION", "Charts", "Selection", "charts_selection", () => new Selection()),
         };
 
         readonly ErrorDialogPage page;
