@@ -68,15 +68,15 @@ namespace DemoCenter.Forms.Views
 				object value;
 				foreach (object parent in parentValues)
 				{
-					global::Xamarin.Forms.Internals.IResourcesProvider provider = parent as global::Xamarin.Forms.Internals.IResourcesProvider;
-					if (provider != null && provider.IsResourcesCreated && provider.Resources.TryGetValue(key, out value))
+					global::Xamarin.Forms.VisualElement element = parent as global::Xamarin.Forms.VisualElement;
+					if (element != null && element.Resources != null && element.Resources.TryGetValue(key, out value))
 						return value;
 					global::Xamarin.Forms.ResourceDictionary dictionary = parent as global::Xamarin.Forms.ResourceDictionary;
 					if (dictionary != null && dictionary.TryGetValue(key, out value))
 						return value;
 				}
 				global::Xamarin.Forms.Application application = global::Xamarin.Forms.Application.Current;
-				if (application != null && ((global::Xamarin.Forms.Internals.IResourcesProvider)application).IsResourcesCreated && application.Resources.TryGetValue(key, out value))
+				if (application != null && application.Resources != null && application.Resources.TryGetValue(key, out value))
 					return value;
 				throw new global::System.Collections.Generic.KeyNotFoundException("StaticResource not found for key " + key);
 			}

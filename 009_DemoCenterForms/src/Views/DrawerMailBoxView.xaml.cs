@@ -1,3 +1,4 @@
+using System;
 using DemoCenter.Forms.Demo;
 using DemoCenter.Forms.DemoModules.Drawer.ViewModels;
 using DemoCenter.Forms.Effects;
@@ -7,6 +8,29 @@ using Xamarin.Forms;
 
 namespace DemoCenter.Forms.Views {
     public partial class DrawerMailBoxView : ContentPage {
+        DrawerView pageDrawer;
+        ListView mailBoxFolders;
+        NonSelectableListView mailList;
+
+        public DrawerMailBoxView() {
+            InitializeComponent();
+            BindingContext = new MailBoxViewModel();
+        }
+
+        void OnMenuClicked(object sender, EventArgs e) {
+            pageDrawer.IsDrawerOpened = !pageDrawer.IsDrawerOpened;
+        }
+
+        private sealed partial class ct {
+            internal DrawerMailBoxView root;
+            internal object[] parentValues;
+        }
+
+        private sealed partial class cu {
+            internal DrawerMailBoxView root;
+            internal object[] parentValues;
+        }
+
         private void InitializeComponent() {
             var resources = new ResourceDictionary();
             Resources = resources;
