@@ -3,7 +3,7 @@ using Xamarin.Forms;
 namespace DemoCenter.Forms.Demo {
     // A list whose rows act on a tap but stay unselected: the selection is cleared after each tap.
     public class NonSelectableListView : ListView {
-        public NonSelectableListView([Parameter("CachingStrategy")] ListViewCachingStrategy cachingStrategy) : base(cachingStrategy) {
+        public NonSelectableListView(ListViewCachingStrategy cachingStrategy) : base(cachingStrategy) {
             ItemTapped += (sender, e) => SelectedItem = null;
         }
     }
