@@ -4,7 +4,7 @@ using DevExpress.XamarinForms.Navigation.Themes;
 using Xamarin.Forms;
 namespace DevExpress.XamarinForms.Navigation {
     [ContentProperty("MainContent")]
-    public class DrawerView : View, IDrawerControl {
+    public class DrawerView : View, IDrawerControl, IBindingContextParent {
         static DrawerView() {
             MainContentProperty = BindingUtils.Instance.CreateBindableProperty<DrawerView, View>(o => o.MainContent, null, BindingMode.TwoWay);
             DrawerContentProperty = BindingUtils.Instance.CreateBindableProperty<DrawerView, View>(o => o.DrawerContent, null, BindingMode.TwoWay);
@@ -50,6 +50,20 @@ namespace DevExpress.XamarinForms.Navigation {
             DrawerFooterMaxHeightProperty = BindingUtils.Instance.CreateBindableProperty<DrawerView, double>(o => o.DrawerFooterMaxHeight, double.PositiveInfinity, BindingMode.TwoWay);
         }
         
+        // The contents are this view's children: they take its binding context and resources.
+        void IBindingContextParent.ChildChanged(BindableObject oldObject, BindableObject newObject) {
+            if(oldObject is Element oldElement)
+                oldElement.Parent = null;
+            if(newObject is Element newElement)
+                newElement.Parent = this;
+        }
+        protected override void OnBindingContextChanged() {
+            base.OnBindingContextChanged();
+            foreach(View content in new[] { MainContent, DrawerContent, DrawerHeaderContent, DrawerFooterContent })
+                if(content != null)
+                    SetInheritedBindingContext(content, BindingContext);
+        }
+
         Color IDrawerControl.BackgroundColor {
             set {
                 BackgroundColor = value;

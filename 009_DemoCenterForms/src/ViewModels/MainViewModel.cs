@@ -3,6 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Input;
+using DemoCenter.Forms.DemoModules.Drawer.Views.InnerViews;
 using DemoCenter.Forms.Views;
 using DevExpress.XamarinForms.Core.Themes;
 using Xamarin.Forms;
@@ -47,6 +48,12 @@ namespace DemoCenter.Forms.ViewModels {
             new DemoItem("DATA PRESENTATION", "Scheduler", "Day View", "scheduler_dayview", () => new FirstLookDemo()),
             new DemoItem("DATA PRESENTATION", "Scheduler", "Multi-Day View", "default_icon", () => new MultiDayViewDemo()),
             new DemoItem("DATA PRESENTATION", "Scheduler", "Week View", "scheduler_weekview", () => new WeekViewDemo()),
+            new DemoItem("NAVIGATION & LAYOUT", "Tab View", "Data Binding", "tabview_databinding", () => new CompaniesTabView()),
+            new DemoItem("NAVIGATION & LAYOUT", "Tab View", "Header Panel Position", "tabview_headerpanelposition", () => new PhoneListView()),
+            new DemoItem("NAVIGATION & LAYOUT", "Drawer", "First Look", "drawer_firstlook", () => new DrawerMailBoxView()),
+            new DemoItem("NAVIGATION & LAYOUT", "Drawer", "Customers", "demodrawer_customers", () => new DrawerCustomersPage()),
+            new DemoItem("NAVIGATION & LAYOUT", "Drawer", "Orders", "demodrawer_sales", () => new DrawerOrdersPage()),
+            new DemoItem("NAVIGATION & LAYOUT", "Drawer", "Products", "demodrawer_products", () => new DrawerProductsPage()),
         };
 
         readonly ErrorDialogPage page;
