@@ -43,9 +43,14 @@ namespace DemoCenter.Tests {
             Assert.Same(viewModel.CompaniesData[2], viewModel.SelectedItem);
             Assert.Equal(new[] { false, false, true, false, false }, viewModel.CompaniesData.Select(c => c.IsSelected));
 
-            var header = (TabHeaderButton)((DataTemplate)page.Resources["headerTemplate"]).CreateContent();
-            header.BindingContext = viewModel.CompaniesData[2];
-            Assert.Equal(header.SelectedBackgroundColor, header.BackgroundColor);
+            // The tab headers built from the page's template show the selected company highlighted.
+            TabHeaderButton[] headers = viewModel.CompaniesData.Take(3).Select(company => {
+                var header = (TabHeaderButton)((DataTemplate)page.Resources["headerTemplate"]).CreateContent();
+                header.Parent = page;
+                header.BindingContext = company;
+                return header;
+            }).ToArray();
+            Assert.Equal(new[] { Color.Default, Color.Default, (Color)Application.Current.Resources["TabViewItemSelectedBackgroundColor"] }, headers.Select(h => h.BackgroundColor));
         }
 
         [Fact]
@@ -62,6 +67,9 @@ namespace DemoCenter.Tests {
             Assert.Equal(contactCount, viewModel.PhoneListData[0].Contacts.Count);
             Assert.Equal(contactCount, viewModel.PhoneListData.Skip(1).Sum(g => g.Contacts.Count));
             Assert.All(viewModel.PhoneListData.Skip(1), g => Assert.All(g.Contacts, c => Assert.Equal(g.GroupName, c.Category)));
+            ListView groupList = (ListView)((DataTemplate)page.Resources["itemTemplate"]).CreateContent();
+            groupList.BindingContext = viewModel.PhoneListData[2];
+            Assert.Same(viewModel.PhoneListData[2].Contacts, groupList.ItemsSource);
 
             viewModel.SetGroupByParameter(GroupParameterName.Alphabeticaly);
             Assert.Equal(viewModel.PhoneListData.Select(g => g.GroupName).OrderBy(n => n), viewModel.PhoneListData.Select(g => g.GroupName));
@@ -73,7 +81,7 @@ namespace DemoCenter.Tests {
 
         [Fact]
         public void ChoosingAMailFolderShowsItsMessages() {
-            DrawerMailBoxView page = Open<DrawerMailBoxView>("Drawer", "First Look");
+            DrawerMailBoxView page = Open<DrawerMailBoxView>("Drawer", "Mailbox");
             MailBoxViewModel viewModel = (MailBoxViewModel)page.BindingContext;
             DrawerView drawer = (DrawerView)page.Content;
             ListView folders = (ListView)drawer.DrawerContent;

@@ -50,7 +50,7 @@ namespace DemoCenter.Forms.ViewModels {
             new DemoItem("DATA PRESENTATION", "Scheduler", "Week View", "scheduler_weekview", () => new WeekViewDemo()),
             new DemoItem("NAVIGATION & LAYOUT", "Tab View", "Data Binding", "tabview_databinding", () => new CompaniesTabView()),
             new DemoItem("NAVIGATION & LAYOUT", "Tab View", "Header Panel Position", "tabview_headerpanelposition", () => new PhoneListView()),
-            new DemoItem("NAVIGATION & LAYOUT", "Drawer", "First Look", "drawer_firstlook", () => new DrawerMailBoxView()),
+            new DemoItem("NAVIGATION & LAYOUT", "Drawer", "Mailbox", "drawer_firstlook", () => new DrawerMailBoxView()),
             new DemoItem("NAVIGATION & LAYOUT", "Drawer", "Customers", "demodrawer_customers", () => new DrawerCustomersPage()),
             new DemoItem("NAVIGATION & LAYOUT", "Drawer", "Orders", "demodrawer_sales", () => new DrawerOrdersPage()),
             new DemoItem("NAVIGATION & LAYOUT", "Drawer", "Products", "demodrawer_products", () => new DrawerProductsPage()),
