@@ -10,6 +10,7 @@ using DemoCenter.Forms.Views;
 using DevExpress.XamarinForms.Charts;
 using DevExpress.XamarinForms.Navigation;
 using Xamarin.Forms;
+using Xamarin.Forms.Platform.Android;
 using Xunit;
 
 namespace DemoCenter.Tests {
@@ -68,8 +69,10 @@ namespace DemoCenter.Tests {
         [Theory]
         [InlineData("Logarithmic Scale", 31)]
         [InlineData("Multiple Axes", 12)]
-        public void ChartPageOpensWithItsDataBound(string title, int pointCount) {
-            Assert.Equal(pointCount, FirstSeriesPointCount(OpenChartDemo(title)));
+        public void ChartPageOpensWithItsDataBoundAndItsChartRendered(string title, int pointCount) {
+            Page page = OpenChartDemo(title);
+            Assert.Equal(pointCount, FirstSeriesPointCount(page));
+            Assert.NotNull(Platform.GetRenderer((VisualElement)FindChart(page)));
         }
 
         [Fact]
