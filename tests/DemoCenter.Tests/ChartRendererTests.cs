@@ -148,5 +148,16 @@ namespace DemoCenter.Tests {
 			hintListener.OnHide();
 			Assert.True(hidden);
 		}
+
+		[Fact]
+		public void HintStyleIndentsReachNativeHintStyleEachUnderItsOwnName() {
+			var style = new HintStyle { ItemsIndent = 4, TextIndent = 9 };
+			var chart = new ChartView { Hint = new Hint { Style = style } };
+			var native = ((ViewRenderer<ChartView, N.Chart>)Load(chart)).Control.Hint.Style;
+			style.ItemsIndent = 6;
+			Assert.Equal((6, 9), ((int)native.ItemsIndent, (int)native.TextIndent));
+			style.TextIndent = 2;
+			Assert.Equal((6, 2), ((int)native.ItemsIndent, (int)native.TextIndent));
+		}
 	}
 }
