@@ -51,8 +51,14 @@ namespace DemoCenter.Forms.ViewModels {
             new DemoItem("DATA PRESENTATION", "Scheduler", "Day View", "scheduler_dayview", () => new FirstLookDemo()),
             new DemoItem("DATA PRESENTATION", "Scheduler", "Multi-Day View", "default_icon", () => new MultiDayViewDemo()),
             new DemoItem("DATA PRESENTATION", "Scheduler", "Week View", "scheduler_weekview", () => new WeekViewDemo()),
-            // "NAVIGATION", "Tab View"
-            // "NAVIGATION", "Drawer"
+            // "NAVIGATION & LAYOUT", "Tab View"
+            new DemoItem("NAVIGATION & LAYOUT", "Tab View", "Data Binding", "tabview_databinding", () => new CompaniesTabView()),
+            new DemoItem("NAVIGATION & LAYOUT", "Tab View", "Header Panel Position", "tabview_headerpanelposition", () => new PhoneListView()),
+            // "NAVIGATION & LAYOUT", "Drawer"
+            new DemoItem("NAVIGATION & LAYOUT", "Drawer", "Mailbox", "drawer_firstlook", () => new DrawerMailBoxView()),
+            new DemoItem("NAVIGATION & LAYOUT", "Drawer", "Customers", "demodrawer_customers", () => new DrawerCustomersPage()),
+            new DemoItem("NAVIGATION & LAYOUT", "Drawer", "Orders", "demodrawer_sales", () => new DrawerOrdersPage()),
+            new DemoItem("NAVIGATION & LAYOUT", "Drawer", "Products", "demodrawer_products", () => new DrawerProductsPage()),
             // "DATA EDITORS", "Editors"
             // "DATA VISUALIZATION", "Charts"
             new DemoItem("DATA VISUALIZATION", "Charts", "Area Charts", "charts_areacharts", () => new ChartsGalleryPage(ChartGalleryViewModel.Area())),
@@ -66,12 +72,6 @@ namespace DemoCenter.Forms.ViewModels {
             new DemoItem("DATA VISUALIZATION", "Charts", "Logarithmic Scale", "charts_headphones", () => new LogarithmicScale()),
             new DemoItem("DATA VISUALIZATION", "Charts", "Multiple Axes", "charts_multipleaxes", () => new MultipleAxes()),
             new DemoItem("DATA VISUALIZATION", "Charts", "Selection", "charts_selection", () => new Selection()),
-            new DemoItem("NAVIGATION & LAYOUT", "Tab View", "Data Binding", "tabview_databinding", () => new CompaniesTabView()),
-            new DemoItem("NAVIGATION & LAYOUT", "Tab View", "Header Panel Position", "tabview_headerpanelposition", () => new PhoneListView()),
-            new DemoItem("NAVIGATION & LAYOUT", "Drawer", "Mailbox", "drawer_firstlook", () => new DrawerMailBoxView()),
-            new DemoItem("NAVIGATION & LAYOUT", "Drawer", "Customers", "demodrawer_customers", () => new DrawerCustomersPage()),
-            new DemoItem("NAVIGATION & LAYOUT", "Drawer", "Orders", "demodrawer_sales", () => new DrawerOrdersPage()),
-            new DemoItem("NAVIGATION & LAYOUT", "Drawer", "Products", "demodrawer_products", () => new DrawerProductsPage()),
         };
 
         readonly ErrorDialogPage page;
