@@ -3,6 +3,9 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
 using Com.Devexpress.Bravivia;
+using DemoCenter.Forms;
+using DemoCenter.Forms.ViewModels;
+using DemoCenter.Forms.Views;
 using DevExpress.XamarinForms.CollectionView;
 using DevExpress.XamarinForms.CollectionView.Android;
 using DevExpress.XamarinForms.CollectionView.Internal;
@@ -66,6 +69,48 @@ namespace DemoCenter.Tests {
 
             calls.Add(new Call { Name = "Dan", Date = today.AddDays(-2) });
             Assert.Equal(7, provider.ItemCount);
+        }
+
+        static DXCollectionView OpenDemo(string title) {
+            TestPlatform.Init();
+            TestPlatform.Activity.LoadApplication(new App());
+            MainPage main = (MainPage)((NavigationPage)((DevExpress.XamarinForms.Navigation.DrawerPage)Application.Current.MainPage).MainContent).CurrentPage;
+            MainViewModel viewModel = (MainViewModel)main.BindingContext;
+            viewModel.NavigationDemoCommand.Execute(viewModel.Items.OfType<DemoModuleGroup>().Single(g => g.Module == "Collection View").DemoItems.Single(d => d.Title == title));
+            return main.Navigation.NavigationStack.Last().FindByName<DXCollectionView>("collectionView");
+        }
+
+        [Fact]
+        public void LoadMoreAndPullToRefreshReachTheViewModelAndEndRefreshing() {
+            var loadMore = OpenDemo("Load More");
+            var native = ((ViewRenderer<DXCollectionView, BraviViaNative>)Platform.GetRenderer(loadMore)).Control;
+            var mail = ((LoadMoreViewModel)loadMore.BindingContext).ItemSource;
+            Assert.True(native.Listener.CanLoadMore());
+            Assert.False(native.Listener.CanPullToRefresh());
+            native.Listener.LoadMore();
+            Assert.Equal(40, mail.Count);
+            Assert.Equal(40, native.ItemsViewProvider.ItemCount);
+            Assert.False(loadMore.IsRefreshing);
+
+            var pullToRefresh = OpenDemo("Pull to Refresh");
+            native = ((ViewRenderer<DXCollectionView, BraviViaNative>)Platform.GetRenderer(pullToRefresh)).Control;
+            var viewModel = (PullToRefreshViewModel)pullToRefresh.BindingContext;
+            var newest = viewModel.ItemSource[0];
+            Assert.True(native.Listener.CanPullToRefresh());
+            native.Listener.PullToRefresh();
+            Assert.True(viewModel.ItemSource[0].SentDate > newest.SentDate);
+            Assert.Equal(21, native.ItemsViewProvider.ItemCount);
+            Assert.False(viewModel.IsRefreshing);
+            Assert.False(pullToRefresh.IsRefreshing);
+        }
+
+        [Theory]
+        [InlineData("Horizontal Scrolling", 5)]
+        [InlineData("Row Auto Height", 8)]
+        public void DemoPageShowsItsItems(string title, int count) {
+            var view = OpenDemo(title);
+            var native = ((ViewRenderer<DXCollectionView, BraviViaNative>)Platform.GetRenderer(view)).Control;
+            Assert.Equal(count, native.ItemsViewProvider.ItemCount);
         }
     }
 }

@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Input;
 using DemoCenter.Forms.Charts.ViewModels;
+using DemoCenter.Forms.DemoModules.CollectionView.Views;
 using DemoCenter.Forms.Views;
 using DevExpress.XamarinForms.Core.Themes;
 using Xamarin.Forms;
@@ -48,6 +49,10 @@ namespace DemoCenter.Forms.ViewModels {
             new DemoItem("DATA PRESENTATION", "Scheduler", "Day View", "scheduler_dayview", () => new FirstLookDemo()),
             new DemoItem("DATA PRESENTATION", "Scheduler", "Multi-Day View", "default_icon", () => new MultiDayViewDemo()),
             new DemoItem("DATA PRESENTATION", "Scheduler", "Week View", "scheduler_weekview", () => new WeekViewDemo()),
+            new DemoItem("DATA PRESENTATION", "Collection View", "Horizontal Scrolling", "collectionview_horvirt", () => new CollectionViewHorizontalScrolling()),
+            new DemoItem("DATA PRESENTATION", "Collection View", "Load More", "collectionview_loadmore", () => new CollectionViewLoadMoreView()),
+            new DemoItem("DATA PRESENTATION", "Collection View", "Pull to Refresh", "default_icon", () => new CollectionViewPullToRefreshView()),
+            new DemoItem("DATA PRESENTATION", "Collection View", "Row Auto Height", "default_icon", () => new CollectionViewRowAutoHeightView()),
             new DemoItem("DATA VISUALIZATION", "Charts", "Area Charts", "charts_areacharts", () => new ChartsGalleryPage(ChartGalleryViewModel.Area())),
             new DemoItem("DATA VISUALIZATION", "Charts", "Bar Charts", "charts_barcharts", () => new ChartsGalleryPage(ChartGalleryViewModel.Bar())),
             new DemoItem("DATA VISUALIZATION", "Charts", "Line Charts", "charts_linecharts", () => new ChartsGalleryPage(ChartGalleryViewModel.Line())),

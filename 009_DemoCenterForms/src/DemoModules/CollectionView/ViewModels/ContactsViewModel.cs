@@ -65,7 +65,7 @@ namespace DemoCenter.Forms.ViewModels {
             var callTypes = (CallType[])Enum.GetValues(typeof(CallType));
             var recent = new List<CallInfo>();
             for (int i = 0; i < 16; i++) {
-                var call = new CallInfo(contacts[i * 5 % contacts.Length], callTypes[i % callTypes.Length], DateTime.Today.AddHours(20).AddMinutes(-290 * i));
+                var call = new CallInfo(contacts[i * 5 % contacts.Length], callTypes[i % callTypes.Length], DateTime.Now.AddMinutes(-290 * (i + 1)));
                 call.Contact.CallsHistory.Add(call);
                 recent.Add(call);
             }

@@ -32,7 +32,7 @@ namespace DemoCenter.Forms.DemoModules.Drawer.Data {
         public MailMessagesRepository() {
             var messages = new List<MailMessage>();
             for (int i = 0; i < MessageCount; i++) {
-                messages.Add(CreateMessage(i, DateTime.Today.AddHours(18).AddMinutes(-47 * i)));
+                messages.Add(CreateMessage(i, DateTime.Now.AddMinutes(-47 * (i + 1))));
             }
             Messages = messages;
         }
