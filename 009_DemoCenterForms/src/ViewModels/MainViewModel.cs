@@ -5,6 +5,7 @@ using System.Linq;
 using System.Windows.Input;
 using DemoCenter.Forms.Charts.ViewModels;
 using DemoCenter.Forms.DemoModules.CollectionView.Views;
+using DemoCenter.Forms.DemoModules.Drawer.Views.InnerViews;
 using DemoCenter.Forms.Views;
 using DevExpress.XamarinForms.Core.Themes;
 using Xamarin.Forms;
@@ -44,15 +45,21 @@ namespace DemoCenter.Forms.ViewModels {
 
     public class MainViewModel : NotificationObject {
         // The catalogue: header, module, demo title, icon (drawable; default_icon where a demo has none), page.
-        // A demo joins with one line; headers and modules show in the order they first appear.
+        // A demo joins with one line under its area; headers and modules show in the order they first appear.
         static readonly DemoItem[] Demos = {
-            new DemoItem("DATA PRESENTATION", "Scheduler", "Day View", "scheduler_dayview", () => new FirstLookDemo()),
-            new DemoItem("DATA PRESENTATION", "Scheduler", "Multi-Day View", "default_icon", () => new MultiDayViewDemo()),
-            new DemoItem("DATA PRESENTATION", "Scheduler", "Week View", "scheduler_weekview", () => new WeekViewDemo()),
+            // "DATA PRESENTATION", "Collection View"
             new DemoItem("DATA PRESENTATION", "Collection View", "Horizontal Scrolling", "collectionview_horvirt", () => new CollectionViewHorizontalScrolling()),
             new DemoItem("DATA PRESENTATION", "Collection View", "Load More", "collectionview_loadmore", () => new CollectionViewLoadMoreView()),
             new DemoItem("DATA PRESENTATION", "Collection View", "Pull to Refresh", "default_icon", () => new CollectionViewPullToRefreshView()),
             new DemoItem("DATA PRESENTATION", "Collection View", "Row Auto Height", "default_icon", () => new CollectionViewRowAutoHeightView()),
+            // "DATA PRESENTATION", "Data Grid"
+            new DemoItem("DATA PRESENTATION", "Scheduler", "Day View", "scheduler_dayview", () => new FirstLookDemo()),
+            new DemoItem("DATA PRESENTATION", "Scheduler", "Multi-Day View", "default_icon", () => new MultiDayViewDemo()),
+            new DemoItem("DATA PRESENTATION", "Scheduler", "Week View", "scheduler_weekview", () => new WeekViewDemo()),
+            // "NAVIGATION", "Tab View"
+            // "NAVIGATION", "Drawer"
+            // "DATA EDITORS", "Editors"
+            // "DATA VISUALIZATION", "Charts"
             new DemoItem("DATA VISUALIZATION", "Charts", "Area Charts", "charts_areacharts", () => new ChartsGalleryPage(ChartGalleryViewModel.Area())),
             new DemoItem("DATA VISUALIZATION", "Charts", "Bar Charts", "charts_barcharts", () => new ChartsGalleryPage(ChartGalleryViewModel.Bar())),
             new DemoItem("DATA VISUALIZATION", "Charts", "Line Charts", "charts_linecharts", () => new ChartsGalleryPage(ChartGalleryViewModel.Line())),
@@ -64,6 +71,12 @@ namespace DemoCenter.Forms.ViewModels {
             new DemoItem("DATA VISUALIZATION", "Charts", "Logarithmic Scale", "charts_headphones", () => new LogarithmicScale()),
             new DemoItem("DATA VISUALIZATION", "Charts", "Multiple Axes", "charts_multipleaxes", () => new MultipleAxes()),
             new DemoItem("DATA VISUALIZATION", "Charts", "Selection", "charts_selection", () => new Selection()),
+            new DemoItem("NAVIGATION & LAYOUT", "Tab View", "Data Binding", "tabview_databinding", () => new CompaniesTabView()),
+            new DemoItem("NAVIGATION & LAYOUT", "Tab View", "Header Panel Position", "tabview_headerpanelposition", () => new PhoneListView()),
+            new DemoItem("NAVIGATION & LAYOUT", "Drawer", "Mailbox", "drawer_firstlook", () => new DrawerMailBoxView()),
+            new DemoItem("NAVIGATION & LAYOUT", "Drawer", "Customers", "demodrawer_customers", () => new DrawerCustomersPage()),
+            new DemoItem("NAVIGATION & LAYOUT", "Drawer", "Orders", "demodrawer_sales", () => new DrawerOrdersPage()),
+            new DemoItem("NAVIGATION & LAYOUT", "Drawer", "Products", "demodrawer_products", () => new DrawerProductsPage()),
         };
 
         readonly ErrorDialogPage page;
