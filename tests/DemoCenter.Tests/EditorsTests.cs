@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel.DataAnnotations;
 using System.Globalization;
 using System.Linq;
+using DemoCenter.Forms.DemoModules.Editors.ViewModels;
 using DevExpress.XamarinForms.DataForm;
 using DevExpress.XamarinForms.Editors;
 using Xunit;
@@ -103,6 +104,20 @@ namespace DemoCenter.Tests {
             } finally {
                 CultureInfo.CurrentCulture = culture;
             }
+        }
+        [Fact]
+        public void AccountFormValidateFlagsEachWrongFieldAndPassesARightForm() {
+            var form = new AccountFormViewModel { Password = "secret", Phone = "123", Notes = new string('x', 101) };
+            Assert.False(form.Validate());
+            Assert.True(form.LoginHasError && form.PasswordHasError && form.EmailHasError && form.BirthDateHasError && form.PhoneHasError && form.NotesHasError);
+            form.Login = "admin";
+            form.Password = "Secret1";
+            form.Email = "admin";
+            form.BirthDate = new DateTime(1990, 5, 1);
+            form.Phone = "(555) 123-4567";
+            form.Notes = "";
+            Assert.True(form.Validate());
+            Assert.False(form.LoginHasError || form.PasswordHasError || form.EmailHasError || form.BirthDateHasError || form.PhoneHasError || form.NotesHasError);
         }
     }
 }

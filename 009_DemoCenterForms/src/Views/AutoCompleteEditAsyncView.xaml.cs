@@ -204,6 +204,18 @@ namespace DemoCenter.Forms.Views {
 			return item;
 		}
 
+		void OnAsyncItemsSourceProviderSuggestionsRequested(object sender, SuggestionsRequestEventArgs e) {
+			var viewModel = (AutoCompleteEditAsyncViewModel)BindingContext;
+			e.Request = () => viewModel.QueryPeople(e.Text, e.CancellationToken);
+		}
+
+		object LoadSuggestionItemTemplate() {
+			Label label = new Label { Padding = new Thickness(12), VerticalTextAlignment = TextAlignment.Center };
+			label.SetBinding(Label.TextProperty, "FullName");
+			label.SetDynamicResource(Label.TextColorProperty, "TextThemeColor");
+			return label;
+		}
+
 		object FindStaticResource(string key) {
 			if (Resources != null && Resources.TryGetValue(key, out object value))
 				return value;

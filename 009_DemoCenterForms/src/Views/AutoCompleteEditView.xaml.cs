@@ -8,6 +8,22 @@ using DemoCenter.Forms.DemoModules.Editors.ViewModels;
 namespace DemoCenter.Forms.Views {
     [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class AutoCompleteEditView : ContentPage {
+        AutoCompleteEdit autocompleteEdit;
+
+        public AutoCompleteEditView() {
+            Initializer.Init();
+            InitializeComponent();
+        }
+
+        void AutocompleteEdit_TextChanged(object sender, AutoCompleteEditTextChangedEventArgs e) {
+            if (e.Reason == AutoCompleteEditTextChangeReason.UserInput)
+                autocompleteEdit.ItemsSource = ((AutoCompleteEditViewModel)BindingContext).GetSuggestions(autocompleteEdit.Text);
+        }
+
+        object LoadItemTemplate() {
+            return CreateEmployeeItemTemplate().CreateContent();
+        }
+
         void InitializeComponent() {
             ResourceDictionary resources = new ResourceDictionary();
             resources.MergedDictionaries.Add(new EditorsAndControlsResources());

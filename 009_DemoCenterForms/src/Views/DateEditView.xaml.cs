@@ -8,6 +8,8 @@ using Xamarin.Forms.Xaml;
 namespace DemoCenter.Forms.Views {
     [XamlFilePath("DemoModules/Editors/Views/DateEditView.xaml")]
     public partial class DateEditView : ContentPage {
+        DateEdit dateEdit;
+
         void InitializeComponent() {
             var resources = new ResourceDictionary();
             resources.MergedDictionaries.Add(new EditorsAndControlsResources());

@@ -11,6 +11,8 @@ using iOSPage = Xamarin.Forms.PlatformConfiguration.iOSSpecific.Page;
 namespace DemoCenter.Forms.Views {
     [XamlFilePath("DemoModules/Editors/Views/TimeEditView.xaml")]
     public partial class TimeEditView : global::Xamarin.Forms.ContentPage {
+        TimeEdit timeEdit;
+
         void InitializeComponent() {
             timeEdit = new TimeEdit();
             INameScope nameScope = NameScope.GetNameScope(this) ?? new NameScope();
