@@ -1,10 +1,13 @@
 using System;
+using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using System.Globalization;
 using System.Linq;
 using DemoCenter.Forms.DemoModules.Editors.ViewModels;
 using DevExpress.XamarinForms.DataForm;
+using DemoCenter.Forms.Views;
 using DevExpress.XamarinForms.Editors;
+using Xamarin.Forms;
 using Xunit;
 
 namespace DemoCenter.Tests {
@@ -48,7 +51,7 @@ namespace DemoCenter.Tests {
             var provider = new AsyncItemsSourceProvider { CharacterCountThreshold = 2, RequestDelay = 0 };
             provider.SuggestionsRequested += (s, e) => e.ItemsSource = names.Where(n => n.StartsWith(e.Text, StringComparison.OrdinalIgnoreCase)).ToList();
             var edit = new AutoCompleteEdit { ItemsSourceProvider = provider };
-            var reasons = new System.Collections.Generic.List<AutoCompleteEditTextChangeReason>();
+            var reasons = new List<AutoCompleteEditTextChangeReason>();
             edit.TextChanged += (s, e) => reasons.Add(e.Reason);
             edit.Text = "j";
             Assert.Null(edit.ItemsSource);
@@ -118,6 +121,28 @@ namespace DemoCenter.Tests {
             form.Notes = "";
             Assert.True(form.Validate());
             Assert.False(form.LoginHasError || form.PasswordHasError || form.EmailHasError || form.BirthDateHasError || form.PhoneHasError || form.NotesHasError);
+        }
+        static IEnumerable<Element> Descendants(Element element) {
+            return ((IElementController)element).LogicalChildren.SelectMany(child => new[] { child }.Concat(Descendants(child)));
+        }
+
+        [Theory]
+        [InlineData(typeof(AccountFormView), typeof(AccountFormViewModel))]
+        [InlineData(typeof(AutoCompleteEditView), typeof(AutoCompleteEditViewModel))]
+        [InlineData(typeof(AutoCompleteEditAsyncView), typeof(AutoCompleteEditAsyncViewModel))]
+        [InlineData(typeof(ComboBoxEditView), typeof(ComboBoxEditViewModel))]
+        [InlineData(typeof(DateEditView), typeof(DateEditViewModel))]
+        [InlineData(typeof(TimeEditView), typeof(TimeEditViewModel))]
+        [InlineData(typeof(TextEditView), typeof(TextEditViewModel))]
+        [InlineData(typeof(NumericEditView), typeof(NumericEditViewModel))]
+        [InlineData(typeof(SimpleButtonView), typeof(SimpleButtonViewModel))]
+        public void EditorDemoPageOpensWithItsViewModel(Type pageType, Type viewModelType) {
+            TestPlatform.Init();
+            var page = (ContentPage)Activator.CreateInstance(pageType);
+            Assert.IsType(viewModelType, page.BindingContext);
+            EditBase[] editors = Descendants(page).OfType<EditBase>().ToArray();
+            Assert.NotEmpty(editors);
+            Assert.All(editors, e => Assert.Same(page.BindingContext, e.BindingContext));
         }
     }
 }
