@@ -47,6 +47,15 @@ namespace DemoCenter.Forms.ViewModels {
             new DemoItem("DATA PRESENTATION", "Scheduler", "Day View", "scheduler_dayview", () => new FirstLookDemo()),
             new DemoItem("DATA PRESENTATION", "Scheduler", "Multi-Day View", "default_icon", () => new MultiDayViewDemo()),
             new DemoItem("DATA PRESENTATION", "Scheduler", "Week View", "scheduler_weekview", () => new WeekViewDemo()),
+            new DemoItem("DATA EDITING", "Editors", "Account Form", "editors_accountform", () => new AccountFormView()),
+            new DemoItem("DATA EDITING", "Editors", "Text Edit", "editors_textedit", () => new TextEditView()),
+            new DemoItem("DATA EDITING", "Editors", "Numeric Edit", "editors_numericedit", () => new NumericEditView()),
+            new DemoItem("DATA EDITING", "Editors", "ComboBox Edit", "editors_comboboxedit", () => new ComboBoxEditView()),
+            new DemoItem("DATA EDITING", "Editors", "AutoComplete Edit", "editors_autocomplete", () => new AutoCompleteEditView()),
+            new DemoItem("DATA EDITING", "Editors", "AutoComplete Edit: Async Suggestions", "editors_autocomplete_custom", () => new AutoCompleteEditAsyncView()),
+            new DemoItem("DATA EDITING", "Editors", "Date Edit", "editors_dateedit", () => new DateEditView()),
+            new DemoItem("DATA EDITING", "Editors", "Time Edit", "editors_timeedit", () => new TimeEditView()),
+            new DemoItem("DATA EDITING", "Editors", "Simple Button", "controls_buttons", () => new SimpleButtonView()),
         };
 
         readonly ErrorDialogPage page;
