@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Input;
 using DemoCenter.Forms.Charts.ViewModels;
+using DemoCenter.Forms.DemoModules.CollectionView.Views;
 using DemoCenter.Forms.DemoModules.Drawer.Views.InnerViews;
 using DemoCenter.Forms.Views;
 using DevExpress.XamarinForms.Core.Themes;
@@ -47,6 +48,10 @@ namespace DemoCenter.Forms.ViewModels {
         // A demo joins with one line under its area; headers and modules show in the order they first appear.
         static readonly DemoItem[] Demos = {
             // "DATA PRESENTATION", "Collection View"
+            new DemoItem("DATA PRESENTATION", "Collection View", "Horizontal Scrolling", "collectionview_horvirt", () => new CollectionViewHorizontalScrolling()),
+            new DemoItem("DATA PRESENTATION", "Collection View", "Load More", "collectionview_loadmore", () => new CollectionViewLoadMoreView()),
+            new DemoItem("DATA PRESENTATION", "Collection View", "Pull to Refresh", "default_icon", () => new CollectionViewPullToRefreshView()),
+            new DemoItem("DATA PRESENTATION", "Collection View", "Row Auto Height", "default_icon", () => new CollectionViewRowAutoHeightView()),
             // "DATA PRESENTATION", "Data Grid"
             new DemoItem("DATA PRESENTATION", "Scheduler", "Day View", "scheduler_dayview", () => new FirstLookDemo()),
             new DemoItem("DATA PRESENTATION", "Scheduler", "Multi-Day View", "default_icon", () => new MultiDayViewDemo()),
@@ -59,7 +64,16 @@ namespace DemoCenter.Forms.ViewModels {
             new DemoItem("NAVIGATION & LAYOUT", "Drawer", "Customers", "demodrawer_customers", () => new DrawerCustomersPage()),
             new DemoItem("NAVIGATION & LAYOUT", "Drawer", "Orders", "demodrawer_sales", () => new DrawerOrdersPage()),
             new DemoItem("NAVIGATION & LAYOUT", "Drawer", "Products", "demodrawer_products", () => new DrawerProductsPage()),
-            // "DATA EDITORS", "Editors"
+            // "DATA EDITING", "Editors"
+            new DemoItem("DATA EDITING", "Editors", "Account Form", "editors_accountform", () => new AccountFormView()),
+            new DemoItem("DATA EDITING", "Editors", "Text Edit", "editors_textedit", () => new TextEditView()),
+            new DemoItem("DATA EDITING", "Editors", "Numeric Edit", "editors_numericedit", () => new NumericEditView()),
+            new DemoItem("DATA EDITING", "Editors", "ComboBox Edit", "editors_comboboxedit", () => new ComboBoxEditView()),
+            new DemoItem("DATA EDITING", "Editors", "AutoComplete Edit", "editors_autocomplete", () => new AutoCompleteEditView()),
+            new DemoItem("DATA EDITING", "Editors", "AutoComplete Edit: Async Suggestions", "editors_autocomplete_custom", () => new AutoCompleteEditAsyncView()),
+            new DemoItem("DATA EDITING", "Editors", "Date Edit", "editors_dateedit", () => new DateEditView()),
+            new DemoItem("DATA EDITING", "Editors", "Time Edit", "editors_timeedit", () => new TimeEditView()),
+            new DemoItem("DATA EDITING", "Editors", "Simple Button", "controls_buttons", () => new SimpleButtonView()),
             // "DATA VISUALIZATION", "Charts"
             new DemoItem("DATA VISUALIZATION", "Charts", "Area Charts", "charts_areacharts", () => new ChartsGalleryPage(ChartGalleryViewModel.Area())),
             new DemoItem("DATA VISUALIZATION", "Charts", "Bar Charts", "charts_barcharts", () => new ChartsGalleryPage(ChartGalleryViewModel.Bar())),
