@@ -1,9 +1,42 @@
+using System.Linq;
+using DemoCenter.Forms;
+using DemoCenter.Forms.DemoModules.Grid.ViewModels;
+using DemoCenter.Forms.ViewModels;
+using DemoCenter.Forms.Views;
 using DevExpress.XamarinForms.DataGrid;
+using DevExpress.XamarinForms.Navigation;
 using Xamarin.Forms;
 using Xunit;
 
 namespace DemoCenter.Tests {
 	public class DataGridTests {
+		[Fact]
+		public void PullToRefreshDemoShowsTheQuotesAndRefreshesThem() {
+			TestPlatform.Init();
+			TestPlatform.Activity.LoadApplication(new App());
+			MainPage main = (MainPage)((NavigationPage)((DrawerPage)Application.Current.MainPage).MainContent).CurrentPage;
+			MainViewModel catalogue = (MainViewModel)main.BindingContext;
+			catalogue.NavigationDemoCommand.Execute(catalogue.Items.OfType<DemoModuleGroup>().Single(g => g.Module == "Data Grid").DemoItems.Single());
+			var page = Assert.IsType<PullToRefreshView>(main.Navigation.NavigationStack.Last());
+			var grid = (DataGridView)page.Content;
+			var viewModel = (MainGridViewModel)page.BindingContext;
+
+			Assert.Same(viewModel.Quotes, grid.ItemsSource);
+			Assert.NotEmpty(viewModel.Quotes);
+			Assert.Equal(new[] { "CompanyName", "Price", "LowPrice", "HighPrice" }, grid.Columns.Select(c => c.FieldName));
+			Assert.IsType<TemplateColumn>(grid.Columns[1]);
+			Assert.Equal("{0:0.00}", grid.Columns[3].DisplayFormat);
+			Assert.Equal((true, true, DevExpress.XamarinForms.DataGrid.SelectionMode.None), (grid.IsPullToRefreshEnabled, grid.IsReadOnly, grid.SelectionMode));
+
+			grid.IsRefreshing = true;
+			Assert.True(viewModel.IsRefreshing);
+			var prices = viewModel.Quotes.Select(q => q.Price).ToList();
+			grid.PullToRefreshCommand.Execute(null);
+			Assert.False(grid.IsRefreshing);
+			Assert.NotEqual(prices, viewModel.Quotes.Select(q => q.Price));
+			Assert.All(viewModel.Quotes, q => Assert.InRange(q.Price, q.LowPrice, q.HighPrice));
+		}
+
 		[Fact]
 		public void ImplicitStyleAndDynamicResourcesReachTheGridStyles() {
 			var implicitStyle = new Style(typeof(CellStyle));

@@ -45,6 +45,7 @@ namespace DemoCenter.Forms.ViewModels {
         // The catalogue: header, module, demo title, icon (drawable; default_icon where a demo has none), page.
         // A demo joins with one line; headers and modules show in the order they first appear.
         static readonly DemoItem[] Demos = {
+            new DemoItem("DATA PRESENTATION", "Data Grid", "Pull to Refresh", "grid_pulltorefresh", () => new PullToRefreshView()),
             new DemoItem("DATA PRESENTATION", "Scheduler", "Day View", "scheduler_dayview", () => new FirstLookDemo()),
             new DemoItem("DATA PRESENTATION", "Scheduler", "Multi-Day View", "default_icon", () => new MultiDayViewDemo()),
             new DemoItem("DATA PRESENTATION", "Scheduler", "Week View", "scheduler_weekview", () => new WeekViewDemo()),

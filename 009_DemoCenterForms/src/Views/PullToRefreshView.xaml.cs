@@ -6,7 +6,6 @@ using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
 namespace DemoCenter.Forms.Views {
-	[XamlFilePath("DemoModules/Grid/Views/PullToRefreshView.xaml")]
 	public partial class PullToRefreshView : BaseGridContentPage {
 		public PullToRefreshView() {
 			InitializeComponent();

@@ -1,4 +1,6 @@
+using System;
 using System.Collections.Generic;
+using DemoCenter.Forms.ViewModels;
 using Xamarin.Forms;
 
 namespace DemoCenter.Forms.DemoModules.Grid.Data {
@@ -12,10 +14,37 @@ namespace DemoCenter.Forms.DemoModules.Grid.Data {
         public ImageSource Photo { get; set; }
     }
 
+    public class Quote : NotificationObject {
+        double price;
+        double lowPrice;
+        double highPrice;
+        double delta;
+
+        public Quote(string companyName, double price) {
+            CompanyName = companyName;
+            this.price = lowPrice = highPrice = price;
+        }
+
+        public string CompanyName { get; }
+        public double Price { get { return price; } private set { SetProperty(ref price, value); } }
+        public double LowPrice { get { return lowPrice; } private set { SetProperty(ref lowPrice, value); } }
+        public double HighPrice { get { return highPrice; } private set { SetProperty(ref highPrice, value); } }
+        public double Delta { get { return delta; } private set { SetProperty(ref delta, value); } }
+
+        internal void Update(double newPrice) {
+            Delta = newPrice - Price;
+            Price = newPrice;
+            LowPrice = Math.Min(LowPrice, newPrice);
+            HighPrice = Math.Max(HighPrice, newPrice);
+        }
+    }
+
     /// <summary>
     /// Sample data made in code.
     /// </summary>
     public class GridOrdersRepository {
+        readonly Random random = new Random();
+
         public GridOrdersRepository() {
             Employees = new List<Employee> {
                 new Employee { Name = "Hannah Reyes", Position = "Chief Executive Officer", Phone = "(555) 010-1201", Email = "hreyes@example.com", Address = "12 Harbor Rd., Seaside", Notes = "Hannah founded the company in 2004 and still signs every new contract herself." },
@@ -30,5 +59,19 @@ namespace DemoCenter.Forms.DemoModules.Grid.Data {
         }
 
         public IList<Employee> Employees { get; }
+        public IList<Quote> Quotes { get; } = new List<Quote> {
+            new Quote("Northwind Traders", 48.25), new Quote("Contoso Ltd", 112.40), new Quote("Fabrikam Inc", 27.85),
+            new Quote("Adventure Works", 64.10), new Quote("Litware Inc", 9.72), new Quote("Tailspin Toys", 35.60),
+            new Quote("Wingtip Toys", 18.33), new Quote("Proseware Inc", 86.05), new Quote("Woodgrove Bank", 151.20),
+            new Quote("Coho Winery", 22.48)
+        };
+
+        // Moves each quote's price by up to two percent either way.
+        public void SimulateMarket() {
+            lock(random) {
+                foreach(Quote quote in Quotes)
+                    quote.Update(Math.Round(quote.Price * (1 + (random.NextDouble() - 0.5) * 0.04), 2));
+            }
+        }
     }
 }
