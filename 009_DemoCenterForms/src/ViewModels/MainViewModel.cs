@@ -57,7 +57,15 @@ namespace DemoCenter.Forms.ViewModels {
             new DemoItem("NAVIGATION & LAYOUT", "Drawer", "Customers", "demodrawer_customers", () => new DrawerCustomersPage()),
             new DemoItem("NAVIGATION & LAYOUT", "Drawer", "Orders", "demodrawer_sales", () => new DrawerOrdersPage()),
             new DemoItem("NAVIGATION & LAYOUT", "Drawer", "Products", "demodrawer_products", () => new DrawerProductsPage()),
-            // "DATA EDITORS", "Editors"
+            new DemoItem("DATA EDITING", "Editors", "Account Form", "editors_accountform", () => new AccountFormView()),
+            new DemoItem("DATA EDITING", "Editors", "Text Edit", "editors_textedit", () => new TextEditView()),
+            new DemoItem("DATA EDITING", "Editors", "Numeric Edit", "editors_numericedit", () => new NumericEditView()),
+            new DemoItem("DATA EDITING", "Editors", "ComboBox Edit", "editors_comboboxedit", () => new ComboBoxEditView()),
+            new DemoItem("DATA EDITING", "Editors", "AutoComplete Edit", "editors_autocomplete", () => new AutoCompleteEditView()),
+            new DemoItem("DATA EDITING", "Editors", "AutoComplete Edit: Async Suggestions", "editors_autocomplete_custom", () => new AutoCompleteEditAsyncView()),
+            new DemoItem("DATA EDITING", "Editors", "Date Edit", "editors_dateedit", () => new DateEditView()),
+            new DemoItem("DATA EDITING", "Editors", "Time Edit", "editors_timeedit", () => new TimeEditView()),
+            new DemoItem("DATA EDITING", "Editors", "Simple Button", "controls_buttons", () => new SimpleButtonView()),
             // "DATA VISUALIZATION", "Charts"
             new DemoItem("DATA VISUALIZATION", "Charts", "Area Charts", "charts_areacharts", () => new ChartsGalleryPage(ChartGalleryViewModel.Area())),
             new DemoItem("DATA VISUALIZATION", "Charts", "Bar Charts", "charts_barcharts", () => new ChartsGalleryPage(ChartGalleryViewModel.Bar())),
