@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Input;
 using DemoCenter.Forms.Charts.ViewModels;
+using DemoCenter.Forms.DemoModules.CollectionView.Views;
 using DemoCenter.Forms.DemoModules.Drawer.Views.InnerViews;
 using DemoCenter.Forms.Views;
 using DevExpress.XamarinForms.Core.Themes;
@@ -47,7 +48,11 @@ namespace DemoCenter.Forms.ViewModels {
         // A demo joins with one line under its area; headers and modules show in the order they first appear.
         static readonly DemoItem[] Demos = {
             // "DATA PRESENTATION", "Collection View"
-            new DemoItem("DATA PRESENTATION", "Data Grid", "Pull to Refresh", "grid_pulltorefresh", () => new PullToRefreshView()),
+            new DemoItem("DATA PRESENTATION", "Collection View", "Horizontal Scrolling", "collectionview_horvirt", () => new CollectionViewHorizontalScrolling()),
+            new DemoItem("DATA PRESENTATION", "Collection View", "Load More", "collectionview_loadmore", () => new CollectionViewLoadMoreView()),
+            new DemoItem("DATA PRESENTATION", "Collection View", "Pull to Refresh", "default_icon", () => new CollectionViewPullToRefreshView()),
+            new DemoItem("DATA PRESENTATION", "Collection View", "Row Auto Height", "default_icon", () => new CollectionViewRowAutoHeightView()),
+            new DemoItem("DATA PRESENTATION", "Data Grid", "Pull to Refresh Quotes", "grid_pulltorefresh", () => new PullToRefreshView()),
             new DemoItem("DATA PRESENTATION", "Scheduler", "Day View", "scheduler_dayview", () => new FirstLookDemo()),
             new DemoItem("DATA PRESENTATION", "Scheduler", "Multi-Day View", "default_icon", () => new MultiDayViewDemo()),
             new DemoItem("DATA PRESENTATION", "Scheduler", "Week View", "scheduler_weekview", () => new WeekViewDemo()),
