@@ -112,5 +112,17 @@ namespace DemoCenter.Tests {
             var native = ((ViewRenderer<DXCollectionView, BraviViaNative>)Platform.GetRenderer(view)).Control;
             Assert.Equal(count, native.ItemsViewProvider.ItemCount);
         }
+
+        [Fact]
+        public void RecentCallsShowTheCallsByDayAndATapOpensTheContact() {
+            var view = OpenDemo("Recent Calls");
+            var native = ((ViewRenderer<DXCollectionView, BraviViaNative>)Platform.GetRenderer(view)).Control;
+            var calls = ((ContactsViewModel)view.BindingContext).Recent;
+            Assert.Equal(calls.Count + calls.Select(c => c.Date).Distinct().Count(), native.ItemsViewProvider.ItemCount);
+            Assert.Equal((int)ItemViewType.Group, native.ItemsViewProvider.GetViewTypeByIndex(0));
+
+            native.Listener.ItemTap(1);
+            Assert.Equal(calls[0].Name, view.Navigation.NavigationStack.Last().Title);
+        }
     }
 }

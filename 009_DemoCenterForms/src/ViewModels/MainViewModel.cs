@@ -48,6 +48,7 @@ namespace DemoCenter.Forms.ViewModels {
         // A demo joins with one line under its area; headers and modules show in the order they first appear.
         static readonly DemoItem[] Demos = {
             // "DATA PRESENTATION", "Collection View"
+            new DemoItem("DATA PRESENTATION", "Collection View", "Recent Calls", "collectionview_firstlook", () => new ContactsView()),
             new DemoItem("DATA PRESENTATION", "Collection View", "Horizontal Scrolling", "collectionview_horvirt", () => new CollectionViewHorizontalScrolling()),
             new DemoItem("DATA PRESENTATION", "Collection View", "Load More", "collectionview_loadmore", () => new CollectionViewLoadMoreView()),
             new DemoItem("DATA PRESENTATION", "Collection View", "Pull to Refresh", "default_icon", () => new CollectionViewPullToRefreshView()),
