@@ -57,9 +57,24 @@ namespace DemoCenter.Forms.ViewModels {
             new DemoItem("DATA PRESENTATION", "Scheduler", "Day View", "scheduler_dayview", () => new FirstLookDemo()),
             new DemoItem("DATA PRESENTATION", "Scheduler", "Multi-Day View", "default_icon", () => new MultiDayViewDemo()),
             new DemoItem("DATA PRESENTATION", "Scheduler", "Week View", "scheduler_weekview", () => new WeekViewDemo()),
-            // "NAVIGATION", "Tab View"
-            // "NAVIGATION", "Drawer"
-            // "DATA EDITORS", "Editors"
+            // "NAVIGATION & LAYOUT", "Tab View"
+            new DemoItem("NAVIGATION & LAYOUT", "Tab View", "Data Binding", "tabview_databinding", () => new CompaniesTabView()),
+            new DemoItem("NAVIGATION & LAYOUT", "Tab View", "Header Panel Position", "tabview_headerpanelposition", () => new PhoneListView()),
+            // "NAVIGATION & LAYOUT", "Drawer"
+            new DemoItem("NAVIGATION & LAYOUT", "Drawer", "Mailbox", "drawer_firstlook", () => new DrawerMailBoxView()),
+            new DemoItem("NAVIGATION & LAYOUT", "Drawer", "Customers", "demodrawer_customers", () => new DrawerCustomersPage()),
+            new DemoItem("NAVIGATION & LAYOUT", "Drawer", "Orders", "demodrawer_sales", () => new DrawerOrdersPage()),
+            new DemoItem("NAVIGATION & LAYOUT", "Drawer", "Products", "demodrawer_products", () => new DrawerProductsPage()),
+            // "DATA EDITING", "Editors"
+            new DemoItem("DATA EDITING", "Editors", "Account Form", "editors_accountform", () => new AccountFormView()),
+            new DemoItem("DATA EDITING", "Editors", "Text Edit", "editors_textedit", () => new TextEditView()),
+            new DemoItem("DATA EDITING", "Editors", "Numeric Edit", "editors_numericedit", () => new NumericEditView()),
+            new DemoItem("DATA EDITING", "Editors", "ComboBox Edit", "editors_comboboxedit", () => new ComboBoxEditView()),
+            new DemoItem("DATA EDITING", "Editors", "AutoComplete Edit", "editors_autocomplete", () => new AutoCompleteEditView()),
+            new DemoItem("DATA EDITING", "Editors", "AutoComplete Edit: Async Suggestions", "editors_autocomplete_custom", () => new AutoCompleteEditAsyncView()),
+            new DemoItem("DATA EDITING", "Editors", "Date Edit", "editors_dateedit", () => new DateEditView()),
+            new DemoItem("DATA EDITING", "Editors", "Time Edit", "editors_timeedit", () => new TimeEditView()),
+            new DemoItem("DATA EDITING", "Editors", "Simple Button", "controls_buttons", () => new SimpleButtonView()),
             // "DATA VISUALIZATION", "Charts"
             new DemoItem("DATA VISUALIZATION", "Charts", "Area Charts", "charts_areacharts", () => new ChartsGalleryPage(ChartGalleryViewModel.Area())),
             new DemoItem("DATA VISUALIZATION", "Charts", "Bar Charts", "charts_barcharts", () => new ChartsGalleryPage(ChartGalleryViewModel.Bar())),
@@ -72,21 +87,6 @@ namespace DemoCenter.Forms.ViewModels {
             new DemoItem("DATA VISUALIZATION", "Charts", "Logarithmic Scale", "charts_headphones", () => new LogarithmicScale()),
             new DemoItem("DATA VISUALIZATION", "Charts", "Multiple Axes", "charts_multipleaxes", () => new MultipleAxes()),
             new DemoItem("DATA VISUALIZATION", "Charts", "Selection", "charts_selection", () => new Selection()),
-            new DemoItem("NAVIGATION & LAYOUT", "Tab View", "Data Binding", "tabview_databinding", () => new CompaniesTabView()),
-            new DemoItem("NAVIGATION & LAYOUT", "Tab View", "Header Panel Position", "tabview_headerpanelposition", () => new PhoneListView()),
-            new DemoItem("NAVIGATION & LAYOUT", "Drawer", "Mailbox", "drawer_firstlook", () => new DrawerMailBoxView()),
-            new DemoItem("NAVIGATION & LAYOUT", "Drawer", "Customers", "demodrawer_customers", () => new DrawerCustomersPage()),
-            new DemoItem("NAVIGATION & LAYOUT", "Drawer", "Orders", "demodrawer_sales", () => new DrawerOrdersPage()),
-            new DemoItem("NAVIGATION & LAYOUT", "Drawer", "Products", "demodrawer_products", () => new DrawerProductsPage()),
-            new DemoItem("DATA EDITING", "Editors", "Account Form", "editors_accountform", () => new AccountFormView()),
-            new DemoItem("DATA EDITING", "Editors", "Text Edit", "editors_textedit", () => new TextEditView()),
-            new DemoItem("DATA EDITING", "Editors", "Numeric Edit", "editors_numericedit", () => new NumericEditView()),
-            new DemoItem("DATA EDITING", "Editors", "ComboBox Edit", "editors_comboboxedit", () => new ComboBoxEditView()),
-            new DemoItem("DATA EDITING", "Editors", "AutoComplete Edit", "editors_autocomplete", () => new AutoCompleteEditView()),
-            new DemoItem("DATA EDITING", "Editors", "AutoComplete Edit: Async Suggestions", "editors_autocomplete_custom", () => new AutoCompleteEditAsyncView()),
-            new DemoItem("DATA EDITING", "Editors", "Date Edit", "editors_dateedit", () => new DateEditView()),
-            new DemoItem("DATA EDITING", "Editors", "Time Edit", "editors_timeedit", () => new TimeEditView()),
-            new DemoItem("DATA EDITING", "Editors", "Simple Button", "controls_buttons", () => new SimpleButtonView()),
         };
 
         readonly ErrorDialogPage page;
