@@ -36,14 +36,31 @@ namespace Xamarin.Forms
 			DependencyService.Register<ISystemResourcesProvider, AndroidSystemResources> ();
 			lock (assemblies) {
 				var count = assemblies.Count;
-				Load (activity.GetType ().Assembly);
+				LoadPackage (activity.GetType ().Assembly);
 				Registrar.RegisterRenderers (assemblies.Skip (count).SelectMany (a => a.GetCustomAttributes<ExportRendererAttribute> ()).ToArray<HandlerAttribute> ());
 			}
 		}
 
 		internal static Assembly [] Assemblies { get { lock (assemblies) return assemblies.ToArray (); } }
 
-		// The app's assembly and all it refers to, loaded as a device loads the whole package.
+		// The app's assembly and all it refers to, and the Forms assemblies packaged beside it (a renderer
+		// part that no code names is still in the package), loaded as a device loads the whole package.
+		static void LoadPackage (Assembly app)
+		{
+			Load (app);
+			foreach (var file in Directory.GetFiles (Path.GetDirectoryName (app.Location), "*.dll")) {
+				AssemblyName name;
+				try {
+					name = AssemblyName.GetAssemblyName (file);
+				} catch (BadImageFormatException) {
+					continue;
+				}
+				var assembly = Assembly.Load (name);
+				if (assembly.GetReferencedAssemblies ().Any (r => r.Name == "Xamarin.Forms.Core"))
+					Load (assembly);
+			}
+		}
+
 		static void Load (Assembly assembly)
 		{
 			if (assemblies.Contains (assembly))
