@@ -19,7 +19,6 @@ namespace DevExpress.XamarinForms.CollectionView {
     public class DXCollectionView : View {
         public static readonly BindableProperty ItemsSourceProperty = BindableProperty.Create(nameof(ItemsSource), typeof(IEnumerable), typeof(DXCollectionView), null, propertyChanged: (b, o, n) => ((DXCollectionView)b).OnItemsSourceChanged((IEnumerable)o, (IEnumerable)n));
         public static readonly BindableProperty ItemTemplateProperty = BindableProperty.Create(nameof(ItemTemplate), typeof(DataTemplate), typeof(DXCollectionView), null, propertyChanged: OnTemplateChanged);
-        public static readonly BindableProperty SelectedItemTemplateProperty = BindableProperty.Create(nameof(SelectedItemTemplate), typeof(DataTemplate), typeof(DXCollectionView), null, propertyChanged: OnTemplateChanged);
         public static readonly BindableProperty GroupHeaderTemplateProperty = BindableProperty.Create(nameof(GroupHeaderTemplate), typeof(DataTemplate), typeof(DXCollectionView), null, propertyChanged: OnTemplateChanged);
         public static readonly BindableProperty GroupDescriptionProperty = BindableProperty.Create(nameof(GroupDescription), typeof(GroupDescription), typeof(DXCollectionView), null, propertyChanged: (b, o, n) => ((DXCollectionView)b).OnGroupDescriptionChanged((GroupDescription)o, (GroupDescription)n));
         public static readonly BindableProperty AllowGroupCollapseProperty = BindableProperty.Create(nameof(AllowGroupCollapse), typeof(bool), typeof(DXCollectionView), true);
@@ -55,10 +54,6 @@ namespace DevExpress.XamarinForms.CollectionView {
         public DataTemplate ItemTemplate {
             get { return (DataTemplate)GetValue(ItemTemplateProperty); }
             set { SetValue(ItemTemplateProperty, value); }
-        }
-        public DataTemplate SelectedItemTemplate {
-            get { return (DataTemplate)GetValue(SelectedItemTemplateProperty); }
-            set { SetValue(SelectedItemTemplateProperty, value); }
         }
         public DataTemplate GroupHeaderTemplate {
             get { return (DataTemplate)GetValue(GroupHeaderTemplateProperty); }
@@ -176,15 +171,7 @@ namespace DevExpress.XamarinForms.CollectionView {
 
         internal DataTemplate GetTemplate(int visibleIndex, out bool isSelectedItemTemplate) {
             isSelectedItemTemplate = false;
-            var viewType = GetViewTypeByIndex(visibleIndex);
-            if (viewType == ItemViewType.Group) {
-                return GroupHeaderTemplate;
-            }
-            if (viewType == ItemViewType.Selected && SelectedItemTemplate != null) {
-                isSelectedItemTemplate = true;
-                return SelectedItemTemplate;
-            }
-            return ItemTemplate;
+            return GetViewTypeByIndex(visibleIndex) == ItemViewType.Group ? GroupHeaderTemplate : ItemTemplate;
         }
 
         internal Style GetItemStyle(int visibleIndex) {
@@ -203,7 +190,7 @@ namespace DevExpress.XamarinForms.CollectionView {
                 }
                 OnPropertyChanged(nameof(SelectedIndexes));
             }
-            Tap?.Invoke(this, new CollectionViewGestureEventArgs(itemHandle, GetItem(itemHandle)));
+            Tap?.Invoke(this, new CollectionViewGestureEventArgs(GetItem(itemHandle)));
         }
 
         internal bool CanDragItem(int sourceIndex) {
