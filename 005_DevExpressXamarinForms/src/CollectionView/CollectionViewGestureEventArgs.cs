@@ -2,12 +2,10 @@ using System;
 
 namespace DevExpress.XamarinForms.CollectionView {
     public class CollectionViewGestureEventArgs : EventArgs {
-        public CollectionViewGestureEventArgs(int itemHandle, object item) {
-            ItemHandle = itemHandle;
+        public CollectionViewGestureEventArgs(object item) {
             Item = item;
         }
 
-        public int ItemHandle { get; }
         /// <summary>
         /// The data item; null for a group header.
         /// </summary>
