@@ -3,12 +3,9 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Collections.Specialized;
 using System.ComponentModel;
-using System.Runtime.CompilerServices;
 using System.Windows.Input;
 using DevExpress.XamarinForms.CollectionView.Internal;
 using Xamarin.Forms;
-
-[assembly: InternalsVisibleTo("DevExpress.XamarinForms.CollectionView.Android")]
 
 namespace DevExpress.XamarinForms.CollectionView {
     /// <summary>
