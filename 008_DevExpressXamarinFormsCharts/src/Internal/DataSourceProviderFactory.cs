@@ -1,5 +1,4 @@
 using System.Collections;
-using System.Linq;
 
 namespace DevExpress.XamarinForms.Charts.Internal {
 	/// <summary>
@@ -13,11 +12,10 @@ namespace DevExpress.XamarinForms.Charts.Internal {
 		}
 
 		/// <summary>
-		/// Null for a source that is not enumerable. A list is read in place, any other sequence
-		/// is copied once.
+		/// Null for a source that is not a list. The list is read in place.
 		/// </summary>
 		public IDataSourceProvider Create(object dataSource) {
-			IList list = dataSource as IList ?? (dataSource as IEnumerable)?.Cast<object>().ToList();
+			IList list = dataSource as IList;
 			return list == null ? null : new ListDataSourceProvider(list);
 		}
 
