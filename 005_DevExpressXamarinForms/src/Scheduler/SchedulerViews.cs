@@ -18,13 +18,13 @@ namespace DevExpress.XamarinForms.Scheduler {
     }
 
     public class TimeIndicatorStyle {
-        public Color BackgroundColor { get; set; } = Color.FromHex("#E53935");
-        public double LineHeight { get; set; } = 2;
-        public Size MarkerSize { get; set; } = new Size(8, 8);
+        public Color BackgroundColor { get; } = Color.FromHex("#E53935");
+        public double LineHeight { get; } = 2;
+        public Size MarkerSize { get; } = new Size(8, 8);
     }
 
     public class MonthCellStyle {
-        public double DayNumberHeight { get; set; } = 20;
+        public double DayNumberHeight { get; } = 20;
     }
 
     /// <summary>
@@ -36,9 +36,6 @@ namespace DevExpress.XamarinForms.Scheduler {
 
         public static readonly BindableProperty StartProperty = BindableProperty.Create(nameof(Start), typeof(DateTime), typeof(ViewBase), DateTime.Today,
             propertyChanged: (b, o, n) => { ((ViewBase)b).firstIndex = null; ((ViewBase)b).Invalidate(); });
-        public static readonly BindableProperty CellTemplateProperty = CreateProperty<DataTemplate>(nameof(CellTemplate), typeof(ViewBase), null);
-        public static readonly BindableProperty AppointmentTemplateProperty = CreateProperty<DataTemplate>(nameof(AppointmentTemplate), typeof(ViewBase), null);
-        public static readonly BindableProperty HeaderItemTemplateProperty = CreateProperty<DataTemplate>(nameof(HeaderItemTemplate), typeof(ViewBase), null);
 
         internal static BindableProperty CreateProperty<T>(string name, Type owner, T defaultValue) {
             return BindableProperty.Create(name, typeof(T), owner, defaultValue, propertyChanged: (b, o, n) => ((ViewBase)b).Invalidate());
@@ -51,9 +48,9 @@ namespace DevExpress.XamarinForms.Scheduler {
         bool initialized, pendingChanges;
 
         public DateTime Start { get { return (DateTime)GetValue(StartProperty); } set { SetValue(StartProperty, value); } }
-        public DataTemplate CellTemplate { get { return (DataTemplate)GetValue(CellTemplateProperty); } set { SetValue(CellTemplateProperty, value); } }
-        public DataTemplate AppointmentTemplate { get { return (DataTemplate)GetValue(AppointmentTemplateProperty); } set { SetValue(AppointmentTemplateProperty, value); } }
-        public DataTemplate HeaderItemTemplate { get { return (DataTemplate)GetValue(HeaderItemTemplateProperty); } set { SetValue(HeaderItemTemplateProperty, value); } }
+        public DataTemplate CellTemplate { get; }
+        public DataTemplate AppointmentTemplate { get; }
+        public DataTemplate HeaderItemTemplate { get; }
         public bool UseWideExtraRanges { get; set; }
 
         public SchedulerDataStorage DataStorage {
@@ -188,52 +185,31 @@ namespace DevExpress.XamarinForms.Scheduler {
     public abstract class DayViewBase : ViewBase {
         internal const int SlotMinutes = 30;
 
-        public static readonly BindableProperty CellMinHeightProperty = CreateProperty(nameof(CellMinHeight), typeof(DayViewBase), 50.0);
-        public static readonly BindableProperty AllDayAppointmentHeightProperty = CreateProperty(nameof(AllDayAppointmentHeight), typeof(DayViewBase), 26.0);
-        public static readonly BindableProperty MaxAllDayAppointmentRowCountProperty = CreateProperty(nameof(MaxAllDayAppointmentRowCount), typeof(DayViewBase), 2);
-        public static readonly BindableProperty ShowAllDayAreaProperty = CreateProperty(nameof(ShowAllDayArea), typeof(DayViewBase), true);
-        public static readonly BindableProperty TimeRulerWidthProperty = CreateProperty(nameof(TimeRulerWidth), typeof(DayViewBase), 50.0);
-        public static readonly BindableProperty AllDayCellTemplateProperty = CreateProperty<DataTemplate>(nameof(AllDayCellTemplate), typeof(DayViewBase), null);
-        public static readonly BindableProperty AllDayAppointmentTemplateProperty = CreateProperty<DataTemplate>(nameof(AllDayAppointmentTemplate), typeof(DayViewBase), null);
-        public static readonly BindableProperty TimeRulerCellTemplateProperty = CreateProperty<DataTemplate>(nameof(TimeRulerCellTemplate), typeof(DayViewBase), null);
-        public static readonly BindableProperty TimeRulerHeaderTemplateProperty = CreateProperty<DataTemplate>(nameof(TimeRulerHeaderTemplate), typeof(DayViewBase), null);
-
         static readonly TimeIndicatorStyle DefaultTimeIndicatorStyle = new TimeIndicatorStyle();
         TimeSpan topRowTime = TimeSpan.FromHours(8);
 
-        public double CellMinHeight { get { return (double)GetValue(CellMinHeightProperty); } set { SetValue(CellMinHeightProperty, value); } }
-        public double AllDayAppointmentHeight { get { return (double)GetValue(AllDayAppointmentHeightProperty); } set { SetValue(AllDayAppointmentHeightProperty, value); } }
-        public int MaxAllDayAppointmentRowCount { get { return (int)GetValue(MaxAllDayAppointmentRowCountProperty); } set { SetValue(MaxAllDayAppointmentRowCountProperty, value); } }
-        public bool ShowAllDayArea { get { return (bool)GetValue(ShowAllDayAreaProperty); } set { SetValue(ShowAllDayAreaProperty, value); } }
-        public double TimeRulerWidth { get { return (double)GetValue(TimeRulerWidthProperty); } set { SetValue(TimeRulerWidthProperty, value); } }
-        public DataTemplate AllDayCellTemplate { get { return (DataTemplate)GetValue(AllDayCellTemplateProperty); } set { SetValue(AllDayCellTemplateProperty, value); } }
-        public DataTemplate AllDayAppointmentTemplate { get { return (DataTemplate)GetValue(AllDayAppointmentTemplateProperty); } set { SetValue(AllDayAppointmentTemplateProperty, value); } }
-        public DataTemplate TimeRulerCellTemplate { get { return (DataTemplate)GetValue(TimeRulerCellTemplateProperty); } set { SetValue(TimeRulerCellTemplateProperty, value); } }
-        public DataTemplate TimeRulerHeaderTemplate { get { return (DataTemplate)GetValue(TimeRulerHeaderTemplateProperty); } set { SetValue(TimeRulerHeaderTemplateProperty, value); } }
+        public double CellMinHeight { get; } = 50;
+        public double AllDayAppointmentHeight { get; } = 26;
+        public int MaxAllDayAppointmentRowCount { get; } = 2;
+        public bool ShowAllDayArea { get; } = true;
+        public double TimeRulerWidth { get; } = 50;
+        public DataTemplate AllDayCellTemplate { get; }
+        public DataTemplate AllDayAppointmentTemplate { get; }
+        public DataTemplate TimeRulerCellTemplate { get; }
+        public DataTemplate TimeRulerHeaderTemplate { get; }
         public bool ShouldShowDateHeaders {
             get { return VisibleCount > 1; }
-        }
-        public TimeIndicatorStyle TimeIndicatorStyle { get; set; }
-        /// <summary>
-        /// The time shown in the top row; setting it scrolls the native view there.
-        /// </summary>
-        public TimeSpan TopRowTime {
-            get { return topRowTime; }
-            set {
-                topRowTime = value;
-                TopRowTimeChanged?.Invoke(this, new TimeToPositionEventArgs(value.TotalMinutes / SlotMinutes));
-            }
         }
 
         public event EventHandler<TimeToPositionEventArgs> TopRowTimeChanged;
         public event EventHandler<TimeToPositionEventArgs> CurrentTimePositionChanged;
 
         public TimeIndicatorStyle GetActualTimeIndicatorStyle() {
-            return TimeIndicatorStyle ?? DefaultTimeIndicatorStyle;
+            return DefaultTimeIndicatorStyle;
         }
         public override void OnInitialized() {
             base.OnInitialized();
-            TopRowTime = topRowTime;
+            TopRowTimeChanged?.Invoke(this, new TimeToPositionEventArgs(topRowTime.TotalMinutes / SlotMinutes));
         }
         public void StartCurrentTimeTimer() {
             RaiseCurrentTimePositionChanged();
@@ -285,21 +261,17 @@ namespace DevExpress.XamarinForms.Scheduler {
     }
 
     public class MonthView : ViewBase {
-        public static readonly BindableProperty ShowDayHeadersProperty = CreateProperty(nameof(ShowDayHeaders), typeof(MonthView), true);
-        public static readonly BindableProperty AppointmentHeightProperty = CreateProperty(nameof(AppointmentHeight), typeof(MonthView), 20.0);
-        public static readonly BindableProperty WeekCountProperty = CreateProperty(nameof(WeekCount), typeof(MonthView), 6);
         static readonly MonthCellStyle DefaultCellStyle = new MonthCellStyle();
 
-        public bool ShowDayHeaders { get { return (bool)GetValue(ShowDayHeadersProperty); } set { SetValue(ShowDayHeadersProperty, value); } }
-        public double AppointmentHeight { get { return (double)GetValue(AppointmentHeightProperty); } set { SetValue(AppointmentHeightProperty, value); } }
-        public int WeekCount { get { return (int)GetValue(WeekCountProperty); } set { SetValue(WeekCountProperty, value); } }
-        public MonthCellStyle CellStyle { get; set; }
+        public bool ShowDayHeaders { get; } = true;
+        public double AppointmentHeight { get; } = 20;
+        public int WeekCount { get; } = 6;
         protected override int VisibleCount {
             get { return WeekCount; }
         }
 
         public MonthCellStyle GetActualCellStyle() {
-            return CellStyle ?? DefaultCellStyle;
+            return DefaultCellStyle;
         }
         // A week's logical index is the number of weeks since the epoch.
         internal override int GetFirstIndex(DateTime start) {

@@ -9,38 +9,38 @@ namespace DevExpress.XamarinForms.Scheduler.Internal {
         internal static readonly TextDrawOptions Default = new TextDrawOptions();
         internal static readonly TextDrawOptions Small = new TextDrawOptions { FontSize = 11, Color = Color.FromHex("#757575") };
         internal static readonly TextDrawOptions Light = new TextDrawOptions { Color = Color.White };
-        public string FontFamily { get; set; }
+        public string FontFamily { get; }
         public double FontSize { get; set; } = 14;
-        public FontAttributes FontAttributes { get; set; }
+        public FontAttributes FontAttributes { get; }
         public Color Color { get; set; } = Color.FromHex("#212121");
     }
 
     public class CellDrawOptions {
         internal static readonly CellDrawOptions Default = new CellDrawOptions();
-        public double BorderThickness { get; set; } = 1;
-        public Color BackgroundColor { get; set; } = Color.White;
-        public Color AlternateBackgroundColor { get; set; } = Color.FromHex("#F5F5F5");
-        public Color LeftBorderColor { get; set; } = Color.FromHex("#E0E0E0");
-        public Color BottomBorderColor { get; set; } = Color.FromHex("#E0E0E0");
+        public double BorderThickness { get; } = 1;
+        public Color BackgroundColor { get; } = Color.White;
+        public Color AlternateBackgroundColor { get; } = Color.FromHex("#F5F5F5");
+        public Color LeftBorderColor { get; } = Color.FromHex("#E0E0E0");
+        public Color BottomBorderColor { get; } = Color.FromHex("#E0E0E0");
     }
 
     public class HeaderDrawOptions {
         internal static readonly HeaderDrawOptions Default = new HeaderDrawOptions();
-        public Color BackgroundColor { get; set; } = Color.White;
-        public Color AlternateBackgroundColor { get; set; } = Color.FromHex("#E3F2FD");
-        public Color BorderColor { get; set; } = Color.FromHex("#E0E0E0");
-        public double BorderThickness { get; set; } = 1;
-        public Thickness ContentPadding { get; set; } = new Thickness(4);
-        public double TextSpacing { get; set; } = 2;
+        public Color BackgroundColor { get; } = Color.White;
+        public Color AlternateBackgroundColor { get; } = Color.FromHex("#E3F2FD");
+        public Color BorderColor { get; } = Color.FromHex("#E0E0E0");
+        public double BorderThickness { get; } = 1;
+        public Thickness ContentPadding { get; } = new Thickness(4);
+        public double TextSpacing { get; } = 2;
     }
 
     public class TimeRulerCellDrawOptions {
         internal static readonly TimeRulerCellDrawOptions Default = new TimeRulerCellDrawOptions();
-        public Color BackgroundColor { get; set; } = Color.White;
-        public Thickness ContentPadding { get; set; } = new Thickness(4, 2);
-        public double DelimiterWidth { get; set; } = 8;
-        public double DelimiterHeight { get; set; } = 1;
-        public Color DelimiterColor { get; set; } = Color.FromHex("#E0E0E0");
+        public Color BackgroundColor { get; } = Color.White;
+        public Thickness ContentPadding { get; } = new Thickness(4, 2);
+        public double DelimiterWidth { get; } = 8;
+        public double DelimiterHeight { get; } = 1;
+        public Color DelimiterColor { get; } = Color.FromHex("#E0E0E0");
     }
 
     public class AppointmentDrawOptions {
@@ -48,10 +48,10 @@ namespace DevExpress.XamarinForms.Scheduler.Internal {
         internal static readonly AppointmentDrawOptions[] Labels = new[] { "#5C6BC0", "#EF5350", "#42A5F5", "#66BB6A", "#FFA726", "#AB47BC", "#26A69A", "#8D6E63", "#EC407A", "#78909C", "#D4E157" }
             .Select(c => new AppointmentDrawOptions { BackgroundColor = Color.FromHex(c) }).ToArray();
         public Color BackgroundColor { get; set; }
-        public Color BorderColor { get; set; } = Color.White;
-        public double BorderThickness { get; set; } = 1;
-        public Thickness ContentPadding { get; set; } = new Thickness(4, 2);
-        public double StatusWidth { get; set; } = 4;
+        public Color BorderColor { get; } = Color.White;
+        public double BorderThickness { get; } = 1;
+        public Thickness ContentPadding { get; } = new Thickness(4, 2);
+        public double StatusWidth { get; } = 4;
     }
 
     public class AppointmentStatus {
@@ -159,12 +159,12 @@ namespace DevExpress.XamarinForms.Scheduler.Internal {
         }
         public Color IconTintColor { get { return Color.White; } }
         public bool ShowRecurrenceImage { get { return !string.IsNullOrEmpty(Appointment.RecurrenceInfo); } }
-        public bool ShowChangedRecurrenceImage { get; set; }
-        public bool ShowReminderImage { get; set; }
+        public bool ShowChangedRecurrenceImage { get; }
+        public bool ShowReminderImage { get; }
         /// <summary>
         /// Text shown instead of the subject; null shows the subject.
         /// </summary>
-        public string Text { get; set; }
+        public string Text { get; }
         public TextDrawOptions TextDrawOptions { get { return TextDrawOptions.Light; } }
 
         static T Get<T>(T[] items, int index) {
