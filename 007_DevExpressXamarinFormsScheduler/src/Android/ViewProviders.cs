@@ -44,9 +44,7 @@ namespace DevExpress.XamarinForms.Scheduler.Android {
             return null;
         }
     }
-}
 
-namespace DevExpress.XamarinForms.Scheduler.Android {
     public class DayViewProviderService : DayViewProviderServiceBase<DayView> {
     }
 
