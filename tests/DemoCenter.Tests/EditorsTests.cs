@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using System.Globalization;
 using System.Linq;
+using System.Threading;
 using DemoCenter.Forms.DemoModules.Editors.ViewModels;
 using DevExpress.XamarinForms.DataForm;
 using DemoCenter.Forms.Views;
@@ -49,18 +50,16 @@ namespace DemoCenter.Tests {
         public void AutoCompleteEditAsksItsProviderForSuggestionsOfTypedText() {
             string[] names = { "John", "Joan", "Mary" };
             var provider = new AsyncItemsSourceProvider { CharacterCountThreshold = 2, RequestDelay = 0 };
-            provider.SuggestionsRequested += (s, e) => e.ItemsSource = names.Where(n => n.StartsWith(e.Text, StringComparison.OrdinalIgnoreCase)).ToList();
+            provider.SuggestionsRequested += (s, e) => e.Request = () => names.Where(n => n.StartsWith(e.Text, StringComparison.OrdinalIgnoreCase)).ToList();
             var edit = new AutoCompleteEdit { ItemsSourceProvider = provider };
             var reasons = new List<AutoCompleteEditTextChangeReason>();
             edit.TextChanged += (s, e) => reasons.Add(e.Reason);
             edit.Text = "j";
             Assert.Null(edit.ItemsSource);
             edit.Text = "jo";
+            Assert.True(SpinWait.SpinUntil(() => edit.ItemsSource != null, 5000));
             Assert.Equal(new[] { "John", "Joan" }, edit.ItemsSource.Cast<string>());
-            edit.ChooseSuggestion("Mary");
-            Assert.Equal("Mary", edit.Text);
-            Assert.Equal(new[] { "John", "Joan" }, edit.ItemsSource.Cast<string>());
-            Assert.Equal(AutoCompleteEditTextChangeReason.SuggestionChosen, reasons.Last());
+            Assert.Equal(2, reasons.Count);
         }
 
         class Account {

@@ -52,7 +52,6 @@ namespace DevExpress.XamarinForms.DataForm {
         public static readonly BindableProperty ValueMemberProperty = BindableRegistrar<DataFormComboBoxItem>.Register(it => it.ValueMember).AsProperty();
         public static readonly BindableProperty IsFilterEnabledProperty = BindableRegistrar<DataFormComboBoxItem>.Register(it => it.IsFilterEnabled).AsProperty();
         public static readonly BindableProperty FilterModeProperty = BindableRegistrar<DataFormComboBoxItem>.Register(it => it.FilterMode).AsProperty();
-        public static readonly BindableProperty FilterComparisonTypeProperty = BindableRegistrar<DataFormComboBoxItem>.Register(it => it.FilterComparisonType).WithDefaultValue(StringComparison.CurrentCultureIgnoreCase).AsProperty();
 
         public IEnumerable ItemsSource {
             get { return (IEnumerable)GetValue(ItemsSourceProperty); }
@@ -74,10 +73,7 @@ namespace DevExpress.XamarinForms.DataForm {
             get { return (FilterMode)GetValue(FilterModeProperty); }
             set { SetValue(FilterModeProperty, value); }
         }
-        public StringComparison FilterComparisonType {
-            get { return (StringComparison)GetValue(FilterComparisonTypeProperty); }
-            set { SetValue(FilterComparisonTypeProperty, value); }
-        }
+        public StringComparison FilterComparisonType { get; set; } = StringComparison.CurrentCultureIgnoreCase;
         internal override EditorType EditorType { get { return EditorType.Picker; } }
 
         public DataFormComboBoxItem() {
@@ -128,24 +124,14 @@ namespace DevExpress.XamarinForms.DataForm {
             mapper.RegisterMapping<string>(ValueMemberProperty, (e, v) => e.ValueMember = v);
             mapper.RegisterMapping<bool>(IsFilterEnabledProperty, (e, v) => e.IsFilterEnabled = v);
             mapper.RegisterMapping<FilterMode>(FilterModeProperty, (e, v) => e.FilterMode = v);
-            mapper.RegisterMapping<StringComparison>(FilterComparisonTypeProperty, (e, v) => e.FilterComparisonType = v);
             mapper.RegisterMapping<string>(PlaceholderProperty, (e, v) => e.PlaceholderText = v);
             return mapper;
         }
     }
 
     public class DataFormDateItem : DataFormTextItemBase {
-        public static readonly BindableProperty MinDateProperty = BindableRegistrar<DataFormDateItem>.Register(it => it.MinDate).WithDefaultValue(DateTime.MinValue).AsProperty();
-        public static readonly BindableProperty MaxDateProperty = BindableRegistrar<DataFormDateItem>.Register(it => it.MaxDate).WithDefaultValue(DateTime.MaxValue).AsProperty();
-
-        public DateTime MinDate {
-            get { return (DateTime)GetValue(MinDateProperty); }
-            set { SetValue(MinDateProperty, value); }
-        }
-        public DateTime MaxDate {
-            get { return (DateTime)GetValue(MaxDateProperty); }
-            set { SetValue(MaxDateProperty, value); }
-        }
+        public DateTime MinDate { get; set; } = DateTime.MinValue;
+        public DateTime MaxDate { get; set; } = DateTime.MaxValue;
         public DateAutofillContentType AutofillContentType { get; set; }
         internal override EditorType EditorType { get { return EditorType.Date; } }
 
@@ -174,8 +160,6 @@ namespace DevExpress.XamarinForms.DataForm {
         }
         internal override IPropertyMapper RegisterMapper(VisualElement editor) {
             var mapper = PropertyMapper.Create<DataFormDateItem, DateEdit>(this, (DateEdit)editor);
-            mapper.RegisterMapping<DateTime>(MinDateProperty, (e, v) => e.MinDate = v);
-            mapper.RegisterMapping<DateTime>(MaxDateProperty, (e, v) => e.MaxDate = v);
             mapper.RegisterMapping<string>(PlaceholderProperty, (e, v) => e.PlaceholderText = v);
             return mapper;
         }

@@ -37,7 +37,7 @@ namespace DevExpress.XamarinForms.Editors {
         /// <summary>
         /// The text an item shows: its DisplayMember property, or the item itself.
         /// </summary>
-        public string GetDisplayText(object item) {
+        internal string GetDisplayText(object item) {
             return Convert.ToString(GetMemberValue(item, DisplayMember));
         }
         internal static object GetMemberValue(object item, string member) {
@@ -59,8 +59,6 @@ namespace DevExpress.XamarinForms.Editors {
             propertyChanged: (b, o, n) => ((ComboBoxEdit)b).UpdateFilteredItems());
         public static readonly BindableProperty FilterModeProperty = BindingUtils.Instance.CreateBindableProperty((ComboBoxEdit t) => t.FilterMode, FilterMode.StartsWith,
             propertyChanged: (b, o, n) => ((ComboBoxEdit)b).UpdateFilteredItems());
-        public static readonly BindableProperty FilterComparisonTypeProperty = BindingUtils.Instance.CreateBindableProperty((ComboBoxEdit t) => t.FilterComparisonType, StringComparison.CurrentCultureIgnoreCase,
-            propertyChanged: (b, o, n) => ((ComboBoxEdit)b).UpdateFilteredItems());
 
         public object SelectedItem {
             get { return GetValue(SelectedItemProperty); }
@@ -73,10 +71,6 @@ namespace DevExpress.XamarinForms.Editors {
         public FilterMode FilterMode {
             get { return (FilterMode)GetValue(FilterModeProperty); }
             set { SetValue(FilterModeProperty, value); }
-        }
-        public StringComparison FilterComparisonType {
-            get { return (StringComparison)GetValue(FilterComparisonTypeProperty); }
-            set { SetValue(FilterComparisonTypeProperty, value); }
         }
         /// <summary>
         /// The items the drop-down list shows: ItemsSource, narrowed to the typed Text while IsFilterEnabled.
@@ -96,7 +90,7 @@ namespace DevExpress.XamarinForms.Editors {
             if (IsFilterEnabled && !string.IsNullOrEmpty(text))
                 items = items.Where(item => {
                     string itemText = GetDisplayText(item) ?? string.Empty;
-                    return FilterMode == FilterMode.Contains ? itemText.IndexOf(text, FilterComparisonType) >= 0 : itemText.StartsWith(text, FilterComparisonType);
+                    return FilterMode == FilterMode.Contains ? itemText.IndexOf(text, StringComparison.CurrentCultureIgnoreCase) >= 0 : itemText.StartsWith(text, StringComparison.CurrentCultureIgnoreCase);
                 });
             SetValue(FilteredItemsPropertyKey, items.ToList());
         }
@@ -105,7 +99,7 @@ namespace DevExpress.XamarinForms.Editors {
         }
     }
 
-    public enum AutoCompleteEditTextChangeReason { UserInput, SuggestionChosen }
+    public enum AutoCompleteEditTextChangeReason { UserInput }
 
     public class AutoCompleteEditTextChangedEventArgs : EventArgs {
         public AutoCompleteEditTextChangedEventArgs(AutoCompleteEditTextChangeReason reason) {
@@ -118,7 +112,6 @@ namespace DevExpress.XamarinForms.Editors {
         public static readonly BindableProperty NoSuggestionsTextProperty = BindingUtils.Instance.CreateBindableProperty((AutoCompleteEdit t) => t.NoSuggestionsText, null);
         public static readonly BindableProperty WaitIndicatorColorProperty = BindingUtils.Instance.CreateBindableProperty((AutoCompleteEdit t) => t.WaitIndicatorColor, Color.Default);
         public static readonly BindableProperty ItemsSourceProviderProperty = BindingUtils.Instance.CreateBindableProperty((AutoCompleteEdit t) => t.ItemsSourceProvider, null);
-        AutoCompleteEditTextChangeReason textChangeReason = AutoCompleteEditTextChangeReason.UserInput;
 
         public string NoSuggestionsText {
             get { return (string)GetValue(NoSuggestionsTextProperty); }
@@ -134,22 +127,10 @@ namespace DevExpress.XamarinForms.Editors {
         }
         public event EventHandler<AutoCompleteEditTextChangedEventArgs> TextChanged;
 
-        /// <summary>
-        /// Puts the chosen suggestion's text into the editor.
-        /// </summary>
-        public void ChooseSuggestion(object item) {
-            textChangeReason = AutoCompleteEditTextChangeReason.SuggestionChosen;
-            try {
-                Text = GetDisplayText(item);
-            } finally {
-                textChangeReason = AutoCompleteEditTextChangeReason.UserInput;
-            }
-        }
         protected override void OnTextChanged(string oldText, string newText) {
             base.OnTextChanged(oldText, newText);
-            TextChanged?.Invoke(this, new AutoCompleteEditTextChangedEventArgs(textChangeReason));
-            if (textChangeReason == AutoCompleteEditTextChangeReason.UserInput)
-                ItemsSourceProvider?.RequestSuggestions(this, newText);
+            TextChanged?.Invoke(this, new AutoCompleteEditTextChangedEventArgs(AutoCompleteEditTextChangeReason.UserInput));
+            ItemsSourceProvider?.RequestSuggestions(this, newText);
         }
         protected override EditBaseStyle CreateDefaultThemeStyle() {
             return new AutoCompleteEditStyle(this);
@@ -164,9 +145,8 @@ namespace DevExpress.XamarinForms.Editors {
         public string Text { get; }
         public CancellationToken CancellationToken { get; }
         /// <summary>
-        /// The suggestions for Text; set by the handler, or computed later through Request.
+        /// Set by the handler: computes the suggestions for Text off the calling thread.
         /// </summary>
-        public IEnumerable ItemsSource { get; set; }
         public Func<IEnumerable> Request { get; set; }
     }
 
@@ -199,9 +179,7 @@ namespace DevExpress.XamarinForms.Editors {
                 await Task.Delay(RequestDelay, request.Token);
                 var args = new SuggestionsRequestEventArgs(text, request.Token);
                 SuggestionsRequested?.Invoke(this, args);
-                IEnumerable items = args.ItemsSource;
-                if (args.Request != null)
-                    items = await Task.Run(args.Request, request.Token);
+                IEnumerable items = args.Request == null ? null : await Task.Run(args.Request, request.Token);
                 if (!request.IsCancellationRequested)
                     editor.ItemsSource = items;
             } catch (OperationCanceledException) {

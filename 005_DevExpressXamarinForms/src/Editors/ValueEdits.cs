@@ -6,12 +6,7 @@ using Xamarin.Forms;
 namespace DevExpress.XamarinForms.Editors {
     public class DateEdit : EditBase {
         public static readonly BindableProperty DateProperty = BindingUtils.Instance.CreateBindableProperty((DateEdit t) => t.Date, null, BindingMode.TwoWay,
-            propertyChanged: (b, o, n) => ((DateEdit)b).UpdateDisplayText(),
-            coerceValue: (b, v) => ((DateEdit)b).CoerceDate((DateTime?)v));
-        public static readonly BindableProperty MinDateProperty = BindingUtils.Instance.CreateBindableProperty((DateEdit t) => t.MinDate, DateTime.MinValue,
-            propertyChanged: (b, o, n) => ((DateEdit)b).Date = ((DateEdit)b).Date);
-        public static readonly BindableProperty MaxDateProperty = BindingUtils.Instance.CreateBindableProperty((DateEdit t) => t.MaxDate, DateTime.MaxValue,
-            propertyChanged: (b, o, n) => ((DateEdit)b).Date = ((DateEdit)b).Date);
+            propertyChanged: (b, o, n) => ((DateEdit)b).UpdateDisplayText());
         public static readonly BindableProperty IsDateIconVisibleProperty = BindingUtils.Instance.CreateBindableProperty((DateEdit t) => t.IsDateIconVisible, true);
         public static readonly BindableProperty DisplayFormatProperty = BindingUtils.Instance.CreateBindableProperty((DateEdit t) => t.DisplayFormat, "d",
             propertyChanged: (b, o, n) => ((DateEdit)b).UpdateDisplayText());
@@ -20,14 +15,6 @@ namespace DevExpress.XamarinForms.Editors {
             get { return (DateTime?)GetValue(DateProperty); }
             set { SetValue(DateProperty, value); }
         }
-        public DateTime MinDate {
-            get { return (DateTime)GetValue(MinDateProperty); }
-            set { SetValue(MinDateProperty, value); }
-        }
-        public DateTime MaxDate {
-            get { return (DateTime)GetValue(MaxDateProperty); }
-            set { SetValue(MaxDateProperty, value); }
-        }
         public bool IsDateIconVisible {
             get { return (bool)GetValue(IsDateIconVisibleProperty); }
             set { SetValue(IsDateIconVisibleProperty, value); }
@@ -35,11 +22,6 @@ namespace DevExpress.XamarinForms.Editors {
         public string DisplayFormat {
             get { return (string)GetValue(DisplayFormatProperty); }
             set { SetValue(DisplayFormatProperty, value); }
-        }
-        DateTime? CoerceDate(DateTime? date) {
-            if (date < MinDate)
-                return MinDate;
-            return date > MaxDate ? MaxDate : date;
         }
         void UpdateDisplayText() {
             SetValue(DisplayTextPropertyKey, Date?.ToString(DateTimeConverter.ConvertToDateFormat(DisplayFormat)));
