@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using DevExpress.XamarinForms.Core.Internal;
 using DevExpress.XamarinForms.DataForm.Validation;
@@ -232,10 +233,11 @@ namespace DevExpress.XamarinForms.DataForm {
         internal DataFormGroupsCollection GroupsInternal { get; }
 
         public event EventHandler<DataFormPropertyValidationEventArgs> ValidateProperty;
+        public event EventHandler<DataFormValidationEventArgs> ValidateForm;
 
         /// <summary>
         /// Checks each item's current value (data annotations, the ValidateProperty event, IDataErrorInfo,
-        /// INotifyDataErrorInfo). True when no item has an error.
+        /// INotifyDataErrorInfo), then the whole form (the ValidateForm event). True when nothing has an error.
         /// </summary>
         public bool Validate() {
             DataFormPropertyValidator preValidators = DataFormPropertyValidatorFactory.CreatePreValidators();
@@ -248,12 +250,17 @@ namespace DevExpress.XamarinForms.DataForm {
                     result = postValidators.ProceedValidation(this, item, value);
                 hasErrors |= result.HasError;
             }
-            return !hasErrors;
+            return !DataFormValidatorFactory.CreateValidators().Validate(this).HasErrors && !hasErrors;
         }
         internal ErrorInfo RaiseValidateProperty(string propertyName, object newValue, object currentValue) {
             var args = new DataFormPropertyValidationEventArgs(propertyName, newValue, currentValue);
             ValidateProperty?.Invoke(this, args);
             return args.HasError ? ErrorInfo.Error(args.ErrorText) : ErrorInfo.Valid();
+        }
+        internal FormErrorInfo RaiseValidateForm() {
+            var args = new DataFormValidationEventArgs(DataObject);
+            ValidateForm?.Invoke(this, args);
+            return args.HasErrors ? FormErrorInfo.WithErrors(args.Errors) : FormErrorInfo.Valid();
         }
     }
 
@@ -268,5 +275,14 @@ namespace DevExpress.XamarinForms.DataForm {
         public object CurrentValue { get; }
         public bool HasError { get; set; }
         public string ErrorText { get; set; }
+    }
+
+    public class DataFormValidationEventArgs : EventArgs {
+        public DataFormValidationEventArgs(object dataObject) {
+            DataObject = dataObject;
+        }
+        public object DataObject { get; }
+        public bool HasErrors { get; set; }
+        public Dictionary<string, string> Errors { get; } = new Dictionary<string, string>();
     }
 }

@@ -36,9 +36,19 @@ namespace DevExpress.XamarinForms.DataForm.Validation {
 }
 
 namespace DevExpress.XamarinForms.Editors.DataForm.Validation {
+    using DevExpress.XamarinForms.DataForm;
+    using DevExpress.XamarinForms.DataForm.Validation;
+
     internal abstract class DataFormValidator {
+        public abstract FormErrorInfo Validate(DataFormView dataForm);
     }
 
+    /// <summary>
+    /// The form-level check: the DataFormView's ValidateForm event.
+    /// </summary>
     internal class UserEventFormValidator : DataFormValidator {
+        public override FormErrorInfo Validate(DataFormView dataForm) {
+            return dataForm.RaiseValidateForm();
+        }
     }
 }
