@@ -41,12 +41,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe IFillColorizer FillColorizer {
-			[Register ("getFillColorizer", "()Lcom/devexpress/braroria/FillColorizer;", "")]
-			get {
-				const string __id = "getFillColorizer.()Lcom/devexpress/braroria/FillColorizer;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<IFillColorizer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setFillColorizer", "(Lcom/devexpress/braroria/FillColorizer;)V", "")]
 			set {
 				const string __id = "setFillColorizer.(Lcom/devexpress/braroria/FillColorizer;)V";
@@ -61,12 +55,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe IPointColorizer PointColorizer {
-			[Register ("getPointColorizer", "()Lcom/devexpress/braroria/PointColorizer;", "")]
-			get {
-				const string __id = "getPointColorizer.()Lcom/devexpress/braroria/PointColorizer;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<IPointColorizer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setPointColorizer", "(Lcom/devexpress/braroria/PointColorizer;)V", "")]
 			set {
 				const string __id = "setPointColorizer.(Lcom/devexpress/braroria/PointColorizer;)V";
@@ -81,12 +69,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe ISegmentColorizer SegmentColorizer {
-			[Register ("getSegmentColorizer", "()Lcom/devexpress/braroria/SegmentColorizer;", "")]
-			get {
-				const string __id = "getSegmentColorizer.()Lcom/devexpress/braroria/SegmentColorizer;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<ISegmentColorizer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setSegmentColorizer", "(Lcom/devexpress/braroria/SegmentColorizer;)V", "")]
 			set {
 				const string __id = "setSegmentColorizer.(Lcom/devexpress/braroria/SegmentColorizer;)V";

@@ -29,11 +29,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe bool ColorEach {
-			[Register ("isColorEach", "()Z", "")]
-			get {
-				const string __id = "isColorEach.()Z";
-				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-			}
 			[Register ("setColorEach", "(Z)V", "")]
 			set {
 				const string __id = "setColorEach.(Z)V";
@@ -44,12 +39,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe MarkerSeriesLabel Label {
-			[Register ("getLabel", "()Lcom/devexpress/braroria/MarkerSeriesLabel;", "")]
-			get {
-				const string __id = "getLabel.()Lcom/devexpress/braroria/MarkerSeriesLabel;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<MarkerSeriesLabel> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setLabel", "(Lcom/devexpress/braroria/MarkerSeriesLabel;)V", "")]
 			set {
 				const string __id = "setLabel.(Lcom/devexpress/braroria/MarkerSeriesLabel;)V";
@@ -64,12 +53,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe LegendItemsBehavior LegendItemsBehavior {
-			[Register ("getLegendItemsBehavior", "()Lcom/devexpress/braroria/LegendItemsBehavior;", "")]
-			get {
-				const string __id = "getLegendItemsBehavior.()Lcom/devexpress/braroria/LegendItemsBehavior;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<LegendItemsBehavior> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setLegendItemsBehavior", "(Lcom/devexpress/braroria/LegendItemsBehavior;)V", "")]
 			set {
 				const string __id = "setLegendItemsBehavior.(Lcom/devexpress/braroria/LegendItemsBehavior;)V";
@@ -84,11 +67,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe bool MarkersVisible {
-			[Register ("isMarkersVisible", "()Z", "")]
-			get {
-				const string __id = "isMarkersVisible.()Z";
-				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-			}
 			[Register ("setMarkersVisible", "(Z)V", "")]
 			set {
 				const string __id = "setMarkersVisible.(Z)V";
@@ -99,12 +77,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe AreaSeriesStyle Style {
-			[Register ("getStyle", "()Lcom/devexpress/braroria/AreaSeriesStyle;", "")]
-			get {
-				const string __id = "getStyle.()Lcom/devexpress/braroria/AreaSeriesStyle;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<AreaSeriesStyle> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setStyle", "(Lcom/devexpress/braroria/AreaSeriesStyle;)V", "")]
 			set {
 				const string __id = "setStyle.(Lcom/devexpress/braroria/AreaSeriesStyle;)V";

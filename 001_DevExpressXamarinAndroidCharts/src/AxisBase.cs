@@ -29,12 +29,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe AxisDisplayPositionBase DisplayPosition {
-			[Register ("getDisplayPosition", "()Lcom/devexpress/braroria/AxisDisplayPositionBase;", "")]
-			get {
-				const string __id = "getDisplayPosition.()Lcom/devexpress/braroria/AxisDisplayPositionBase;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<AxisDisplayPositionBase> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setDisplayPosition", "(Lcom/devexpress/braroria/AxisDisplayPositionBase;)V", "")]
 			set {
 				const string __id = "setDisplayPosition.(Lcom/devexpress/braroria/AxisDisplayPositionBase;)V";
@@ -49,12 +43,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe AxisHintOptions HintOptions {
-			[Register ("getHintOptions", "()Lcom/devexpress/braroria/AxisHintOptions;", "")]
-			get {
-				const string __id = "getHintOptions.()Lcom/devexpress/braroria/AxisHintOptions;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<AxisHintOptions> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setHintOptions", "(Lcom/devexpress/braroria/AxisHintOptions;)V", "")]
 			set {
 				const string __id = "setHintOptions.(Lcom/devexpress/braroria/AxisHintOptions;)V";
@@ -69,12 +57,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe AxisLabel Label {
-			[Register ("getLabel", "()Lcom/devexpress/braroria/AxisLabel;", "")]
-			get {
-				const string __id = "getLabel.()Lcom/devexpress/braroria/AxisLabel;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<AxisLabel> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setLabel", "(Lcom/devexpress/braroria/AxisLabel;)V", "")]
 			set {
 				const string __id = "setLabel.(Lcom/devexpress/braroria/AxisLabel;)V";
@@ -89,12 +71,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe IAxisLabelTextFormatter LabelTextFormatter {
-			[Register ("getLabelTextFormatter", "()Lcom/devexpress/braroria/AxisLabelTextFormatter;", "")]
-			get {
-				const string __id = "getLabelTextFormatter.()Lcom/devexpress/braroria/AxisLabelTextFormatter;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<IAxisLabelTextFormatter> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setLabelTextFormatter", "(Lcom/devexpress/braroria/AxisLabelTextFormatter;)V", "")]
 			set {
 				const string __id = "setLabelTextFormatter.(Lcom/devexpress/braroria/AxisLabelTextFormatter;)V";
@@ -109,12 +85,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe AxisLayout Layout {
-			[Register ("getLayout", "()Lcom/devexpress/braroria/AxisLayout;", "")]
-			get {
-				const string __id = "getLayout.()Lcom/devexpress/braroria/AxisLayout;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<AxisLayout> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setLayout", "(Lcom/devexpress/braroria/AxisLayout;)V", "")]
 			set {
 				const string __id = "setLayout.(Lcom/devexpress/braroria/AxisLayout;)V";
@@ -129,12 +99,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe AxisPosition Position {
-			[Register ("getPosition", "()Lcom/devexpress/braroria/AxisPosition;", "")]
-			get {
-				const string __id = "getPosition.()Lcom/devexpress/braroria/AxisPosition;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<AxisPosition> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setPosition", "(Lcom/devexpress/braroria/AxisPosition;)V", "")]
 			set {
 				const string __id = "setPosition.(Lcom/devexpress/braroria/AxisPosition;)V";
@@ -163,12 +127,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe AxisStyle Style {
-			[Register ("getStyle", "()Lcom/devexpress/braroria/AxisStyle;", "")]
-			get {
-				const string __id = "getStyle.()Lcom/devexpress/braroria/AxisStyle;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<AxisStyle> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setStyle", "(Lcom/devexpress/braroria/AxisStyle;)V", "")]
 			set {
 				const string __id = "setStyle.(Lcom/devexpress/braroria/AxisStyle;)V";
@@ -183,12 +141,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe ChartSynchronizer Synchronizer {
-			[Register ("getSynchronizer", "()Lcom/devexpress/braroria/ChartSynchronizer;", "")]
-			get {
-				const string __id = "getSynchronizer.()Lcom/devexpress/braroria/ChartSynchronizer;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<ChartSynchronizer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setSynchronizer", "(Lcom/devexpress/braroria/ChartSynchronizer;)V", "")]
 			set {
 				const string __id = "setSynchronizer.(Lcom/devexpress/braroria/ChartSynchronizer;)V";
@@ -203,12 +155,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe AxisTitle Title {
-			[Register ("getTitle", "()Lcom/devexpress/braroria/AxisTitle;", "")]
-			get {
-				const string __id = "getTitle.()Lcom/devexpress/braroria/AxisTitle;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<AxisTitle> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setTitle", "(Lcom/devexpress/braroria/AxisTitle;)V", "")]
 			set {
 				const string __id = "setTitle.(Lcom/devexpress/braroria/AxisTitle;)V";
@@ -223,11 +169,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe bool Visible {
-			[Register ("isVisible", "()Z", "")]
-			get {
-				const string __id = "isVisible.()Z";
-				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-			}
 			[Register ("setVisible", "(Z)V", "")]
 			set {
 				const string __id = "setVisible.(Z)V";

@@ -41,11 +41,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe double Value {
-			[Register ("getValue", "()D", "")]
-			get {
-				const string __id = "getValue.()D";
-				return _members.InstanceMethods.InvokeVirtualDoubleMethod (__id, this, null);
-			}
 			[Register ("setValue", "(D)V", "")]
 			set {
 				const string __id = "setValue.(D)V";

@@ -41,12 +41,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe global::Java.Util.Date DateTimePosition {
-			[Register ("getDateTimePosition", "()Ljava/util/Date;", "")]
-			get {
-				const string __id = "getDateTimePosition.()Ljava/util/Date;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<global::Java.Util.Date> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setDateTimePosition", "(Ljava/util/Date;)V", "")]
 			set {
 				const string __id = "setDateTimePosition.(Ljava/util/Date;)V";
@@ -61,11 +55,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe double NumericPosition {
-			[Register ("getNumericPosition", "()D", "")]
-			get {
-				const string __id = "getNumericPosition.()D";
-				return _members.InstanceMethods.InvokeVirtualDoubleMethod (__id, this, null);
-			}
 			[Register ("setNumericPosition", "(D)V", "")]
 			set {
 				const string __id = "setNumericPosition.(D)V";
@@ -76,12 +65,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe string QualitativePosition {
-			[Register ("getQualitativePosition", "()Ljava/lang/String;", "")]
-			get {
-				const string __id = "getQualitativePosition.()Ljava/lang/String;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setQualitativePosition", "(Ljava/lang/String;)V", "")]
 			set {
 				const string __id = "setQualitativePosition.(Ljava/lang/String;)V";
@@ -97,12 +80,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe AxisBase RelativeAxis {
-			[Register ("getRelativeAxis", "()Lcom/devexpress/braroria/AxisBase;", "")]
-			get {
-				const string __id = "getRelativeAxis.()Lcom/devexpress/braroria/AxisBase;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<AxisBase> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setRelativeAxis", "(Lcom/devexpress/braroria/AxisBase;)V", "")]
 			set {
 				const string __id = "setRelativeAxis.(Lcom/devexpress/braroria/AxisBase;)V";

@@ -41,11 +41,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe bool LabelVisible {
-			[Register ("isLabelVisible", "()Z", "")]
-			get {
-				const string __id = "isLabelVisible.()Z";
-				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-			}
 			[Register ("setLabelVisible", "(Z)V", "")]
 			set {
 				const string __id = "setLabelVisible.(Z)V";
@@ -56,11 +51,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe bool LineVisible {
-			[Register ("isLineVisible", "()Z", "")]
-			get {
-				const string __id = "isLineVisible.()Z";
-				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-			}
 			[Register ("setLineVisible", "(Z)V", "")]
 			set {
 				const string __id = "setLineVisible.(Z)V";

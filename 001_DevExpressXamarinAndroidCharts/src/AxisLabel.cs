@@ -41,11 +41,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe double Angle {
-			[Register ("getAngle", "()D", "")]
-			get {
-				const string __id = "getAngle.()D";
-				return _members.InstanceMethods.InvokeVirtualDoubleMethod (__id, this, null);
-			}
 			[Register ("setAngle", "(D)V", "")]
 			set {
 				const string __id = "setAngle.(D)V";
@@ -56,12 +51,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe AxisLabelPosition Position {
-			[Register ("getPosition", "()Lcom/devexpress/braroria/AxisLabelPosition;", "")]
-			get {
-				const string __id = "getPosition.()Lcom/devexpress/braroria/AxisLabelPosition;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<AxisLabelPosition> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setPosition", "(Lcom/devexpress/braroria/AxisLabelPosition;)V", "")]
 			set {
 				const string __id = "setPosition.(Lcom/devexpress/braroria/AxisLabelPosition;)V";
@@ -76,12 +65,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe AxisLabelResolveOverlappingOptions ResolveOverlappingOptions {
-			[Register ("getResolveOverlappingOptions", "()Lcom/devexpress/braroria/AxisLabelResolveOverlappingOptions;", "")]
-			get {
-				const string __id = "getResolveOverlappingOptions.()Lcom/devexpress/braroria/AxisLabelResolveOverlappingOptions;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<AxisLabelResolveOverlappingOptions> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setResolveOverlappingOptions", "(Lcom/devexpress/braroria/AxisLabelResolveOverlappingOptions;)V", "")]
 			set {
 				const string __id = "setResolveOverlappingOptions.(Lcom/devexpress/braroria/AxisLabelResolveOverlappingOptions;)V";
@@ -96,11 +79,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe bool Staggered {
-			[Register ("isStaggered", "()Z", "")]
-			get {
-				const string __id = "isStaggered.()Z";
-				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-			}
 			[Register ("setStaggered", "(Z)V", "")]
 			set {
 				const string __id = "setStaggered.(Z)V";
@@ -111,12 +89,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe string TextFormat {
-			[Register ("getTextFormat", "()Ljava/lang/String;", "")]
-			get {
-				const string __id = "getTextFormat.()Ljava/lang/String;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setTextFormat", "(Ljava/lang/String;)V", "")]
 			set {
 				const string __id = "setTextFormat.(Ljava/lang/String;)V";

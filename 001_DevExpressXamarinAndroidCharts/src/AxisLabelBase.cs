@@ -29,12 +29,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe AxisLabelStyle Style {
-			[Register ("getStyle", "()Lcom/devexpress/braroria/AxisLabelStyle;", "")]
-			get {
-				const string __id = "getStyle.()Lcom/devexpress/braroria/AxisLabelStyle;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<AxisLabelStyle> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setStyle", "(Lcom/devexpress/braroria/AxisLabelStyle;)V", "")]
 			set {
 				const string __id = "setStyle.(Lcom/devexpress/braroria/AxisLabelStyle;)V";
@@ -49,11 +43,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe bool Visible {
-			[Register ("isVisible", "()Z", "")]
-			get {
-				const string __id = "isVisible.()Z";
-				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-			}
 			[Register ("setVisible", "(Z)V", "")]
 			set {
 				const string __id = "setVisible.(Z)V";

@@ -41,11 +41,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe bool AllowHide {
-			[Register ("isAllowHide", "()Z", "")]
-			get {
-				const string __id = "isAllowHide.()Z";
-				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-			}
 			[Register ("setAllowHide", "(Z)V", "")]
 			set {
 				const string __id = "setAllowHide.(Z)V";

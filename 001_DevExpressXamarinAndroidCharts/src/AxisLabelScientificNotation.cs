@@ -41,12 +41,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe ScientificNotation ScientificNotation {
-			[Register ("getScientificNotation", "()Lcom/devexpress/braroria/ScientificNotation;", "")]
-			get {
-				const string __id = "getScientificNotation.()Lcom/devexpress/braroria/ScientificNotation;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<ScientificNotation> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setScientificNotation", "(Lcom/devexpress/braroria/ScientificNotation;)V", "")]
 			set {
 				const string __id = "setScientificNotation.(Lcom/devexpress/braroria/ScientificNotation;)V";

@@ -41,11 +41,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe double Anchor1 {
-			[Register ("getAnchor1", "()D", "")]
-			get {
-				const string __id = "getAnchor1.()D";
-				return _members.InstanceMethods.InvokeVirtualDoubleMethod (__id, this, null);
-			}
 			[Register ("setAnchor1", "(D)V", "")]
 			set {
 				const string __id = "setAnchor1.(D)V";
@@ -56,11 +51,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe double Anchor2 {
-			[Register ("getAnchor2", "()D", "")]
-			get {
-				const string __id = "getAnchor2.()D";
-				return _members.InstanceMethods.InvokeVirtualDoubleMethod (__id, this, null);
-			}
 			[Register ("setAnchor2", "(D)V", "")]
 			set {
 				const string __id = "setAnchor2.(D)V";

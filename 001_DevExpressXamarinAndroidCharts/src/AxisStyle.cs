@@ -41,12 +41,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe global::Java.Lang.Integer InterlacedColor {
-			[Register ("getInterlacedColor", "()Ljava/lang/Integer;", "")]
-			get {
-				const string __id = "getInterlacedColor.()Ljava/lang/Integer;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<global::Java.Lang.Integer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setInterlacedColor", "(Ljava/lang/Integer;)V", "")]
 			set {
 				const string __id = "setInterlacedColor.(Ljava/lang/Integer;)V";
@@ -61,12 +55,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe global::Java.Lang.Integer LineColor {
-			[Register ("getLineColor", "()Ljava/lang/Integer;", "")]
-			get {
-				const string __id = "getLineColor.()Ljava/lang/Integer;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<global::Java.Lang.Integer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setLineColor", "(Ljava/lang/Integer;)V", "")]
 			set {
 				const string __id = "setLineColor.(Ljava/lang/Integer;)V";
@@ -81,12 +69,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe global::Java.Lang.Integer MajorGridlinesColor {
-			[Register ("getMajorGridlinesColor", "()Ljava/lang/Integer;", "")]
-			get {
-				const string __id = "getMajorGridlinesColor.()Ljava/lang/Integer;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<global::Java.Lang.Integer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setMajorGridlinesColor", "(Ljava/lang/Integer;)V", "")]
 			set {
 				const string __id = "setMajorGridlinesColor.(Ljava/lang/Integer;)V";
@@ -101,12 +83,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe global::Java.Lang.Integer MinorGridlinesColor {
-			[Register ("getMinorGridlinesColor", "()Ljava/lang/Integer;", "")]
-			get {
-				const string __id = "getMinorGridlinesColor.()Ljava/lang/Integer;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<global::Java.Lang.Integer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setMinorGridlinesColor", "(Ljava/lang/Integer;)V", "")]
 			set {
 				const string __id = "setMinorGridlinesColor.(Ljava/lang/Integer;)V";
@@ -121,12 +97,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe global::Java.Lang.Float LineThickness {
-			[Register ("getLineThickness", "()Ljava/lang/Float;", "")]
-			get {
-				const string __id = "getLineThickness.()Ljava/lang/Float;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<global::Java.Lang.Float> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setLineThickness", "(Ljava/lang/Float;)V", "")]
 			set {
 				const string __id = "setLineThickness.(Ljava/lang/Float;)V";
@@ -141,12 +111,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe global::Java.Lang.Float MajorGridlinesThickness {
-			[Register ("getMajorGridlinesThickness", "()Ljava/lang/Float;", "")]
-			get {
-				const string __id = "getMajorGridlinesThickness.()Ljava/lang/Float;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<global::Java.Lang.Float> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setMajorGridlinesThickness", "(Ljava/lang/Float;)V", "")]
 			set {
 				const string __id = "setMajorGridlinesThickness.(Ljava/lang/Float;)V";
@@ -161,12 +125,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe global::Java.Lang.Float MinorGridlinesThickness {
-			[Register ("getMinorGridlinesThickness", "()Ljava/lang/Float;", "")]
-			get {
-				const string __id = "getMinorGridlinesThickness.()Ljava/lang/Float;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<global::Java.Lang.Float> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setMinorGridlinesThickness", "(Ljava/lang/Float;)V", "")]
 			set {
 				const string __id = "setMinorGridlinesThickness.(Ljava/lang/Float;)V";
@@ -181,12 +139,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe global::Java.Lang.Float MajorTickmarksLength {
-			[Register ("getMajorTickmarksLength", "()Ljava/lang/Float;", "")]
-			get {
-				const string __id = "getMajorTickmarksLength.()Ljava/lang/Float;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<global::Java.Lang.Float> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setMajorTickmarksLength", "(Ljava/lang/Float;)V", "")]
 			set {
 				const string __id = "setMajorTickmarksLength.(Ljava/lang/Float;)V";
@@ -201,12 +153,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe global::Java.Lang.Float MajorTickmarksThickness {
-			[Register ("getMajorTickmarksThickness", "()Ljava/lang/Float;", "")]
-			get {
-				const string __id = "getMajorTickmarksThickness.()Ljava/lang/Float;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<global::Java.Lang.Float> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setMajorTickmarksThickness", "(Ljava/lang/Float;)V", "")]
 			set {
 				const string __id = "setMajorTickmarksThickness.(Ljava/lang/Float;)V";
@@ -221,12 +167,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe global::Java.Lang.Float MinorTickmarksLength {
-			[Register ("getMinorTickmarksLength", "()Ljava/lang/Float;", "")]
-			get {
-				const string __id = "getMinorTickmarksLength.()Ljava/lang/Float;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<global::Java.Lang.Float> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setMinorTickmarksLength", "(Ljava/lang/Float;)V", "")]
 			set {
 				const string __id = "setMinorTickmarksLength.(Ljava/lang/Float;)V";
@@ -241,12 +181,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe global::Java.Lang.Float MinorTickmarksThickness {
-			[Register ("getMinorTickmarksThickness", "()Ljava/lang/Float;", "")]
-			get {
-				const string __id = "getMinorTickmarksThickness.()Ljava/lang/Float;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<global::Java.Lang.Float> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setMinorTickmarksThickness", "(Ljava/lang/Float;)V", "")]
 			set {
 				const string __id = "setMinorTickmarksThickness.(Ljava/lang/Float;)V";

@@ -41,12 +41,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe AxisTitleAlignment Alignment {
-			[Register ("getAlignment", "()Lcom/devexpress/braroria/AxisTitleAlignment;", "")]
-			get {
-				const string __id = "getAlignment.()Lcom/devexpress/braroria/AxisTitleAlignment;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<AxisTitleAlignment> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setAlignment", "(Lcom/devexpress/braroria/AxisTitleAlignment;)V", "")]
 			set {
 				const string __id = "setAlignment.(Lcom/devexpress/braroria/AxisTitleAlignment;)V";

@@ -29,11 +29,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe double BarWidth {
-			[Register ("getBarWidth", "()D", "")]
-			get {
-				const string __id = "getBarWidth.()D";
-				return _members.InstanceMethods.InvokeVirtualDoubleMethod (__id, this, null);
-			}
 			[Register ("setBarWidth", "(D)V", "")]
 			set {
 				const string __id = "setBarWidth.(D)V";
@@ -44,11 +39,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe bool ColorEach {
-			[Register ("isColorEach", "()Z", "")]
-			get {
-				const string __id = "isColorEach.()Z";
-				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-			}
 			[Register ("setColorEach", "(Z)V", "")]
 			set {
 				const string __id = "setColorEach.(Z)V";
@@ -59,12 +49,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe LegendItemsBehavior LegendItemsBehavior {
-			[Register ("getLegendItemsBehavior", "()Lcom/devexpress/braroria/LegendItemsBehavior;", "")]
-			get {
-				const string __id = "getLegendItemsBehavior.()Lcom/devexpress/braroria/LegendItemsBehavior;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<LegendItemsBehavior> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setLegendItemsBehavior", "(Lcom/devexpress/braroria/LegendItemsBehavior;)V", "")]
 			set {
 				const string __id = "setLegendItemsBehavior.(Lcom/devexpress/braroria/LegendItemsBehavior;)V";
@@ -79,12 +63,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe BarSeriesStyle Style {
-			[Register ("getStyle", "()Lcom/devexpress/braroria/BarSeriesStyle;", "")]
-			get {
-				const string __id = "getStyle.()Lcom/devexpress/braroria/BarSeriesStyle;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<BarSeriesStyle> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setStyle", "(Lcom/devexpress/braroria/BarSeriesStyle;)V", "")]
 			set {
 				const string __id = "setStyle.(Lcom/devexpress/braroria/BarSeriesStyle;)V";

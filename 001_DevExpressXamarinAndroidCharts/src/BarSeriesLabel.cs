@@ -41,12 +41,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe BarSeriesLabelPosition Position {
-			[Register ("getPosition", "()Lcom/devexpress/braroria/BarSeriesLabelPosition;", "")]
-			get {
-				const string __id = "getPosition.()Lcom/devexpress/braroria/BarSeriesLabelPosition;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<BarSeriesLabelPosition> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setPosition", "(Lcom/devexpress/braroria/BarSeriesLabelPosition;)V", "")]
 			set {
 				const string __id = "setPosition.(Lcom/devexpress/braroria/BarSeriesLabelPosition;)V";

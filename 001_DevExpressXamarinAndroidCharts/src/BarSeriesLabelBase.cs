@@ -29,12 +29,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe BarSeriesLabelBehavior Behavior {
-			[Register ("getBehavior", "()Lcom/devexpress/braroria/BarSeriesLabelBehavior;", "")]
-			get {
-				const string __id = "getBehavior.()Lcom/devexpress/braroria/BarSeriesLabelBehavior;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<BarSeriesLabelBehavior> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setBehavior", "(Lcom/devexpress/braroria/BarSeriesLabelBehavior;)V", "")]
 			set {
 				const string __id = "setBehavior.(Lcom/devexpress/braroria/BarSeriesLabelBehavior;)V";
@@ -49,12 +43,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe SeriesLabelStyle Style {
-			[Register ("getStyle", "()Lcom/devexpress/braroria/SeriesLabelStyle;", "")]
-			get {
-				const string __id = "getStyle.()Lcom/devexpress/braroria/SeriesLabelStyle;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<SeriesLabelStyle> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setStyle", "(Lcom/devexpress/braroria/SeriesLabelStyle;)V", "")]
 			set {
 				const string __id = "setStyle.(Lcom/devexpress/braroria/SeriesLabelStyle;)V";

@@ -41,11 +41,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe bool ColorEach {
-			[Register ("isColorEach", "()Z", "")]
-			get {
-				const string __id = "isColorEach.()Z";
-				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-			}
 			[Register ("setColorEach", "(Z)V", "")]
 			set {
 				const string __id = "setColorEach.(Z)V";
@@ -56,12 +51,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe BubbleSeriesLabel Label {
-			[Register ("getLabel", "()Lcom/devexpress/braroria/BubbleSeriesLabel;", "")]
-			get {
-				const string __id = "getLabel.()Lcom/devexpress/braroria/BubbleSeriesLabel;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<BubbleSeriesLabel> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setLabel", "(Lcom/devexpress/braroria/BubbleSeriesLabel;)V", "")]
 			set {
 				const string __id = "setLabel.(Lcom/devexpress/braroria/BubbleSeriesLabel;)V";
@@ -76,12 +65,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe LegendItemsBehavior LegendItemsBehavior {
-			[Register ("getLegendItemsBehavior", "()Lcom/devexpress/braroria/LegendItemsBehavior;", "")]
-			get {
-				const string __id = "getLegendItemsBehavior.()Lcom/devexpress/braroria/LegendItemsBehavior;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<LegendItemsBehavior> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setLegendItemsBehavior", "(Lcom/devexpress/braroria/LegendItemsBehavior;)V", "")]
 			set {
 				const string __id = "setLegendItemsBehavior.(Lcom/devexpress/braroria/LegendItemsBehavior;)V";
@@ -96,11 +79,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe double MaxSize {
-			[Register ("getMaxSize", "()D", "")]
-			get {
-				const string __id = "getMaxSize.()D";
-				return _members.InstanceMethods.InvokeVirtualDoubleMethod (__id, this, null);
-			}
 			[Register ("setMaxSize", "(D)V", "")]
 			set {
 				const string __id = "setMaxSize.(D)V";
@@ -111,11 +89,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe double MinSize {
-			[Register ("getMinSize", "()D", "")]
-			get {
-				const string __id = "getMinSize.()D";
-				return _members.InstanceMethods.InvokeVirtualDoubleMethod (__id, this, null);
-			}
 			[Register ("setMinSize", "(D)V", "")]
 			set {
 				const string __id = "setMinSize.(D)V";
@@ -126,12 +99,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe IWeightedPointColorizer PointColorizer {
-			[Register ("getPointColorizer", "()Lcom/devexpress/braroria/WeightedPointColorizer;", "")]
-			get {
-				const string __id = "getPointColorizer.()Lcom/devexpress/braroria/WeightedPointColorizer;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<IWeightedPointColorizer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setPointColorizer", "(Lcom/devexpress/braroria/WeightedPointColorizer;)V", "")]
 			set {
 				const string __id = "setPointColorizer.(Lcom/devexpress/braroria/WeightedPointColorizer;)V";
@@ -153,12 +120,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe BubbleSeriesStyle Style {
-			[Register ("getStyle", "()Lcom/devexpress/braroria/BubbleSeriesStyle;", "")]
-			get {
-				const string __id = "getStyle.()Lcom/devexpress/braroria/BubbleSeriesStyle;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<BubbleSeriesStyle> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setStyle", "(Lcom/devexpress/braroria/BubbleSeriesStyle;)V", "")]
 			set {
 				const string __id = "setStyle.(Lcom/devexpress/braroria/BubbleSeriesStyle;)V";

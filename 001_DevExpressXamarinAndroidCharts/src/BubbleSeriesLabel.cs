@@ -41,12 +41,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe BubbleSeriesLabelPosition Position {
-			[Register ("getPosition", "()Lcom/devexpress/braroria/BubbleSeriesLabelPosition;", "")]
-			get {
-				const string __id = "getPosition.()Lcom/devexpress/braroria/BubbleSeriesLabelPosition;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<BubbleSeriesLabelPosition> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setPosition", "(Lcom/devexpress/braroria/BubbleSeriesLabelPosition;)V", "")]
 			set {
 				const string __id = "setPosition.(Lcom/devexpress/braroria/BubbleSeriesLabelPosition;)V";

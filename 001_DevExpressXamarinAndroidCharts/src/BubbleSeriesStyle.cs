@@ -41,12 +41,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe MarkerStyle MarkerStyle {
-			[Register ("getMarkerStyle", "()Lcom/devexpress/braroria/MarkerStyle;", "")]
-			get {
-				const string __id = "getMarkerStyle.()Lcom/devexpress/braroria/MarkerStyle;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<MarkerStyle> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setMarkerStyle", "(Lcom/devexpress/braroria/MarkerStyle;)V", "")]
 			set {
 				const string __id = "setMarkerStyle.(Lcom/devexpress/braroria/MarkerStyle;)V";

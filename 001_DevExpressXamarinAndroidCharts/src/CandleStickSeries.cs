@@ -41,12 +41,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe CandleStickSeriesStyle Style {
-			[Register ("getStyle", "()Lcom/devexpress/braroria/CandleStickSeriesStyle;", "")]
-			get {
-				const string __id = "getStyle.()Lcom/devexpress/braroria/CandleStickSeriesStyle;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<CandleStickSeriesStyle> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setStyle", "(Lcom/devexpress/braroria/CandleStickSeriesStyle;)V", "")]
 			set {
 				const string __id = "setStyle.(Lcom/devexpress/braroria/CandleStickSeriesStyle;)V";

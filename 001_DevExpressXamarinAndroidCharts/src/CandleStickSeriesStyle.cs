@@ -41,12 +41,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe global::Java.Lang.Integer FallingFill {
-			[Register ("getFallingFill", "()Ljava/lang/Integer;", "")]
-			get {
-				const string __id = "getFallingFill.()Ljava/lang/Integer;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<global::Java.Lang.Integer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setFallingFill", "(Ljava/lang/Integer;)V", "")]
 			set {
 				const string __id = "setFallingFill.(Ljava/lang/Integer;)V";
@@ -61,12 +55,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe global::Java.Lang.Integer RisingFill {
-			[Register ("getRisingFill", "()Ljava/lang/Integer;", "")]
-			get {
-				const string __id = "getRisingFill.()Ljava/lang/Integer;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<global::Java.Lang.Integer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setRisingFill", "(Ljava/lang/Integer;)V", "")]
 			set {
 				const string __id = "setRisingFill.(Ljava/lang/Integer;)V";

@@ -78,11 +78,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe double AxisMaxZoomPercent {
-			[Register ("getAxisMaxZoomPercent", "()D", "")]
-			get {
-				const string __id = "getAxisMaxZoomPercent.()D";
-				return _members.InstanceMethods.InvokeVirtualDoubleMethod (__id, this, null);
-			}
 			[Register ("setAxisMaxZoomPercent", "(D)V", "")]
 			set {
 				const string __id = "setAxisMaxZoomPercent.(D)V";
@@ -93,12 +88,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe AxisX AxisX {
-			[Register ("getAxisX", "()Lcom/devexpress/braroria/AxisX;", "")]
-			get {
-				const string __id = "getAxisX.()Lcom/devexpress/braroria/AxisX;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<AxisX> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setAxisX", "(Lcom/devexpress/braroria/AxisX;)V", "")]
 			set {
 				const string __id = "setAxisX.(Lcom/devexpress/braroria/AxisX;)V";
@@ -113,12 +102,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe NumericAxisY AxisY {
-			[Register ("getAxisY", "()Lcom/devexpress/braroria/NumericAxisY;", "")]
-			get {
-				const string __id = "getAxisY.()Lcom/devexpress/braroria/NumericAxisY;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<NumericAxisY> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setAxisY", "(Lcom/devexpress/braroria/NumericAxisY;)V", "")]
 			set {
 				const string __id = "setAxisY.(Lcom/devexpress/braroria/NumericAxisY;)V";
@@ -133,12 +116,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe AxisNavigationMode AxisXNavigationMode {
-			[Register ("getAxisXNavigationMode", "()Lcom/devexpress/braroria/AxisNavigationMode;", "")]
-			get {
-				const string __id = "getAxisXNavigationMode.()Lcom/devexpress/braroria/AxisNavigationMode;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<AxisNavigationMode> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setAxisXNavigationMode", "(Lcom/devexpress/braroria/AxisNavigationMode;)V", "")]
 			set {
 				const string __id = "setAxisXNavigationMode.(Lcom/devexpress/braroria/AxisNavigationMode;)V";
@@ -153,12 +130,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe AxisNavigationMode AxisYNavigationMode {
-			[Register ("getAxisYNavigationMode", "()Lcom/devexpress/braroria/AxisNavigationMode;", "")]
-			get {
-				const string __id = "getAxisYNavigationMode.()Lcom/devexpress/braroria/AxisNavigationMode;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<AxisNavigationMode> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setAxisYNavigationMode", "(Lcom/devexpress/braroria/AxisNavigationMode;)V", "")]
 			set {
 				const string __id = "setAxisYNavigationMode.(Lcom/devexpress/braroria/AxisNavigationMode;)V";
@@ -173,12 +144,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe Hint Hint {
-			[Register ("getHint", "()Lcom/devexpress/braroria/Hint;", "")]
-			get {
-				const string __id = "getHint.()Lcom/devexpress/braroria/Hint;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<Hint> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setHint", "(Lcom/devexpress/braroria/Hint;)V", "")]
 			set {
 				const string __id = "setHint.(Lcom/devexpress/braroria/Hint;)V";
@@ -193,11 +158,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe bool Rotated {
-			[Register ("isRotated", "()Z", "")]
-			get {
-				const string __id = "isRotated.()Z";
-				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-			}
 			[Register ("setRotated", "(Z)V", "")]
 			set {
 				const string __id = "setRotated.(Z)V";
@@ -208,11 +168,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe bool ScrollIndicatorsEnabled {
-			[Register ("isScrollIndicatorsEnabled", "()Z", "")]
-			get {
-				const string __id = "isScrollIndicatorsEnabled.()Z";
-				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-			}
 			[Register ("setScrollIndicatorsEnabled", "(Z)V", "")]
 			set {
 				const string __id = "setScrollIndicatorsEnabled.(Z)V";
@@ -223,12 +178,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe ChartStyle Style {
-			[Register ("getStyle", "()Lcom/devexpress/braroria/ChartStyle;", "")]
-			get {
-				const string __id = "getStyle.()Lcom/devexpress/braroria/ChartStyle;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<ChartStyle> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setStyle", "(Lcom/devexpress/braroria/ChartStyle;)V", "")]
 			set {
 				const string __id = "setStyle.(Lcom/devexpress/braroria/ChartStyle;)V";

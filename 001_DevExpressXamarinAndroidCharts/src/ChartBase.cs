@@ -38,12 +38,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe Legend Legend {
-			[Register ("getLegend", "()Lcom/devexpress/braroria/Legend;", "")]
-			get {
-				const string __id = "getLegend.()Lcom/devexpress/braroria/Legend;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<Legend> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setLegend", "(Lcom/devexpress/braroria/Legend;)V", "")]
 			set {
 				const string __id = "setLegend.(Lcom/devexpress/braroria/Legend;)V";
@@ -58,12 +52,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe SelectionKind SelectionKind {
-			[Register ("getSelectionKind", "()Lcom/devexpress/braroria/SelectionKind;", "")]
-			get {
-				const string __id = "getSelectionKind.()Lcom/devexpress/braroria/SelectionKind;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<SelectionKind> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setSelectionKind", "(Lcom/devexpress/braroria/SelectionKind;)V", "")]
 			set {
 				const string __id = "setSelectionKind.(Lcom/devexpress/braroria/SelectionKind;)V";
@@ -78,12 +66,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe SelectionMode SelectionMode {
-			[Register ("getSelectionMode", "()Lcom/devexpress/braroria/SelectionMode;", "")]
-			get {
-				const string __id = "getSelectionMode.()Lcom/devexpress/braroria/SelectionMode;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<SelectionMode> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setSelectionMode", "(Lcom/devexpress/braroria/SelectionMode;)V", "")]
 			set {
 				const string __id = "setSelectionMode.(Lcom/devexpress/braroria/SelectionMode;)V";

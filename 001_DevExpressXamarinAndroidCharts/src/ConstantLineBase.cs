@@ -29,12 +29,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe string LegendText {
-			[Register ("getLegendText", "()Ljava/lang/String;", "")]
-			get {
-				const string __id = "getLegendText.()Ljava/lang/String;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setLegendText", "(Ljava/lang/String;)V", "")]
 			set {
 				const string __id = "setLegendText.(Ljava/lang/String;)V";
@@ -50,11 +44,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe bool ShowBehind {
-			[Register ("isShowBehind", "()Z", "")]
-			get {
-				const string __id = "isShowBehind.()Z";
-				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-			}
 			[Register ("setShowBehind", "(Z)V", "")]
 			set {
 				const string __id = "setShowBehind.(Z)V";
@@ -65,12 +54,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe ConstantLineStyle Style {
-			[Register ("getStyle", "()Lcom/devexpress/braroria/ConstantLineStyle;", "")]
-			get {
-				const string __id = "getStyle.()Lcom/devexpress/braroria/ConstantLineStyle;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<ConstantLineStyle> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setStyle", "(Lcom/devexpress/braroria/ConstantLineStyle;)V", "")]
 			set {
 				const string __id = "setStyle.(Lcom/devexpress/braroria/ConstantLineStyle;)V";
@@ -85,12 +68,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe ConstantLineTitle Title {
-			[Register ("getTitle", "()Lcom/devexpress/braroria/ConstantLineTitle;", "")]
-			get {
-				const string __id = "getTitle.()Lcom/devexpress/braroria/ConstantLineTitle;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<ConstantLineTitle> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setTitle", "(Lcom/devexpress/braroria/ConstantLineTitle;)V", "")]
 			set {
 				const string __id = "setTitle.(Lcom/devexpress/braroria/ConstantLineTitle;)V";
@@ -105,11 +82,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe bool Visible {
-			[Register ("isVisible", "()Z", "")]
-			get {
-				const string __id = "isVisible.()Z";
-				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-			}
 			[Register ("setVisible", "(Z)V", "")]
 			set {
 				const string __id = "setVisible.(Z)V";
@@ -120,11 +92,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe bool VisibleInLegend {
-			[Register ("isVisibleInLegend", "()Z", "")]
-			get {
-				const string __id = "isVisibleInLegend.()Z";
-				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-			}
 			[Register ("setVisibleInLegend", "(Z)V", "")]
 			set {
 				const string __id = "setVisibleInLegend.(Z)V";

@@ -59,12 +59,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe global::Java.Lang.Integer Stroke {
-			[Register ("getStroke", "()Ljava/lang/Integer;", "")]
-			get {
-				const string __id = "getStroke.()Ljava/lang/Integer;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<global::Java.Lang.Integer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setStroke", "(Ljava/lang/Integer;)V", "")]
 			set {
 				const string __id = "setStroke.(Ljava/lang/Integer;)V";
@@ -79,12 +73,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe global::Java.Lang.Float Thickness {
-			[Register ("getThickness", "()Ljava/lang/Float;", "")]
-			get {
-				const string __id = "getThickness.()Ljava/lang/Float;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<global::Java.Lang.Float> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setThickness", "(Ljava/lang/Float;)V", "")]
 			set {
 				const string __id = "setThickness.(Ljava/lang/Float;)V";

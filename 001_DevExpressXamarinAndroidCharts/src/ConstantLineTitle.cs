@@ -41,12 +41,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe ConstantLineTitleAlignment Alignment {
-			[Register ("getAlignment", "()Lcom/devexpress/braroria/ConstantLineTitleAlignment;", "")]
-			get {
-				const string __id = "getAlignment.()Lcom/devexpress/braroria/ConstantLineTitleAlignment;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<ConstantLineTitleAlignment> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setAlignment", "(Lcom/devexpress/braroria/ConstantLineTitleAlignment;)V", "")]
 			set {
 				const string __id = "setAlignment.(Lcom/devexpress/braroria/ConstantLineTitleAlignment;)V";
@@ -61,11 +55,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe bool ShowBelowLine {
-			[Register ("isShowBelowLine", "()Z", "")]
-			get {
-				const string __id = "isShowBelowLine.()Z";
-				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-			}
 			[Register ("setShowBelowLine", "(Z)V", "")]
 			set {
 				const string __id = "setShowBelowLine.(Z)V";

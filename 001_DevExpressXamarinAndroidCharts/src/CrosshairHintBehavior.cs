@@ -41,11 +41,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe bool ArgumentLabelVisible {
-			[Register ("isArgumentLabelVisible", "()Z", "")]
-			get {
-				const string __id = "isArgumentLabelVisible.()Z";
-				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-			}
 			[Register ("setArgumentLabelVisible", "(Z)V", "")]
 			set {
 				const string __id = "setArgumentLabelVisible.(Z)V";
@@ -56,11 +51,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe bool ArgumentLineVisible {
-			[Register ("isArgumentLineVisible", "()Z", "")]
-			get {
-				const string __id = "isArgumentLineVisible.()Z";
-				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-			}
 			[Register ("setArgumentLineVisible", "(Z)V", "")]
 			set {
 				const string __id = "setArgumentLineVisible.(Z)V";
@@ -71,12 +61,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe string GroupHeaderTextPattern {
-			[Register ("getGroupHeaderTextPattern", "()Ljava/lang/String;", "")]
-			get {
-				const string __id = "getGroupHeaderTextPattern.()Ljava/lang/String;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setGroupHeaderTextPattern", "(Ljava/lang/String;)V", "")]
 			set {
 				const string __id = "setGroupHeaderTextPattern.(Ljava/lang/String;)V";
@@ -92,11 +76,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe bool GroupHeaderVisible {
-			[Register ("isGroupHeaderVisible", "()Z", "")]
-			get {
-				const string __id = "isGroupHeaderVisible.()Z";
-				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-			}
 			[Register ("setGroupHeaderVisible", "(Z)V", "")]
 			set {
 				const string __id = "setGroupHeaderVisible.(Z)V";
@@ -107,11 +86,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe bool HighlightPoint {
-			[Register ("isHighlightPoint", "()Z", "")]
-			get {
-				const string __id = "isHighlightPoint.()Z";
-				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-			}
 			[Register ("setHighlightPoint", "(Z)V", "")]
 			set {
 				const string __id = "setHighlightPoint.(Z)V";
@@ -122,12 +96,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe CrosshairLabelPositionBase LabelPosition {
-			[Register ("getLabelPosition", "()Lcom/devexpress/braroria/CrosshairLabelPositionBase;", "")]
-			get {
-				const string __id = "getLabelPosition.()Lcom/devexpress/braroria/CrosshairLabelPositionBase;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<CrosshairLabelPositionBase> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setLabelPosition", "(Lcom/devexpress/braroria/CrosshairLabelPositionBase;)V", "")]
 			set {
 				const string __id = "setLabelPosition.(Lcom/devexpress/braroria/CrosshairLabelPositionBase;)V";
@@ -142,11 +110,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe int MaxSeriesCount {
-			[Register ("getMaxSeriesCount", "()I", "")]
-			get {
-				const string __id = "getMaxSeriesCount.()I";
-				return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
-			}
 			[Register ("setMaxSeriesCount", "(I)V", "")]
 			set {
 				const string __id = "setMaxSeriesCount.(I)V";
@@ -157,11 +120,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe bool ValueLabelVisible {
-			[Register ("isValueLabelVisible", "()Z", "")]
-			get {
-				const string __id = "isValueLabelVisible.()Z";
-				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-			}
 			[Register ("setValueLabelVisible", "(Z)V", "")]
 			set {
 				const string __id = "setValueLabelVisible.(Z)V";
@@ -172,11 +130,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe bool ValueLineVisible {
-			[Register ("isValueLineVisible", "()Z", "")]
-			get {
-				const string __id = "isValueLineVisible.()Z";
-				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-			}
 			[Register ("setValueLineVisible", "(Z)V", "")]
 			set {
 				const string __id = "setValueLineVisible.(Z)V";

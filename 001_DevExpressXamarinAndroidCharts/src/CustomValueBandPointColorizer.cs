@@ -41,12 +41,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe ICustomColorizerNumericValueProvider ValueProvider {
-			[Register ("getValueProvider", "()Lcom/devexpress/braroria/CustomColorizerNumericValueProvider;", "")]
-			get {
-				const string __id = "getValueProvider.()Lcom/devexpress/braroria/CustomColorizerNumericValueProvider;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<ICustomColorizerNumericValueProvider> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setValueProvider", "(Lcom/devexpress/braroria/CustomColorizerNumericValueProvider;)V", "")]
 			set {
 				const string __id = "setValueProvider.(Lcom/devexpress/braroria/CustomColorizerNumericValueProvider;)V";

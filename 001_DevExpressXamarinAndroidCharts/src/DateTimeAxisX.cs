@@ -67,12 +67,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe AggregationType AggregationType {
-			[Register ("getAggregationType", "()Lcom/devexpress/braroria/AggregationType;", "")]
-			get {
-				const string __id = "getAggregationType.()Lcom/devexpress/braroria/AggregationType;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<AggregationType> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setAggregationType", "(Lcom/devexpress/braroria/AggregationType;)V", "")]
 			set {
 				const string __id = "setAggregationType.(Lcom/devexpress/braroria/AggregationType;)V";
@@ -87,11 +81,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe bool EmptyRangesVisible {
-			[Register ("isEmptyRangesVisible", "()Z", "")]
-			get {
-				const string __id = "isEmptyRangesVisible.()Z";
-				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-			}
 			[Register ("setEmptyRangesVisible", "(Z)V", "")]
 			set {
 				const string __id = "setEmptyRangesVisible.(Z)V";
@@ -102,12 +91,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe DateTimeMeasureUnit GridAlignment {
-			[Register ("getGridAlignment", "()Lcom/devexpress/braroria/DateTimeMeasureUnit;", "")]
-			get {
-				const string __id = "getGridAlignment.()Lcom/devexpress/braroria/DateTimeMeasureUnit;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<DateTimeMeasureUnit> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setGridAlignment", "(Lcom/devexpress/braroria/DateTimeMeasureUnit;)V", "")]
 			set {
 				const string __id = "setGridAlignment.(Lcom/devexpress/braroria/DateTimeMeasureUnit;)V";
@@ -122,12 +105,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe global::Java.Lang.Integer GridOffset {
-			[Register ("getGridOffset", "()Ljava/lang/Integer;", "")]
-			get {
-				const string __id = "getGridOffset.()Ljava/lang/Integer;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<global::Java.Lang.Integer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setGridOffset", "(Ljava/lang/Integer;)V", "")]
 			set {
 				const string __id = "setGridOffset.(Ljava/lang/Integer;)V";
@@ -142,12 +119,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe global::Java.Lang.Integer GridSpacing {
-			[Register ("getGridSpacing", "()Ljava/lang/Integer;", "")]
-			get {
-				const string __id = "getGridSpacing.()Ljava/lang/Integer;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<global::Java.Lang.Integer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setGridSpacing", "(Ljava/lang/Integer;)V", "")]
 			set {
 				const string __id = "setGridSpacing.(Ljava/lang/Integer;)V";
@@ -162,12 +133,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe LabelFormatAutoReplaceOptions LabelFormatAutoReplaceOptions {
-			[Register ("getLabelFormatAutoReplaceOptions", "()Lcom/devexpress/braroria/LabelFormatAutoReplaceOptions;", "")]
-			get {
-				const string __id = "getLabelFormatAutoReplaceOptions.()Lcom/devexpress/braroria/LabelFormatAutoReplaceOptions;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<LabelFormatAutoReplaceOptions> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setLabelFormatAutoReplaceOptions", "(Lcom/devexpress/braroria/LabelFormatAutoReplaceOptions;)V", "")]
 			set {
 				const string __id = "setLabelFormatAutoReplaceOptions.(Lcom/devexpress/braroria/LabelFormatAutoReplaceOptions;)V";
@@ -182,12 +147,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe DateTimeMeasureUnit MeasureUnit {
-			[Register ("getMeasureUnit", "()Lcom/devexpress/braroria/DateTimeMeasureUnit;", "")]
-			get {
-				const string __id = "getMeasureUnit.()Lcom/devexpress/braroria/DateTimeMeasureUnit;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<DateTimeMeasureUnit> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setMeasureUnit", "(Lcom/devexpress/braroria/DateTimeMeasureUnit;)V", "")]
 			set {
 				const string __id = "setMeasureUnit.(Lcom/devexpress/braroria/DateTimeMeasureUnit;)V";
@@ -202,12 +161,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe DateTimeRange Range {
-			[Register ("getRange", "()Lcom/devexpress/braroria/DateTimeRange;", "")]
-			get {
-				const string __id = "getRange.()Lcom/devexpress/braroria/DateTimeRange;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<DateTimeRange> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setRange", "(Lcom/devexpress/braroria/DateTimeRange;)V", "")]
 			set {
 				const string __id = "setRange.(Lcom/devexpress/braroria/DateTimeRange;)V";

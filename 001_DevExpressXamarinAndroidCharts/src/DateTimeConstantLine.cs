@@ -41,12 +41,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe global::Java.Util.Date AxisValue {
-			[Register ("getAxisValue", "()Ljava/util/Date;", "")]
-			get {
-				const string __id = "getAxisValue.()Ljava/util/Date;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<global::Java.Util.Date> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setAxisValue", "(Ljava/util/Date;)V", "")]
 			set {
 				const string __id = "setAxisValue.(Ljava/util/Date;)V";

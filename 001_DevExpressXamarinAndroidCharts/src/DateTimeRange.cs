@@ -41,12 +41,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe global::Java.Util.Date Min {
-			[Register ("getMin", "()Ljava/util/Date;", "")]
-			get {
-				const string __id = "getMin.()Ljava/util/Date;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<global::Java.Util.Date> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setMin", "(Ljava/util/Date;)V", "")]
 			set {
 				const string __id = "setMin.(Ljava/util/Date;)V";
@@ -61,12 +55,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe global::Java.Util.Date Max {
-			[Register ("getMax", "()Ljava/util/Date;", "")]
-			get {
-				const string __id = "getMax.()Ljava/util/Date;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<global::Java.Util.Date> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setMax", "(Ljava/util/Date;)V", "")]
 			set {
 				const string __id = "setMax.(Ljava/util/Date;)V";
@@ -81,12 +69,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe global::Java.Util.Date VisualMin {
-			[Register ("getVisualMin", "()Ljava/util/Date;", "")]
-			get {
-				const string __id = "getVisualMin.()Ljava/util/Date;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<global::Java.Util.Date> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setVisualMin", "(Ljava/util/Date;)V", "")]
 			set {
 				const string __id = "setVisualMin.(Ljava/util/Date;)V";
@@ -101,12 +83,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe global::Java.Util.Date VisualMax {
-			[Register ("getVisualMax", "()Ljava/util/Date;", "")]
-			get {
-				const string __id = "getVisualMax.()Ljava/util/Date;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<global::Java.Util.Date> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setVisualMax", "(Ljava/util/Date;)V", "")]
 			set {
 				const string __id = "setVisualMax.(Ljava/util/Date;)V";

@@ -41,12 +41,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe global::Java.Util.Date MinLimit {
-			[Register ("getMinLimit", "()Ljava/util/Date;", "")]
-			get {
-				const string __id = "getMinLimit.()Ljava/util/Date;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<global::Java.Util.Date> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setMinLimit", "(Ljava/util/Date;)V", "")]
 			set {
 				const string __id = "setMinLimit.(Ljava/util/Date;)V";
@@ -61,12 +55,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe global::Java.Util.Date MaxLimit {
-			[Register ("getMaxLimit", "()Ljava/util/Date;", "")]
-			get {
-				const string __id = "getMaxLimit.()Ljava/util/Date;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<global::Java.Util.Date> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setMaxLimit", "(Ljava/util/Date;)V", "")]
 			set {
 				const string __id = "setMaxLimit.(Ljava/util/Date;)V";

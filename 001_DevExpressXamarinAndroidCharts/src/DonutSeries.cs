@@ -41,11 +41,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe double HoleRadius {
-			[Register ("getHoleRadius", "()D", "")]
-			get {
-				const string __id = "getHoleRadius.()D";
-				return _members.InstanceMethods.InvokeVirtualDoubleMethod (__id, this, null);
-			}
 			[Register ("setHoleRadius", "(D)V", "")]
 			set {
 				const string __id = "setHoleRadius.(D)V";

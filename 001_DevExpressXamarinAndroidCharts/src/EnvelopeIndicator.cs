@@ -41,11 +41,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe double Factor {
-			[Register ("getFactor", "()D", "")]
-			get {
-				const string __id = "getFactor.()D";
-				return _members.InstanceMethods.InvokeVirtualDoubleMethod (__id, this, null);
-			}
 			[Register ("setFactor", "(D)V", "")]
 			set {
 				const string __id = "setFactor.(D)V";
@@ -56,11 +51,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe int PointsCount {
-			[Register ("getPointsCount", "()I", "")]
-			get {
-				const string __id = "getPointsCount.()I";
-				return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
-			}
 			[Register ("setPointsCount", "(I)V", "")]
 			set {
 				const string __id = "setPointsCount.(I)V";
@@ -71,12 +61,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe EnvelopeIndicatorStyle Style {
-			[Register ("getStyle", "()Lcom/devexpress/braroria/EnvelopeIndicatorStyle;", "")]
-			get {
-				const string __id = "getStyle.()Lcom/devexpress/braroria/EnvelopeIndicatorStyle;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<EnvelopeIndicatorStyle> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setStyle", "(Lcom/devexpress/braroria/EnvelopeIndicatorStyle;)V", "")]
 			set {
 				const string __id = "setStyle.(Lcom/devexpress/braroria/EnvelopeIndicatorStyle;)V";
@@ -91,12 +75,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe ValueLevel ValueLevel {
-			[Register ("getValueLevel", "()Lcom/devexpress/braroria/ValueLevel;", "")]
-			get {
-				const string __id = "getValueLevel.()Lcom/devexpress/braroria/ValueLevel;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<ValueLevel> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setValueLevel", "(Lcom/devexpress/braroria/ValueLevel;)V", "")]
 			set {
 				const string __id = "setValueLevel.(Lcom/devexpress/braroria/ValueLevel;)V";

@@ -41,12 +41,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe global::Java.Lang.Float Alpha {
-			[Register ("getAlpha", "()Ljava/lang/Float;", "")]
-			get {
-				const string __id = "getAlpha.()Ljava/lang/Float;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<global::Java.Lang.Float> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setAlpha", "(Ljava/lang/Float;)V", "")]
 			set {
 				const string __id = "setAlpha.(Ljava/lang/Float;)V";
@@ -61,12 +55,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe global::Java.Lang.Integer Fill {
-			[Register ("getFill", "()Ljava/lang/Integer;", "")]
-			get {
-				const string __id = "getFill.()Ljava/lang/Integer;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<global::Java.Lang.Integer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setFill", "(Ljava/lang/Integer;)V", "")]
 			set {
 				const string __id = "setFill.(Ljava/lang/Integer;)V";
@@ -81,12 +69,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe global::Java.Lang.Integer UpperStroke {
-			[Register ("getUpperStroke", "()Ljava/lang/Integer;", "")]
-			get {
-				const string __id = "getUpperStroke.()Ljava/lang/Integer;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<global::Java.Lang.Integer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setUpperStroke", "(Ljava/lang/Integer;)V", "")]
 			set {
 				const string __id = "setUpperStroke.(Ljava/lang/Integer;)V";
@@ -101,12 +83,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe global::Java.Lang.Integer LowerStroke {
-			[Register ("getLowerStroke", "()Ljava/lang/Integer;", "")]
-			get {
-				const string __id = "getLowerStroke.()Ljava/lang/Integer;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<global::Java.Lang.Integer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setLowerStroke", "(Ljava/lang/Integer;)V", "")]
 			set {
 				const string __id = "setLowerStroke.(Ljava/lang/Integer;)V";
@@ -121,12 +97,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe global::Java.Lang.Float UpperStrokeThickness {
-			[Register ("getUpperStrokeThickness", "()Ljava/lang/Float;", "")]
-			get {
-				const string __id = "getUpperStrokeThickness.()Ljava/lang/Float;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<global::Java.Lang.Float> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setUpperStrokeThickness", "(Ljava/lang/Float;)V", "")]
 			set {
 				const string __id = "setUpperStrokeThickness.(Ljava/lang/Float;)V";
@@ -141,12 +111,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe global::Java.Lang.Float LowerStrokeThickness {
-			[Register ("getLowerStrokeThickness", "()Ljava/lang/Float;", "")]
-			get {
-				const string __id = "getLowerStrokeThickness.()Ljava/lang/Float;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<global::Java.Lang.Float> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setLowerStrokeThickness", "(Ljava/lang/Float;)V", "")]
 			set {
 				const string __id = "setLowerStrokeThickness.(Ljava/lang/Float;)V";

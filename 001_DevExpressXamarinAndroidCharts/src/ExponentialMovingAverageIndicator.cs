@@ -41,11 +41,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe int PointsCount {
-			[Register ("getPointsCount", "()I", "")]
-			get {
-				const string __id = "getPointsCount.()I";
-				return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
-			}
 			[Register ("setPointsCount", "(I)V", "")]
 			set {
 				const string __id = "setPointsCount.(I)V";
@@ -56,12 +51,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe LineIndicatorStyle Style {
-			[Register ("getStyle", "()Lcom/devexpress/braroria/LineIndicatorStyle;", "")]
-			get {
-				const string __id = "getStyle.()Lcom/devexpress/braroria/LineIndicatorStyle;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<LineIndicatorStyle> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setStyle", "(Lcom/devexpress/braroria/LineIndicatorStyle;)V", "")]
 			set {
 				const string __id = "setStyle.(Lcom/devexpress/braroria/LineIndicatorStyle;)V";
@@ -76,12 +65,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe ValueLevel ValueLevel {
-			[Register ("getValueLevel", "()Lcom/devexpress/braroria/ValueLevel;", "")]
-			get {
-				const string __id = "getValueLevel.()Lcom/devexpress/braroria/ValueLevel;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<ValueLevel> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setValueLevel", "(Lcom/devexpress/braroria/ValueLevel;)V", "")]
 			set {
 				const string __id = "setValueLevel.(Lcom/devexpress/braroria/ValueLevel;)V";

@@ -29,12 +29,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe FinancialSeriesLabel Label {
-			[Register ("getLabel", "()Lcom/devexpress/braroria/FinancialSeriesLabel;", "")]
-			get {
-				const string __id = "getLabel.()Lcom/devexpress/braroria/FinancialSeriesLabel;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<FinancialSeriesLabel> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setLabel", "(Lcom/devexpress/braroria/FinancialSeriesLabel;)V", "")]
 			set {
 				const string __id = "setLabel.(Lcom/devexpress/braroria/FinancialSeriesLabel;)V";

@@ -41,12 +41,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe FinancialSeriesLabelPosition Position {
-			[Register ("getPosition", "()Lcom/devexpress/braroria/FinancialSeriesLabelPosition;", "")]
-			get {
-				const string __id = "getPosition.()Lcom/devexpress/braroria/FinancialSeriesLabelPosition;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<FinancialSeriesLabelPosition> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setPosition", "(Lcom/devexpress/braroria/FinancialSeriesLabelPosition;)V", "")]
 			set {
 				const string __id = "setPosition.(Lcom/devexpress/braroria/FinancialSeriesLabelPosition;)V";
@@ -61,12 +55,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe SeriesLabelStyle Style {
-			[Register ("getStyle", "()Lcom/devexpress/braroria/SeriesLabelStyle;", "")]
-			get {
-				const string __id = "getStyle.()Lcom/devexpress/braroria/SeriesLabelStyle;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<SeriesLabelStyle> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setStyle", "(Lcom/devexpress/braroria/SeriesLabelStyle;)V", "")]
 			set {
 				const string __id = "setStyle.(Lcom/devexpress/braroria/SeriesLabelStyle;)V";

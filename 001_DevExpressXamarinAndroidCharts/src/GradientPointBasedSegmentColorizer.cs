@@ -41,12 +41,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe IPointColorizer PointColorizer {
-			[Register ("getPointColorizer", "()Lcom/devexpress/braroria/PointColorizer;", "")]
-			get {
-				const string __id = "getPointColorizer.()Lcom/devexpress/braroria/PointColorizer;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<IPointColorizer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setPointColorizer", "(Lcom/devexpress/braroria/PointColorizer;)V", "")]
 			set {
 				const string __id = "setPointColorizer.(Lcom/devexpress/braroria/PointColorizer;)V";

@@ -41,12 +41,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe IStackedPointColorizer PointColorizer {
-			[Register ("getPointColorizer", "()Lcom/devexpress/braroria/StackedPointColorizer;", "")]
-			get {
-				const string __id = "getPointColorizer.()Lcom/devexpress/braroria/StackedPointColorizer;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<IStackedPointColorizer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setPointColorizer", "(Lcom/devexpress/braroria/StackedPointColorizer;)V", "")]
 			set {
 				const string __id = "setPointColorizer.(Lcom/devexpress/braroria/StackedPointColorizer;)V";

@@ -41,12 +41,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe HintBehavior Behavior {
-			[Register ("getBehavior", "()Lcom/devexpress/braroria/HintBehavior;", "")]
-			get {
-				const string __id = "getBehavior.()Lcom/devexpress/braroria/HintBehavior;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<HintBehavior> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setBehavior", "(Lcom/devexpress/braroria/HintBehavior;)V", "")]
 			set {
 				const string __id = "setBehavior.(Lcom/devexpress/braroria/HintBehavior;)V";
@@ -61,12 +55,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe HintStyle Style {
-			[Register ("getStyle", "()Lcom/devexpress/braroria/HintStyle;", "")]
-			get {
-				const string __id = "getStyle.()Lcom/devexpress/braroria/HintStyle;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<HintStyle> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setStyle", "(Lcom/devexpress/braroria/HintStyle;)V", "")]
 			set {
 				const string __id = "setStyle.(Lcom/devexpress/braroria/HintStyle;)V";

@@ -29,11 +29,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe bool Enabled {
-			[Register ("isEnabled", "()Z", "")]
-			get {
-				const string __id = "isEnabled.()Z";
-				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-			}
 			[Register ("setEnabled", "(Z)V", "")]
 			set {
 				const string __id = "setEnabled.(Z)V";
@@ -44,12 +39,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe HintShowMode ShowMode {
-			[Register ("getShowMode", "()Lcom/devexpress/braroria/HintShowMode;", "")]
-			get {
-				const string __id = "getShowMode.()Lcom/devexpress/braroria/HintShowMode;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<HintShowMode> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setShowMode", "(Lcom/devexpress/braroria/HintShowMode;)V", "")]
 			set {
 				const string __id = "setShowMode.(Lcom/devexpress/braroria/HintShowMode;)V";

@@ -41,12 +41,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe CrosshairLineStyle ArgumentLineStyle {
-			[Register ("getArgumentLineStyle", "()Lcom/devexpress/braroria/CrosshairLineStyle;", "")]
-			get {
-				const string __id = "getArgumentLineStyle.()Lcom/devexpress/braroria/CrosshairLineStyle;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<CrosshairLineStyle> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setArgumentLineStyle", "(Lcom/devexpress/braroria/CrosshairLineStyle;)V", "")]
 			set {
 				const string __id = "setArgumentLineStyle.(Lcom/devexpress/braroria/CrosshairLineStyle;)V";
@@ -61,12 +55,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe global::Java.Lang.Integer ItemsIndent {
-			[Register ("getItemsIndent", "()Ljava/lang/Integer;", "")]
-			get {
-				const string __id = "getItemsIndent.()Ljava/lang/Integer;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<global::Java.Lang.Integer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setItemsIndent", "(Ljava/lang/Integer;)V", "")]
 			set {
 				const string __id = "setItemsIndent.(Ljava/lang/Integer;)V";
@@ -81,12 +69,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe CrosshairLineStyle ValueLineStyle {
-			[Register ("getValueLineStyle", "()Lcom/devexpress/braroria/CrosshairLineStyle;", "")]
-			get {
-				const string __id = "getValueLineStyle.()Lcom/devexpress/braroria/CrosshairLineStyle;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<CrosshairLineStyle> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setValueLineStyle", "(Lcom/devexpress/braroria/CrosshairLineStyle;)V", "")]
 			set {
 				const string __id = "setValueLineStyle.(Lcom/devexpress/braroria/CrosshairLineStyle;)V";

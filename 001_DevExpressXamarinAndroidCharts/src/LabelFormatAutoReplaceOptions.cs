@@ -41,11 +41,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe bool Enabled {
-			[Register ("isEnabled", "()Z", "")]
-			get {
-				const string __id = "isEnabled.()Z";
-				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-			}
 			[Register ("setEnabled", "(Z)V", "")]
 			set {
 				const string __id = "setEnabled.(Z)V";

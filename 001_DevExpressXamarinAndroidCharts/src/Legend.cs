@@ -41,12 +41,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe LegendHorizontalPosition HorizontalPosition {
-			[Register ("getHorizontalPosition", "()Lcom/devexpress/braroria/LegendHorizontalPosition;", "")]
-			get {
-				const string __id = "getHorizontalPosition.()Lcom/devexpress/braroria/LegendHorizontalPosition;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<LegendHorizontalPosition> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setHorizontalPosition", "(Lcom/devexpress/braroria/LegendHorizontalPosition;)V", "")]
 			set {
 				const string __id = "setHorizontalPosition.(Lcom/devexpress/braroria/LegendHorizontalPosition;)V";
@@ -61,12 +55,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe LegendOrientation Orientation {
-			[Register ("getOrientation", "()Lcom/devexpress/braroria/LegendOrientation;", "")]
-			get {
-				const string __id = "getOrientation.()Lcom/devexpress/braroria/LegendOrientation;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<LegendOrientation> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setOrientation", "(Lcom/devexpress/braroria/LegendOrientation;)V", "")]
 			set {
 				const string __id = "setOrientation.(Lcom/devexpress/braroria/LegendOrientation;)V";
@@ -81,12 +69,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe LegendStyle Style {
-			[Register ("getStyle", "()Lcom/devexpress/braroria/LegendStyle;", "")]
-			get {
-				const string __id = "getStyle.()Lcom/devexpress/braroria/LegendStyle;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<LegendStyle> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setStyle", "(Lcom/devexpress/braroria/LegendStyle;)V", "")]
 			set {
 				const string __id = "setStyle.(Lcom/devexpress/braroria/LegendStyle;)V";
@@ -101,12 +83,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe LegendVerticalPosition VerticalPosition {
-			[Register ("getVerticalPosition", "()Lcom/devexpress/braroria/LegendVerticalPosition;", "")]
-			get {
-				const string __id = "getVerticalPosition.()Lcom/devexpress/braroria/LegendVerticalPosition;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<LegendVerticalPosition> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setVerticalPosition", "(Lcom/devexpress/braroria/LegendVerticalPosition;)V", "")]
 			set {
 				const string __id = "setVerticalPosition.(Lcom/devexpress/braroria/LegendVerticalPosition;)V";
@@ -121,11 +97,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe bool Visible {
-			[Register ("isVisible", "()Z", "")]
-			get {
-				const string __id = "isVisible.()Z";
-				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-			}
 			[Register ("setVisible", "(Z)V", "")]
 			set {
 				const string __id = "setVisible.(Z)V";

@@ -41,11 +41,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe bool ColorEach {
-			[Register ("isColorEach", "()Z", "")]
-			get {
-				const string __id = "isColorEach.()Z";
-				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-			}
 			[Register ("setColorEach", "(Z)V", "")]
 			set {
 				const string __id = "setColorEach.(Z)V";
@@ -56,12 +51,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe MarkerSeriesLabel Label {
-			[Register ("getLabel", "()Lcom/devexpress/braroria/MarkerSeriesLabel;", "")]
-			get {
-				const string __id = "getLabel.()Lcom/devexpress/braroria/MarkerSeriesLabel;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<MarkerSeriesLabel> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setLabel", "(Lcom/devexpress/braroria/MarkerSeriesLabel;)V", "")]
 			set {
 				const string __id = "setLabel.(Lcom/devexpress/braroria/MarkerSeriesLabel;)V";
@@ -76,12 +65,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe LegendItemsBehavior LegendItemsBehavior {
-			[Register ("getLegendItemsBehavior", "()Lcom/devexpress/braroria/LegendItemsBehavior;", "")]
-			get {
-				const string __id = "getLegendItemsBehavior.()Lcom/devexpress/braroria/LegendItemsBehavior;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<LegendItemsBehavior> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setLegendItemsBehavior", "(Lcom/devexpress/braroria/LegendItemsBehavior;)V", "")]
 			set {
 				const string __id = "setLegendItemsBehavior.(Lcom/devexpress/braroria/LegendItemsBehavior;)V";
@@ -96,11 +79,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe bool MarkersVisible {
-			[Register ("isMarkersVisible", "()Z", "")]
-			get {
-				const string __id = "isMarkersVisible.()Z";
-				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-			}
 			[Register ("setMarkersVisible", "(Z)V", "")]
 			set {
 				const string __id = "setMarkersVisible.(Z)V";
@@ -111,12 +89,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe IPointColorizer PointColorizer {
-			[Register ("getPointColorizer", "()Lcom/devexpress/braroria/PointColorizer;", "")]
-			get {
-				const string __id = "getPointColorizer.()Lcom/devexpress/braroria/PointColorizer;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<IPointColorizer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setPointColorizer", "(Lcom/devexpress/braroria/PointColorizer;)V", "")]
 			set {
 				const string __id = "setPointColorizer.(Lcom/devexpress/braroria/PointColorizer;)V";
@@ -131,12 +103,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe ISegmentColorizer SegmentColorizer {
-			[Register ("getSegmentColorizer", "()Lcom/devexpress/braroria/SegmentColorizer;", "")]
-			get {
-				const string __id = "getSegmentColorizer.()Lcom/devexpress/braroria/SegmentColorizer;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<ISegmentColorizer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setSegmentColorizer", "(Lcom/devexpress/braroria/SegmentColorizer;)V", "")]
 			set {
 				const string __id = "setSegmentColorizer.(Lcom/devexpress/braroria/SegmentColorizer;)V";
@@ -151,12 +117,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe LineSeriesStyle Style {
-			[Register ("getStyle", "()Lcom/devexpress/braroria/LineSeriesStyle;", "")]
-			get {
-				const string __id = "getStyle.()Lcom/devexpress/braroria/LineSeriesStyle;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<LineSeriesStyle> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setStyle", "(Lcom/devexpress/braroria/LineSeriesStyle;)V", "")]
 			set {
 				const string __id = "setStyle.(Lcom/devexpress/braroria/LineSeriesStyle;)V";

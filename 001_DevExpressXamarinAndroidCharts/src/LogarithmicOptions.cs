@@ -41,11 +41,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe double Base {
-			[Register ("getBase", "()D", "")]
-			get {
-				const string __id = "getBase.()D";
-				return _members.InstanceMethods.InvokeVirtualDoubleMethod (__id, this, null);
-			}
 			[Register ("setBase", "(D)V", "")]
 			set {
 				const string __id = "setBase.(D)V";
@@ -56,11 +51,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe bool Enabled {
-			[Register ("isEnabled", "()Z", "")]
-			get {
-				const string __id = "isEnabled.()Z";
-				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-			}
 			[Register ("setEnabled", "(Z)V", "")]
 			set {
 				const string __id = "setEnabled.(Z)V";

@@ -41,11 +41,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe float Angle {
-			[Register ("getAngle", "()F", "")]
-			get {
-				const string __id = "getAngle.()F";
-				return _members.InstanceMethods.InvokeVirtualSingleMethod (__id, this, null);
-			}
 			[Register ("setAngle", "(F)V", "")]
 			set {
 				const string __id = "setAngle.(F)V";
@@ -56,12 +51,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe SeriesLabelStyle Style {
-			[Register ("getStyle", "()Lcom/devexpress/braroria/SeriesLabelStyle;", "")]
-			get {
-				const string __id = "getStyle.()Lcom/devexpress/braroria/SeriesLabelStyle;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<SeriesLabelStyle> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setStyle", "(Lcom/devexpress/braroria/SeriesLabelStyle;)V", "")]
 			set {
 				const string __id = "setStyle.(Lcom/devexpress/braroria/SeriesLabelStyle;)V";

@@ -41,11 +41,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe int MovingAveragePointsCount {
-			[Register ("getMovingAveragePointsCount", "()I", "")]
-			get {
-				const string __id = "getMovingAveragePointsCount.()I";
-				return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
-			}
 			[Register ("setMovingAveragePointsCount", "(I)V", "")]
 			set {
 				const string __id = "setMovingAveragePointsCount.(I)V";
@@ -56,12 +51,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe LineIndicatorStyle Style {
-			[Register ("getStyle", "()Lcom/devexpress/braroria/LineIndicatorStyle;", "")]
-			get {
-				const string __id = "getStyle.()Lcom/devexpress/braroria/LineIndicatorStyle;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<LineIndicatorStyle> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setStyle", "(Lcom/devexpress/braroria/LineIndicatorStyle;)V", "")]
 			set {
 				const string __id = "setStyle.(Lcom/devexpress/braroria/LineIndicatorStyle;)V";
@@ -76,11 +65,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe int SumPointsCount {
-			[Register ("getSumPointsCount", "()I", "")]
-			get {
-				const string __id = "getSumPointsCount.()I";
-				return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
-			}
 			[Register ("setSumPointsCount", "(I)V", "")]
 			set {
 				const string __id = "setSumPointsCount.(I)V";

@@ -41,11 +41,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe int ShortPeriod {
-			[Register ("getShortPeriod", "()I", "")]
-			get {
-				const string __id = "getShortPeriod.()I";
-				return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
-			}
 			[Register ("setShortPeriod", "(I)V", "")]
 			set {
 				const string __id = "setShortPeriod.(I)V";
@@ -56,11 +51,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe int LongPeriod {
-			[Register ("getLongPeriod", "()I", "")]
-			get {
-				const string __id = "getLongPeriod.()I";
-				return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
-			}
 			[Register ("setLongPeriod", "(I)V", "")]
 			set {
 				const string __id = "setLongPeriod.(I)V";
@@ -71,11 +61,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe int SignalSmoothingPeriod {
-			[Register ("getSignalSmoothingPeriod", "()I", "")]
-			get {
-				const string __id = "getSignalSmoothingPeriod.()I";
-				return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
-			}
 			[Register ("setSignalSmoothingPeriod", "(I)V", "")]
 			set {
 				const string __id = "setSignalSmoothingPeriod.(I)V";
@@ -86,12 +71,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe MovingAverageConvergenceDivergenceIndicatorStyle Style {
-			[Register ("getStyle", "()Lcom/devexpress/braroria/MovingAverageConvergenceDivergenceIndicatorStyle;", "")]
-			get {
-				const string __id = "getStyle.()Lcom/devexpress/braroria/MovingAverageConvergenceDivergenceIndicatorStyle;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<MovingAverageConvergenceDivergenceIndicatorStyle> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setStyle", "(Lcom/devexpress/braroria/MovingAverageConvergenceDivergenceIndicatorStyle;)V", "")]
 			set {
 				const string __id = "setStyle.(Lcom/devexpress/braroria/MovingAverageConvergenceDivergenceIndicatorStyle;)V";
@@ -106,12 +85,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe ValueLevel ValueLevel {
-			[Register ("getValueLevel", "()Lcom/devexpress/braroria/ValueLevel;", "")]
-			get {
-				const string __id = "getValueLevel.()Lcom/devexpress/braroria/ValueLevel;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<ValueLevel> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setValueLevel", "(Lcom/devexpress/braroria/ValueLevel;)V", "")]
 			set {
 				const string __id = "setValueLevel.(Lcom/devexpress/braroria/ValueLevel;)V";

@@ -41,12 +41,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe global::Java.Lang.Integer SignalStroke {
-			[Register ("getSignalStroke", "()Ljava/lang/Integer;", "")]
-			get {
-				const string __id = "getSignalStroke.()Ljava/lang/Integer;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<global::Java.Lang.Integer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setSignalStroke", "(Ljava/lang/Integer;)V", "")]
 			set {
 				const string __id = "setSignalStroke.(Ljava/lang/Integer;)V";
@@ -61,12 +55,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe global::Java.Lang.Float SignalStrokeThickness {
-			[Register ("getSignalStrokeThickness", "()Ljava/lang/Float;", "")]
-			get {
-				const string __id = "getSignalStrokeThickness.()Ljava/lang/Float;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<global::Java.Lang.Float> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setSignalStrokeThickness", "(Ljava/lang/Float;)V", "")]
 			set {
 				const string __id = "setSignalStrokeThickness.(Ljava/lang/Float;)V";

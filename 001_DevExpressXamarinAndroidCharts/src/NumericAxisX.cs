@@ -67,12 +67,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe global::Java.Lang.Double GridAlignment {
-			[Register ("getGridAlignment", "()Ljava/lang/Double;", "")]
-			get {
-				const string __id = "getGridAlignment.()Ljava/lang/Double;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<global::Java.Lang.Double> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setGridAlignment", "(Ljava/lang/Double;)V", "")]
 			set {
 				const string __id = "setGridAlignment.(Ljava/lang/Double;)V";
@@ -87,12 +81,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe global::Java.Lang.Double GridOffset {
-			[Register ("getGridOffset", "()Ljava/lang/Double;", "")]
-			get {
-				const string __id = "getGridOffset.()Ljava/lang/Double;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<global::Java.Lang.Double> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setGridOffset", "(Ljava/lang/Double;)V", "")]
 			set {
 				const string __id = "setGridOffset.(Ljava/lang/Double;)V";
@@ -107,12 +95,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe AxisLabelNotationBase LabelValueNotation {
-			[Register ("getLabelValueNotation", "()Lcom/devexpress/braroria/AxisLabelNotationBase;", "")]
-			get {
-				const string __id = "getLabelValueNotation.()Lcom/devexpress/braroria/AxisLabelNotationBase;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<AxisLabelNotationBase> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setLabelValueNotation", "(Lcom/devexpress/braroria/AxisLabelNotationBase;)V", "")]
 			set {
 				const string __id = "setLabelValueNotation.(Lcom/devexpress/braroria/AxisLabelNotationBase;)V";
@@ -127,12 +109,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe LogarithmicOptions LogarithmicOptions {
-			[Register ("getLogarithmicOptions", "()Lcom/devexpress/braroria/LogarithmicOptions;", "")]
-			get {
-				const string __id = "getLogarithmicOptions.()Lcom/devexpress/braroria/LogarithmicOptions;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<LogarithmicOptions> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setLogarithmicOptions", "(Lcom/devexpress/braroria/LogarithmicOptions;)V", "")]
 			set {
 				const string __id = "setLogarithmicOptions.(Lcom/devexpress/braroria/LogarithmicOptions;)V";
@@ -147,12 +123,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe NumericRange Range {
-			[Register ("getRange", "()Lcom/devexpress/braroria/NumericRange;", "")]
-			get {
-				const string __id = "getRange.()Lcom/devexpress/braroria/NumericRange;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<NumericRange> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setRange", "(Lcom/devexpress/braroria/NumericRange;)V", "")]
 			set {
 				const string __id = "setRange.(Lcom/devexpress/braroria/NumericRange;)V";

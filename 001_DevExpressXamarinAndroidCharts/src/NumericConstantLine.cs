@@ -41,11 +41,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe double AxisValue {
-			[Register ("getAxisValue", "()D", "")]
-			get {
-				const string __id = "getAxisValue.()D";
-				return _members.InstanceMethods.InvokeVirtualDoubleMethod (__id, this, null);
-			}
 			[Register ("setAxisValue", "(D)V", "")]
 			set {
 				const string __id = "setAxisValue.(D)V";

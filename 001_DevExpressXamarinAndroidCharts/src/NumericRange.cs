@@ -41,11 +41,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe double Min {
-			[Register ("getMin", "()D", "")]
-			get {
-				const string __id = "getMin.()D";
-				return _members.InstanceMethods.InvokeVirtualDoubleMethod (__id, this, null);
-			}
 			[Register ("setMin", "(D)V", "")]
 			set {
 				const string __id = "setMin.(D)V";
@@ -56,11 +51,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe double Max {
-			[Register ("getMax", "()D", "")]
-			get {
-				const string __id = "getMax.()D";
-				return _members.InstanceMethods.InvokeVirtualDoubleMethod (__id, this, null);
-			}
 			[Register ("setMax", "(D)V", "")]
 			set {
 				const string __id = "setMax.(D)V";
@@ -71,11 +61,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe double VisualMin {
-			[Register ("getVisualMin", "()D", "")]
-			get {
-				const string __id = "getVisualMin.()D";
-				return _members.InstanceMethods.InvokeVirtualDoubleMethod (__id, this, null);
-			}
 			[Register ("setVisualMin", "(D)V", "")]
 			set {
 				const string __id = "setVisualMin.(D)V";
@@ -86,11 +71,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe double VisualMax {
-			[Register ("getVisualMax", "()D", "")]
-			get {
-				const string __id = "getVisualMax.()D";
-				return _members.InstanceMethods.InvokeVirtualDoubleMethod (__id, this, null);
-			}
 			[Register ("setVisualMax", "(D)V", "")]
 			set {
 				const string __id = "setVisualMax.(D)V";

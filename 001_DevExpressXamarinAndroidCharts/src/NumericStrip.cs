@@ -41,11 +41,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe double MinLimit {
-			[Register ("getMinLimit", "()D", "")]
-			get {
-				const string __id = "getMinLimit.()D";
-				return _members.InstanceMethods.InvokeVirtualDoubleMethod (__id, this, null);
-			}
 			[Register ("setMinLimit", "(D)V", "")]
 			set {
 				const string __id = "setMinLimit.(D)V";
@@ -56,11 +51,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe double MaxLimit {
-			[Register ("getMaxLimit", "()D", "")]
-			get {
-				const string __id = "getMaxLimit.()D";
-				return _members.InstanceMethods.InvokeVirtualDoubleMethod (__id, this, null);
-			}
 			[Register ("setMaxLimit", "(D)V", "")]
 			set {
 				const string __id = "setMaxLimit.(D)V";

@@ -41,11 +41,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe float ContentRatio {
-			[Register ("getContentRatio", "()F", "")]
-			get {
-				const string __id = "getContentRatio.()F";
-				return _members.InstanceMethods.InvokeVirtualSingleMethod (__id, this, null);
-			}
 			[Register ("setContentRatio", "(F)V", "")]
 			set {
 				const string __id = "setContentRatio.(F)V";
@@ -56,12 +51,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe PieCenterImageLabelScaleType ScaleType {
-			[Register ("getScaleType", "()Lcom/devexpress/braroria/PieCenterImageLabelScaleType;", "")]
-			get {
-				const string __id = "getScaleType.()Lcom/devexpress/braroria/PieCenterImageLabelScaleType;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<PieCenterImageLabelScaleType> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setScaleType", "(Lcom/devexpress/braroria/PieCenterImageLabelScaleType;)V", "")]
 			set {
 				const string __id = "setScaleType.(Lcom/devexpress/braroria/PieCenterImageLabelScaleType;)V";

@@ -41,11 +41,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe bool AutoSizeText {
-			[Register ("isAutoSizeText", "()Z", "")]
-			get {
-				const string __id = "isAutoSizeText.()Z";
-				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-			}
 			[Register ("setAutoSizeText", "(Z)V", "")]
 			set {
 				const string __id = "setAutoSizeText.(Z)V";
@@ -56,11 +51,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe float ContentRatio {
-			[Register ("getContentRatio", "()F", "")]
-			get {
-				const string __id = "getContentRatio.()F";
-				return _members.InstanceMethods.InvokeVirtualSingleMethod (__id, this, null);
-			}
 			[Register ("setContentRatio", "(F)V", "")]
 			set {
 				const string __id = "setContentRatio.(F)V";
@@ -71,12 +61,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe PieCenterTextLabelStyle Style {
-			[Register ("getStyle", "()Lcom/devexpress/braroria/PieCenterTextLabelStyle;", "")]
-			get {
-				const string __id = "getStyle.()Lcom/devexpress/braroria/PieCenterTextLabelStyle;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<PieCenterTextLabelStyle> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setStyle", "(Lcom/devexpress/braroria/PieCenterTextLabelStyle;)V", "")]
 			set {
 				const string __id = "setStyle.(Lcom/devexpress/braroria/PieCenterTextLabelStyle;)V";
@@ -91,12 +75,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe string TextPattern {
-			[Register ("getTextPattern", "()Ljava/lang/String;", "")]
-			get {
-				const string __id = "getTextPattern.()Ljava/lang/String;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setTextPattern", "(Ljava/lang/String;)V", "")]
 			set {
 				const string __id = "setTextPattern.(Ljava/lang/String;)V";

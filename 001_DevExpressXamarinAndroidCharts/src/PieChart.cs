@@ -85,12 +85,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe PieHint Hint {
-			[Register ("getHint", "()Lcom/devexpress/braroria/PieHint;", "")]
-			get {
-				const string __id = "getHint.()Lcom/devexpress/braroria/PieHint;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<PieHint> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setHint", "(Lcom/devexpress/braroria/PieHint;)V", "")]
 			set {
 				const string __id = "setHint.(Lcom/devexpress/braroria/PieHint;)V";
@@ -105,12 +99,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe SelectionBehavior SelectionBehavior {
-			[Register ("getSelectionBehavior", "()Lcom/devexpress/braroria/SelectionBehavior;", "")]
-			get {
-				const string __id = "getSelectionBehavior.()Lcom/devexpress/braroria/SelectionBehavior;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<SelectionBehavior> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setSelectionBehavior", "(Lcom/devexpress/braroria/SelectionBehavior;)V", "")]
 			set {
 				const string __id = "setSelectionBehavior.(Lcom/devexpress/braroria/SelectionBehavior;)V";
@@ -125,12 +113,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe PieChartStyle Style {
-			[Register ("getStyle", "()Lcom/devexpress/braroria/PieChartStyle;", "")]
-			get {
-				const string __id = "getStyle.()Lcom/devexpress/braroria/PieChartStyle;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<PieChartStyle> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setStyle", "(Lcom/devexpress/braroria/PieChartStyle;)V", "")]
 			set {
 				const string __id = "setStyle.(Lcom/devexpress/braroria/PieChartStyle;)V";

@@ -41,12 +41,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe global::Java.Lang.Integer SeriesIndent {
-			[Register ("getSeriesIndent", "()Ljava/lang/Integer;", "")]
-			get {
-				const string __id = "getSeriesIndent.()Ljava/lang/Integer;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<global::Java.Lang.Integer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setSeriesIndent", "(Ljava/lang/Integer;)V", "")]
 			set {
 				const string __id = "setSeriesIndent.(Ljava/lang/Integer;)V";

@@ -41,12 +41,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe PieHintStyle Style {
-			[Register ("getStyle", "()Lcom/devexpress/braroria/PieHintStyle;", "")]
-			get {
-				const string __id = "getStyle.()Lcom/devexpress/braroria/PieHintStyle;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<PieHintStyle> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setStyle", "(Lcom/devexpress/braroria/PieHintStyle;)V", "")]
 			set {
 				const string __id = "setStyle.(Lcom/devexpress/braroria/PieHintStyle;)V";

@@ -41,12 +41,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe PieCenterLabel CenterLabel {
-			[Register ("getCenterLabel", "()Lcom/devexpress/braroria/PieCenterLabel;", "")]
-			get {
-				const string __id = "getCenterLabel.()Lcom/devexpress/braroria/PieCenterLabel;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<PieCenterLabel> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setCenterLabel", "(Lcom/devexpress/braroria/PieCenterLabel;)V", "")]
 			set {
 				const string __id = "setCenterLabel.(Lcom/devexpress/braroria/PieCenterLabel;)V";
@@ -61,12 +55,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe IPieSeriesData Data {
-			[Register ("getData", "()Lcom/devexpress/braroria/PieSeriesData;", "")]
-			get {
-				const string __id = "getData.()Lcom/devexpress/braroria/PieSeriesData;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<IPieSeriesData> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setData", "(Lcom/devexpress/braroria/PieSeriesData;)V", "")]
 			set {
 				const string __id = "setData.(Lcom/devexpress/braroria/PieSeriesData;)V";
@@ -81,12 +69,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe PieSeriesHintOptions HintOptions {
-			[Register ("getHintOptions", "()Lcom/devexpress/braroria/PieSeriesHintOptions;", "")]
-			get {
-				const string __id = "getHintOptions.()Lcom/devexpress/braroria/PieSeriesHintOptions;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<PieSeriesHintOptions> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setHintOptions", "(Lcom/devexpress/braroria/PieSeriesHintOptions;)V", "")]
 			set {
 				const string __id = "setHintOptions.(Lcom/devexpress/braroria/PieSeriesHintOptions;)V";
@@ -101,12 +83,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe PieSeriesLabel Label {
-			[Register ("getLabel", "()Lcom/devexpress/braroria/PieSeriesLabel;", "")]
-			get {
-				const string __id = "getLabel.()Lcom/devexpress/braroria/PieSeriesLabel;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<PieSeriesLabel> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setLabel", "(Lcom/devexpress/braroria/PieSeriesLabel;)V", "")]
 			set {
 				const string __id = "setLabel.(Lcom/devexpress/braroria/PieSeriesLabel;)V";
@@ -121,11 +97,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe double StartAngle {
-			[Register ("getStartAngle", "()D", "")]
-			get {
-				const string __id = "getStartAngle.()D";
-				return _members.InstanceMethods.InvokeVirtualDoubleMethod (__id, this, null);
-			}
 			[Register ("setStartAngle", "(D)V", "")]
 			set {
 				const string __id = "setStartAngle.(D)V";
@@ -136,12 +107,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe PieSeriesStyle Style {
-			[Register ("getStyle", "()Lcom/devexpress/braroria/PieSeriesStyle;", "")]
-			get {
-				const string __id = "getStyle.()Lcom/devexpress/braroria/PieSeriesStyle;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<PieSeriesStyle> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setStyle", "(Lcom/devexpress/braroria/PieSeriesStyle;)V", "")]
 			set {
 				const string __id = "setStyle.(Lcom/devexpress/braroria/PieSeriesStyle;)V";
@@ -156,12 +121,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe SweepDirection SweepDirection {
-			[Register ("getSweepDirection", "()Lcom/devexpress/braroria/SweepDirection;", "")]
-			get {
-				const string __id = "getSweepDirection.()Lcom/devexpress/braroria/SweepDirection;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<SweepDirection> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setSweepDirection", "(Lcom/devexpress/braroria/SweepDirection;)V", "")]
 			set {
 				const string __id = "setSweepDirection.(Lcom/devexpress/braroria/SweepDirection;)V";

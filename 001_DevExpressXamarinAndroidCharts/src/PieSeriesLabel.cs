@@ -41,12 +41,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe PieSeriesLabelPosition Position {
-			[Register ("getPosition", "()Lcom/devexpress/braroria/PieSeriesLabelPosition;", "")]
-			get {
-				const string __id = "getPosition.()Lcom/devexpress/braroria/PieSeriesLabelPosition;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<PieSeriesLabelPosition> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setPosition", "(Lcom/devexpress/braroria/PieSeriesLabelPosition;)V", "")]
 			set {
 				const string __id = "setPosition.(Lcom/devexpress/braroria/PieSeriesLabelPosition;)V";
@@ -61,12 +55,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe PieSeriesLabelStyle Style {
-			[Register ("getStyle", "()Lcom/devexpress/braroria/PieSeriesLabelStyle;", "")]
-			get {
-				const string __id = "getStyle.()Lcom/devexpress/braroria/PieSeriesLabelStyle;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<PieSeriesLabelStyle> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setStyle", "(Lcom/devexpress/braroria/PieSeriesLabelStyle;)V", "")]
 			set {
 				const string __id = "setStyle.(Lcom/devexpress/braroria/PieSeriesLabelStyle;)V";

@@ -41,12 +41,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe global::Java.Lang.Float ConnectorThickness {
-			[Register ("getConnectorThickness", "()Ljava/lang/Float;", "")]
-			get {
-				const string __id = "getConnectorThickness.()Ljava/lang/Float;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<global::Java.Lang.Float> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setConnectorThickness", "(Ljava/lang/Float;)V", "")]
 			set {
 				const string __id = "setConnectorThickness.(Ljava/lang/Float;)V";

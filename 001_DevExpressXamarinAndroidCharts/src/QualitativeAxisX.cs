@@ -67,12 +67,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe QualitativeRange Range {
-			[Register ("getRange", "()Lcom/devexpress/braroria/QualitativeRange;", "")]
-			get {
-				const string __id = "getRange.()Lcom/devexpress/braroria/QualitativeRange;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<QualitativeRange> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setRange", "(Lcom/devexpress/braroria/QualitativeRange;)V", "")]
 			set {
 				const string __id = "setRange.(Lcom/devexpress/braroria/QualitativeRange;)V";

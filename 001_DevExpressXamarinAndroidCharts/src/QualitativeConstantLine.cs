@@ -41,12 +41,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe string AxisValue {
-			[Register ("getAxisValue", "()Ljava/lang/String;", "")]
-			get {
-				const string __id = "getAxisValue.()Ljava/lang/String;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setAxisValue", "(Ljava/lang/String;)V", "")]
 			set {
 				const string __id = "setAxisValue.(Ljava/lang/String;)V";

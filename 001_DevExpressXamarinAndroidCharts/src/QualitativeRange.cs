@@ -41,12 +41,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe string Min {
-			[Register ("getMin", "()Ljava/lang/String;", "")]
-			get {
-				const string __id = "getMin.()Ljava/lang/String;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setMin", "(Ljava/lang/String;)V", "")]
 			set {
 				const string __id = "setMin.(Ljava/lang/String;)V";
@@ -62,12 +56,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe string Max {
-			[Register ("getMax", "()Ljava/lang/String;", "")]
-			get {
-				const string __id = "getMax.()Ljava/lang/String;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setMax", "(Ljava/lang/String;)V", "")]
 			set {
 				const string __id = "setMax.(Ljava/lang/String;)V";
@@ -83,12 +71,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe string VisualMin {
-			[Register ("getVisualMin", "()Ljava/lang/String;", "")]
-			get {
-				const string __id = "getVisualMin.()Ljava/lang/String;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setVisualMin", "(Ljava/lang/String;)V", "")]
 			set {
 				const string __id = "setVisualMin.(Ljava/lang/String;)V";
@@ -104,12 +86,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe string VisualMax {
-			[Register ("getVisualMax", "()Ljava/lang/String;", "")]
-			get {
-				const string __id = "getVisualMax.()Ljava/lang/String;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setVisualMax", "(Ljava/lang/String;)V", "")]
 			set {
 				const string __id = "setVisualMax.(Ljava/lang/String;)V";

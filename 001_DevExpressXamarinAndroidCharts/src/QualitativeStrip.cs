@@ -41,12 +41,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe string MinLimit {
-			[Register ("getMinLimit", "()Ljava/lang/String;", "")]
-			get {
-				const string __id = "getMinLimit.()Ljava/lang/String;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setMinLimit", "(Ljava/lang/String;)V", "")]
 			set {
 				const string __id = "setMinLimit.(Ljava/lang/String;)V";
@@ -62,12 +56,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe string MaxLimit {
-			[Register ("getMaxLimit", "()Ljava/lang/String;", "")]
-			get {
-				const string __id = "getMaxLimit.()Ljava/lang/String;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setMaxLimit", "(Ljava/lang/String;)V", "")]
 			set {
 				const string __id = "setMaxLimit.(Ljava/lang/String;)V";

@@ -41,11 +41,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe bool ColorEach {
-			[Register ("isColorEach", "()Z", "")]
-			get {
-				const string __id = "isColorEach.()Z";
-				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-			}
 			[Register ("setColorEach", "(Z)V", "")]
 			set {
 				const string __id = "setColorEach.(Z)V";
@@ -56,12 +51,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe IRangeFillColorizer FillColorizer {
-			[Register ("getFillColorizer", "()Lcom/devexpress/braroria/RangeFillColorizer;", "")]
-			get {
-				const string __id = "getFillColorizer.()Lcom/devexpress/braroria/RangeFillColorizer;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<IRangeFillColorizer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setFillColorizer", "(Lcom/devexpress/braroria/RangeFillColorizer;)V", "")]
 			set {
 				const string __id = "setFillColorizer.(Lcom/devexpress/braroria/RangeFillColorizer;)V";
@@ -76,12 +65,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe RangeAreaSeriesLabel Label {
-			[Register ("getLabel", "()Lcom/devexpress/braroria/RangeAreaSeriesLabel;", "")]
-			get {
-				const string __id = "getLabel.()Lcom/devexpress/braroria/RangeAreaSeriesLabel;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<RangeAreaSeriesLabel> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setLabel", "(Lcom/devexpress/braroria/RangeAreaSeriesLabel;)V", "")]
 			set {
 				const string __id = "setLabel.(Lcom/devexpress/braroria/RangeAreaSeriesLabel;)V";
@@ -96,12 +79,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe LegendItemsBehavior LegendItemsBehavior {
-			[Register ("getLegendItemsBehavior", "()Lcom/devexpress/braroria/LegendItemsBehavior;", "")]
-			get {
-				const string __id = "getLegendItemsBehavior.()Lcom/devexpress/braroria/LegendItemsBehavior;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<LegendItemsBehavior> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setLegendItemsBehavior", "(Lcom/devexpress/braroria/LegendItemsBehavior;)V", "")]
 			set {
 				const string __id = "setLegendItemsBehavior.(Lcom/devexpress/braroria/LegendItemsBehavior;)V";
@@ -116,11 +93,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe bool Line1MarkersVisible {
-			[Register ("isLine1MarkersVisible", "()Z", "")]
-			get {
-				const string __id = "isLine1MarkersVisible.()Z";
-				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-			}
 			[Register ("setLine1MarkersVisible", "(Z)V", "")]
 			set {
 				const string __id = "setLine1MarkersVisible.(Z)V";
@@ -131,11 +103,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe bool Line2MarkersVisible {
-			[Register ("isLine2MarkersVisible", "()Z", "")]
-			get {
-				const string __id = "isLine2MarkersVisible.()Z";
-				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-			}
 			[Register ("setLine2MarkersVisible", "(Z)V", "")]
 			set {
 				const string __id = "setLine2MarkersVisible.(Z)V";
@@ -146,12 +113,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe IPointColorizer Line1PointColorizer {
-			[Register ("getLine1PointColorizer", "()Lcom/devexpress/braroria/PointColorizer;", "")]
-			get {
-				const string __id = "getLine1PointColorizer.()Lcom/devexpress/braroria/PointColorizer;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<IPointColorizer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setLine1PointColorizer", "(Lcom/devexpress/braroria/PointColorizer;)V", "")]
 			set {
 				const string __id = "setLine1PointColorizer.(Lcom/devexpress/braroria/PointColorizer;)V";
@@ -166,12 +127,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe IPointColorizer Line2PointColorizer {
-			[Register ("getLine2PointColorizer", "()Lcom/devexpress/braroria/PointColorizer;", "")]
-			get {
-				const string __id = "getLine2PointColorizer.()Lcom/devexpress/braroria/PointColorizer;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<IPointColorizer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setLine2PointColorizer", "(Lcom/devexpress/braroria/PointColorizer;)V", "")]
 			set {
 				const string __id = "setLine2PointColorizer.(Lcom/devexpress/braroria/PointColorizer;)V";
@@ -186,12 +141,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe ISegmentColorizer Line1SegmentColorizer {
-			[Register ("getLine1SegmentColorizer", "()Lcom/devexpress/braroria/SegmentColorizer;", "")]
-			get {
-				const string __id = "getLine1SegmentColorizer.()Lcom/devexpress/braroria/SegmentColorizer;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<ISegmentColorizer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setLine1SegmentColorizer", "(Lcom/devexpress/braroria/SegmentColorizer;)V", "")]
 			set {
 				const string __id = "setLine1SegmentColorizer.(Lcom/devexpress/braroria/SegmentColorizer;)V";
@@ -206,12 +155,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe ISegmentColorizer Line2SegmentColorizer {
-			[Register ("getLine2SegmentColorizer", "()Lcom/devexpress/braroria/SegmentColorizer;", "")]
-			get {
-				const string __id = "getLine2SegmentColorizer.()Lcom/devexpress/braroria/SegmentColorizer;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<ISegmentColorizer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setLine2SegmentColorizer", "(Lcom/devexpress/braroria/SegmentColorizer;)V", "")]
 			set {
 				const string __id = "setLine2SegmentColorizer.(Lcom/devexpress/braroria/SegmentColorizer;)V";
@@ -226,12 +169,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe RangeAreaSeriesStyle Style {
-			[Register ("getStyle", "()Lcom/devexpress/braroria/RangeAreaSeriesStyle;", "")]
-			get {
-				const string __id = "getStyle.()Lcom/devexpress/braroria/RangeAreaSeriesStyle;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<RangeAreaSeriesStyle> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setStyle", "(Lcom/devexpress/braroria/RangeAreaSeriesStyle;)V", "")]
 			set {
 				const string __id = "setStyle.(Lcom/devexpress/braroria/RangeAreaSeriesStyle;)V";

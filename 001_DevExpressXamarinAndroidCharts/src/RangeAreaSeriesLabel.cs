@@ -41,11 +41,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe float HighValueAngle {
-			[Register ("getHighValueAngle", "()F", "")]
-			get {
-				const string __id = "getHighValueAngle.()F";
-				return _members.InstanceMethods.InvokeVirtualSingleMethod (__id, this, null);
-			}
 			[Register ("setHighValueAngle", "(F)V", "")]
 			set {
 				const string __id = "setHighValueAngle.(F)V";
@@ -56,12 +51,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe RangeSeriesLabelKind Kind {
-			[Register ("getKind", "()Lcom/devexpress/braroria/RangeSeriesLabelKind;", "")]
-			get {
-				const string __id = "getKind.()Lcom/devexpress/braroria/RangeSeriesLabelKind;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<RangeSeriesLabelKind> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setKind", "(Lcom/devexpress/braroria/RangeSeriesLabelKind;)V", "")]
 			set {
 				const string __id = "setKind.(Lcom/devexpress/braroria/RangeSeriesLabelKind;)V";
@@ -76,11 +65,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe float LowValueAngle {
-			[Register ("getLowValueAngle", "()F", "")]
-			get {
-				const string __id = "getLowValueAngle.()F";
-				return _members.InstanceMethods.InvokeVirtualSingleMethod (__id, this, null);
-			}
 			[Register ("setLowValueAngle", "(F)V", "")]
 			set {
 				const string __id = "setLowValueAngle.(F)V";
@@ -91,12 +75,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe SeriesLabelStyle Style {
-			[Register ("getStyle", "()Lcom/devexpress/braroria/SeriesLabelStyle;", "")]
-			get {
-				const string __id = "getStyle.()Lcom/devexpress/braroria/SeriesLabelStyle;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<SeriesLabelStyle> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setStyle", "(Lcom/devexpress/braroria/SeriesLabelStyle;)V", "")]
 			set {
 				const string __id = "setStyle.(Lcom/devexpress/braroria/SeriesLabelStyle;)V";

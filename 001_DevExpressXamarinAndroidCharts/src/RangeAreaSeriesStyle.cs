@@ -41,12 +41,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe global::Java.Lang.Float Alpha {
-			[Register ("getAlpha", "()Ljava/lang/Float;", "")]
-			get {
-				const string __id = "getAlpha.()Ljava/lang/Float;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<global::Java.Lang.Float> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setAlpha", "(Ljava/lang/Float;)V", "")]
 			set {
 				const string __id = "setAlpha.(Ljava/lang/Float;)V";
@@ -61,12 +55,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe global::Java.Lang.Integer Fill {
-			[Register ("getFill", "()Ljava/lang/Integer;", "")]
-			get {
-				const string __id = "getFill.()Ljava/lang/Integer;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<global::Java.Lang.Integer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setFill", "(Ljava/lang/Integer;)V", "")]
 			set {
 				const string __id = "setFill.(Ljava/lang/Integer;)V";
@@ -81,12 +69,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe LineSeriesStyle Line1Style {
-			[Register ("getLine1Style", "()Lcom/devexpress/braroria/LineSeriesStyle;", "")]
-			get {
-				const string __id = "getLine1Style.()Lcom/devexpress/braroria/LineSeriesStyle;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<LineSeriesStyle> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setLine1Style", "(Lcom/devexpress/braroria/LineSeriesStyle;)V", "")]
 			set {
 				const string __id = "setLine1Style.(Lcom/devexpress/braroria/LineSeriesStyle;)V";
@@ -101,12 +83,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe LineSeriesStyle Line2Style {
-			[Register ("getLine2Style", "()Lcom/devexpress/braroria/LineSeriesStyle;", "")]
-			get {
-				const string __id = "getLine2Style.()Lcom/devexpress/braroria/LineSeriesStyle;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<LineSeriesStyle> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setLine2Style", "(Lcom/devexpress/braroria/LineSeriesStyle;)V", "")]
 			set {
 				const string __id = "setLine2Style.(Lcom/devexpress/braroria/LineSeriesStyle;)V";

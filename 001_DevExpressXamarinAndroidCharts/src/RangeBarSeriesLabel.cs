@@ -41,12 +41,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe RangeSeriesLabelKind Kind {
-			[Register ("getKind", "()Lcom/devexpress/braroria/RangeSeriesLabelKind;", "")]
-			get {
-				const string __id = "getKind.()Lcom/devexpress/braroria/RangeSeriesLabelKind;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<RangeSeriesLabelKind> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setKind", "(Lcom/devexpress/braroria/RangeSeriesLabelKind;)V", "")]
 			set {
 				const string __id = "setKind.(Lcom/devexpress/braroria/RangeSeriesLabelKind;)V";
@@ -61,12 +55,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe RangeBarSeriesLabelPosition Position {
-			[Register ("getPosition", "()Lcom/devexpress/braroria/RangeBarSeriesLabelPosition;", "")]
-			get {
-				const string __id = "getPosition.()Lcom/devexpress/braroria/RangeBarSeriesLabelPosition;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<RangeBarSeriesLabelPosition> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setPosition", "(Lcom/devexpress/braroria/RangeBarSeriesLabelPosition;)V", "")]
 			set {
 				const string __id = "setPosition.(Lcom/devexpress/braroria/RangeBarSeriesLabelPosition;)V";

@@ -43,11 +43,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe double SideMargin {
-			[Register ("getSideMargin", "()D", "")]
-			get {
-				const string __id = "getSideMargin.()D";
-				return _members.InstanceMethods.InvokeVirtualDoubleMethod (__id, this, null);
-			}
 			[Register ("setSideMargin", "(D)V", "")]
 			set {
 				const string __id = "setSideMargin.(D)V";

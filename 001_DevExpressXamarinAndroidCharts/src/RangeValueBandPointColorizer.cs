@@ -41,12 +41,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe RangeSeriesValueLevel ValueLevel {
-			[Register ("getValueLevel", "()Lcom/devexpress/braroria/RangeSeriesValueLevel;", "")]
-			get {
-				const string __id = "getValueLevel.()Lcom/devexpress/braroria/RangeSeriesValueLevel;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<RangeSeriesValueLevel> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setValueLevel", "(Lcom/devexpress/braroria/RangeSeriesValueLevel;)V", "")]
 			set {
 				const string __id = "setValueLevel.(Lcom/devexpress/braroria/RangeSeriesValueLevel;)V";

@@ -41,12 +41,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe ISegmentColorizer SegmentColorizer {
-			[Register ("getSegmentColorizer", "()Lcom/devexpress/braroria/SegmentColorizer;", "")]
-			get {
-				const string __id = "getSegmentColorizer.()Lcom/devexpress/braroria/SegmentColorizer;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<ISegmentColorizer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setSegmentColorizer", "(Lcom/devexpress/braroria/SegmentColorizer;)V", "")]
 			set {
 				const string __id = "setSegmentColorizer.(Lcom/devexpress/braroria/SegmentColorizer;)V";

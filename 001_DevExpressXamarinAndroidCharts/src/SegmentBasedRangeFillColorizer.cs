@@ -41,12 +41,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe ISegmentColorizer SegmentColorizer1 {
-			[Register ("getSegmentColorizer1", "()Lcom/devexpress/braroria/SegmentColorizer;", "")]
-			get {
-				const string __id = "getSegmentColorizer1.()Lcom/devexpress/braroria/SegmentColorizer;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<ISegmentColorizer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setSegmentColorizer1", "(Lcom/devexpress/braroria/SegmentColorizer;)V", "")]
 			set {
 				const string __id = "setSegmentColorizer1.(Lcom/devexpress/braroria/SegmentColorizer;)V";
@@ -61,12 +55,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe ISegmentColorizer SegmentColorizer2 {
-			[Register ("getSegmentColorizer2", "()Lcom/devexpress/braroria/SegmentColorizer;", "")]
-			get {
-				const string __id = "getSegmentColorizer2.()Lcom/devexpress/braroria/SegmentColorizer;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<ISegmentColorizer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setSegmentColorizer2", "(Lcom/devexpress/braroria/SegmentColorizer;)V", "")]
 			set {
 				const string __id = "setSegmentColorizer2.(Lcom/devexpress/braroria/SegmentColorizer;)V";

@@ -41,12 +41,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe IStackedSegmentColorizer SegmentColorizer {
-			[Register ("getSegmentColorizer", "()Lcom/devexpress/braroria/StackedSegmentColorizer;", "")]
-			get {
-				const string __id = "getSegmentColorizer.()Lcom/devexpress/braroria/StackedSegmentColorizer;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<IStackedSegmentColorizer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setSegmentColorizer", "(Lcom/devexpress/braroria/StackedSegmentColorizer;)V", "")]
 			set {
 				const string __id = "setSegmentColorizer.(Lcom/devexpress/braroria/StackedSegmentColorizer;)V";

@@ -29,12 +29,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe AxisX AxisX {
-			[Register ("getAxisX", "()Lcom/devexpress/braroria/AxisX;", "")]
-			get {
-				const string __id = "getAxisX.()Lcom/devexpress/braroria/AxisX;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<AxisX> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setAxisX", "(Lcom/devexpress/braroria/AxisX;)V", "")]
 			set {
 				const string __id = "setAxisX.(Lcom/devexpress/braroria/AxisX;)V";
@@ -49,12 +43,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe NumericAxisY AxisY {
-			[Register ("getAxisY", "()Lcom/devexpress/braroria/NumericAxisY;", "")]
-			get {
-				const string __id = "getAxisY.()Lcom/devexpress/braroria/NumericAxisY;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<NumericAxisY> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setAxisY", "(Lcom/devexpress/braroria/NumericAxisY;)V", "")]
 			set {
 				const string __id = "setAxisY.(Lcom/devexpress/braroria/NumericAxisY;)V";
@@ -69,12 +57,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe IXYSeriesData Data {
-			[Register ("getData", "()Lcom/devexpress/braroria/XYSeriesData;", "")]
-			get {
-				const string __id = "getData.()Lcom/devexpress/braroria/XYSeriesData;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<IXYSeriesData> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setData", "(Lcom/devexpress/braroria/XYSeriesData;)V", "")]
 			set {
 				const string __id = "setData.(Lcom/devexpress/braroria/XYSeriesData;)V";
@@ -89,12 +71,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe SeriesHintOptions HintOptions {
-			[Register ("getHintOptions", "()Lcom/devexpress/braroria/SeriesHintOptions;", "")]
-			get {
-				const string __id = "getHintOptions.()Lcom/devexpress/braroria/SeriesHintOptions;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<SeriesHintOptions> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setHintOptions", "(Lcom/devexpress/braroria/SeriesHintOptions;)V", "")]
 			set {
 				const string __id = "setHintOptions.(Lcom/devexpress/braroria/SeriesHintOptions;)V";

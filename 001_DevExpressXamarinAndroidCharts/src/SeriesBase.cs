@@ -29,12 +29,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe string DisplayName {
-			[Register ("getDisplayName", "()Ljava/lang/String;", "")]
-			get {
-				const string __id = "getDisplayName.()Ljava/lang/String;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setDisplayName", "(Ljava/lang/String;)V", "")]
 			set {
 				const string __id = "setDisplayName.(Ljava/lang/String;)V";
@@ -50,12 +44,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe string LegendTextPattern {
-			[Register ("getLegendTextPattern", "()Ljava/lang/String;", "")]
-			get {
-				const string __id = "getLegendTextPattern.()Ljava/lang/String;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setLegendTextPattern", "(Ljava/lang/String;)V", "")]
 			set {
 				const string __id = "setLegendTextPattern.(Ljava/lang/String;)V";
@@ -71,11 +59,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe bool Visible {
-			[Register ("isVisible", "()Z", "")]
-			get {
-				const string __id = "isVisible.()Z";
-				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-			}
 			[Register ("setVisible", "(Z)V", "")]
 			set {
 				const string __id = "setVisible.(Z)V";
@@ -86,11 +69,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe bool VisibleInLegend {
-			[Register ("isVisibleInLegend", "()Z", "")]
-			get {
-				const string __id = "isVisibleInLegend.()Z";
-				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-			}
 			[Register ("setVisibleInLegend", "(Z)V", "")]
 			set {
 				const string __id = "setVisibleInLegend.(Z)V";

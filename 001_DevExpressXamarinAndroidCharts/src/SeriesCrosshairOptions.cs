@@ -41,11 +41,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe bool AxisLabelVisible {
-			[Register ("isAxisLabelVisible", "()Z", "")]
-			get {
-				const string __id = "isAxisLabelVisible.()Z";
-				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-			}
 			[Register ("setAxisLabelVisible", "(Z)V", "")]
 			set {
 				const string __id = "setAxisLabelVisible.(Z)V";
@@ -56,11 +51,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe bool AxisLineVisible {
-			[Register ("isAxisLineVisible", "()Z", "")]
-			get {
-				const string __id = "isAxisLineVisible.()Z";
-				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-			}
 			[Register ("setAxisLineVisible", "(Z)V", "")]
 			set {
 				const string __id = "setAxisLineVisible.(Z)V";
@@ -71,11 +61,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe bool ShowInLabel {
-			[Register ("isShowInLabel", "()Z", "")]
-			get {
-				const string __id = "isShowInLabel.()Z";
-				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-			}
 			[Register ("setShowInLabel", "(Z)V", "")]
 			set {
 				const string __id = "setShowInLabel.(Z)V";

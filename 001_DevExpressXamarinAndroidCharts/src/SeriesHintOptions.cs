@@ -41,12 +41,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe string SeriesTextPattern {
-			[Register ("getSeriesTextPattern", "()Ljava/lang/String;", "")]
-			get {
-				const string __id = "getSeriesTextPattern.()Ljava/lang/String;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setSeriesTextPattern", "(Ljava/lang/String;)V", "")]
 			set {
 				const string __id = "setSeriesTextPattern.(Ljava/lang/String;)V";

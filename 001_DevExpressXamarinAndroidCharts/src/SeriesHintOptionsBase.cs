@@ -29,11 +29,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe bool Enabled {
-			[Register ("isEnabled", "()Z", "")]
-			get {
-				const string __id = "isEnabled.()Z";
-				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-			}
 			[Register ("setEnabled", "(Z)V", "")]
 			set {
 				const string __id = "setEnabled.(Z)V";
@@ -44,12 +39,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe string PointTextPattern {
-			[Register ("getPointTextPattern", "()Ljava/lang/String;", "")]
-			get {
-				const string __id = "getPointTextPattern.()Ljava/lang/String;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setPointTextPattern", "(Ljava/lang/String;)V", "")]
 			set {
 				const string __id = "setPointTextPattern.(Ljava/lang/String;)V";

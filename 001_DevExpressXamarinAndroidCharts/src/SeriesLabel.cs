@@ -29,11 +29,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe int Indent {
-			[Register ("getIndent", "()I", "")]
-			get {
-				const string __id = "getIndent.()I";
-				return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
-			}
 			[Register ("setIndent", "(I)V", "")]
 			set {
 				const string __id = "setIndent.(I)V";
@@ -57,12 +52,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe string TextPattern {
-			[Register ("getTextPattern", "()Ljava/lang/String;", "")]
-			get {
-				const string __id = "getTextPattern.()Ljava/lang/String;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setTextPattern", "(Ljava/lang/String;)V", "")]
 			set {
 				const string __id = "setTextPattern.(Ljava/lang/String;)V";
@@ -78,12 +67,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe ISeriesLabelTextProvider TextProvider {
-			[Register ("getTextProvider", "()Lcom/devexpress/braroria/SeriesLabelTextProvider;", "")]
-			get {
-				const string __id = "getTextProvider.()Lcom/devexpress/braroria/SeriesLabelTextProvider;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<ISeriesLabelTextProvider> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setTextProvider", "(Lcom/devexpress/braroria/SeriesLabelTextProvider;)V", "")]
 			set {
 				const string __id = "setTextProvider.(Lcom/devexpress/braroria/SeriesLabelTextProvider;)V";

@@ -41,11 +41,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe int StackedGroup {
-			[Register ("getStackedGroup", "()I", "")]
-			get {
-				const string __id = "getStackedGroup.()I";
-				return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
-			}
 			[Register ("setStackedGroup", "(I)V", "")]
 			set {
 				const string __id = "setStackedGroup.(I)V";

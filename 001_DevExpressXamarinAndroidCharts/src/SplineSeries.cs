@@ -41,11 +41,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe double LineTension {
-			[Register ("getLineTension", "()D", "")]
-			get {
-				const string __id = "getLineTension.()D";
-				return _members.InstanceMethods.InvokeVirtualDoubleMethod (__id, this, null);
-			}
 			[Register ("setLineTension", "(D)V", "")]
 			set {
 				const string __id = "setLineTension.(D)V";

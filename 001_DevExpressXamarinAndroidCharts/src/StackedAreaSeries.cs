@@ -41,12 +41,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe IStackedFillColorizer FillColorizer {
-			[Register ("getFillColorizer", "()Lcom/devexpress/braroria/StackedFillColorizer;", "")]
-			get {
-				const string __id = "getFillColorizer.()Lcom/devexpress/braroria/StackedFillColorizer;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<IStackedFillColorizer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setFillColorizer", "(Lcom/devexpress/braroria/StackedFillColorizer;)V", "")]
 			set {
 				const string __id = "setFillColorizer.(Lcom/devexpress/braroria/StackedFillColorizer;)V";
@@ -61,12 +55,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe IStackedPointColorizer PointColorizer {
-			[Register ("getPointColorizer", "()Lcom/devexpress/braroria/StackedPointColorizer;", "")]
-			get {
-				const string __id = "getPointColorizer.()Lcom/devexpress/braroria/StackedPointColorizer;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<IStackedPointColorizer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setPointColorizer", "(Lcom/devexpress/braroria/StackedPointColorizer;)V", "")]
 			set {
 				const string __id = "setPointColorizer.(Lcom/devexpress/braroria/StackedPointColorizer;)V";
@@ -81,12 +69,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe IStackedSegmentColorizer SegmentColorizer {
-			[Register ("getSegmentColorizer", "()Lcom/devexpress/braroria/StackedSegmentColorizer;", "")]
-			get {
-				const string __id = "getSegmentColorizer.()Lcom/devexpress/braroria/StackedSegmentColorizer;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<IStackedSegmentColorizer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setSegmentColorizer", "(Lcom/devexpress/braroria/StackedSegmentColorizer;)V", "")]
 			set {
 				const string __id = "setSegmentColorizer.(Lcom/devexpress/braroria/StackedSegmentColorizer;)V";

@@ -41,12 +41,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe LabelPositionHorizontalAlignment HorizontalAlignment {
-			[Register ("getHorizontalAlignment", "()Lcom/devexpress/braroria/LabelPositionHorizontalAlignment;", "")]
-			get {
-				const string __id = "getHorizontalAlignment.()Lcom/devexpress/braroria/LabelPositionHorizontalAlignment;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<LabelPositionHorizontalAlignment> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setHorizontalAlignment", "(Lcom/devexpress/braroria/LabelPositionHorizontalAlignment;)V", "")]
 			set {
 				const string __id = "setHorizontalAlignment.(Lcom/devexpress/braroria/LabelPositionHorizontalAlignment;)V";
@@ -61,12 +55,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe LabelPositionVerticalAlignment VerticalAlignment {
-			[Register ("getVerticalAlignment", "()Lcom/devexpress/braroria/LabelPositionVerticalAlignment;", "")]
-			get {
-				const string __id = "getVerticalAlignment.()Lcom/devexpress/braroria/LabelPositionVerticalAlignment;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<LabelPositionVerticalAlignment> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setVerticalAlignment", "(Lcom/devexpress/braroria/LabelPositionVerticalAlignment;)V", "")]
 			set {
 				const string __id = "setVerticalAlignment.(Lcom/devexpress/braroria/LabelPositionVerticalAlignment;)V";

@@ -41,11 +41,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe bool InvertedStep {
-			[Register ("isInvertedStep", "()Z", "")]
-			get {
-				const string __id = "isInvertedStep.()Z";
-				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-			}
 			[Register ("setInvertedStep", "(Z)V", "")]
 			set {
 				const string __id = "setInvertedStep.(Z)V";

@@ -41,12 +41,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe global::Java.Lang.Integer FallingStroke {
-			[Register ("getFallingStroke", "()Ljava/lang/Integer;", "")]
-			get {
-				const string __id = "getFallingStroke.()Ljava/lang/Integer;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<global::Java.Lang.Integer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setFallingStroke", "(Ljava/lang/Integer;)V", "")]
 			set {
 				const string __id = "setFallingStroke.(Ljava/lang/Integer;)V";
@@ -61,12 +55,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe global::Java.Lang.Integer RisingStroke {
-			[Register ("getRisingStroke", "()Ljava/lang/Integer;", "")]
-			get {
-				const string __id = "getRisingStroke.()Ljava/lang/Integer;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<global::Java.Lang.Integer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setRisingStroke", "(Ljava/lang/Integer;)V", "")]
 			set {
 				const string __id = "setRisingStroke.(Ljava/lang/Integer;)V";
@@ -81,12 +69,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe global::Java.Lang.Float StrokeThickness {
-			[Register ("getStrokeThickness", "()Ljava/lang/Float;", "")]
-			get {
-				const string __id = "getStrokeThickness.()Ljava/lang/Float;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<global::Java.Lang.Float> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setStrokeThickness", "(Ljava/lang/Float;)V", "")]
 			set {
 				const string __id = "setStrokeThickness.(Ljava/lang/Float;)V";

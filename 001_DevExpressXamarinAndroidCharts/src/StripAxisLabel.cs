@@ -41,12 +41,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe string Text {
-			[Register ("getText", "()Ljava/lang/String;", "")]
-			get {
-				const string __id = "getText.()Ljava/lang/String;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setText", "(Ljava/lang/String;)V", "")]
 			set {
 				const string __id = "setText.(Ljava/lang/String;)V";

@@ -29,12 +29,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe StripAxisLabel AxisLabel {
-			[Register ("getAxisLabel", "()Lcom/devexpress/braroria/StripAxisLabel;", "")]
-			get {
-				const string __id = "getAxisLabel.()Lcom/devexpress/braroria/StripAxisLabel;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<StripAxisLabel> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setAxisLabel", "(Lcom/devexpress/braroria/StripAxisLabel;)V", "")]
 			set {
 				const string __id = "setAxisLabel.(Lcom/devexpress/braroria/StripAxisLabel;)V";
@@ -49,12 +43,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe string LegendText {
-			[Register ("getLegendText", "()Ljava/lang/String;", "")]
-			get {
-				const string __id = "getLegendText.()Ljava/lang/String;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setLegendText", "(Ljava/lang/String;)V", "")]
 			set {
 				const string __id = "setLegendText.(Ljava/lang/String;)V";
@@ -70,11 +58,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe bool MaxLimitEnabled {
-			[Register ("isMaxLimitEnabled", "()Z", "")]
-			get {
-				const string __id = "isMaxLimitEnabled.()Z";
-				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-			}
 			[Register ("setMaxLimitEnabled", "(Z)V", "")]
 			set {
 				const string __id = "setMaxLimitEnabled.(Z)V";
@@ -85,11 +68,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe bool MinLimitEnabled {
-			[Register ("isMinLimitEnabled", "()Z", "")]
-			get {
-				const string __id = "isMinLimitEnabled.()Z";
-				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-			}
 			[Register ("setMinLimitEnabled", "(Z)V", "")]
 			set {
 				const string __id = "setMinLimitEnabled.(Z)V";
@@ -100,12 +78,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe StripStyle Style {
-			[Register ("getStyle", "()Lcom/devexpress/braroria/StripStyle;", "")]
-			get {
-				const string __id = "getStyle.()Lcom/devexpress/braroria/StripStyle;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<StripStyle> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setStyle", "(Lcom/devexpress/braroria/StripStyle;)V", "")]
 			set {
 				const string __id = "setStyle.(Lcom/devexpress/braroria/StripStyle;)V";
@@ -120,11 +92,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe bool Visible {
-			[Register ("isVisible", "()Z", "")]
-			get {
-				const string __id = "isVisible.()Z";
-				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-			}
 			[Register ("setVisible", "(Z)V", "")]
 			set {
 				const string __id = "setVisible.(Z)V";
@@ -135,11 +102,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe bool VisibleInLegend {
-			[Register ("isVisibleInLegend", "()Z", "")]
-			get {
-				const string __id = "isVisibleInLegend.()Z";
-				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-			}
 			[Register ("setVisibleInLegend", "(Z)V", "")]
 			set {
 				const string __id = "setVisibleInLegend.(Z)V";

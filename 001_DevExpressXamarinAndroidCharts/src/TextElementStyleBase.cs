@@ -29,12 +29,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe TextStyle TextStyle {
-			[Register ("getTextStyle", "()Lcom/devexpress/braroria/TextStyle;", "")]
-			get {
-				const string __id = "getTextStyle.()Lcom/devexpress/braroria/TextStyle;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<TextStyle> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setTextStyle", "(Lcom/devexpress/braroria/TextStyle;)V", "")]
 			set {
 				const string __id = "setTextStyle.(Lcom/devexpress/braroria/TextStyle;)V";

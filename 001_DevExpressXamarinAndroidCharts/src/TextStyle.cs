@@ -41,12 +41,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe global::Java.Lang.Integer Color {
-			[Register ("getColor", "()Ljava/lang/Integer;", "")]
-			get {
-				const string __id = "getColor.()Ljava/lang/Integer;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<global::Java.Lang.Integer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setColor", "(Ljava/lang/Integer;)V", "")]
 			set {
 				const string __id = "setColor.(Ljava/lang/Integer;)V";
@@ -61,12 +55,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe global::Java.Lang.Float Size {
-			[Register ("getSize", "()Ljava/lang/Float;", "")]
-			get {
-				const string __id = "getSize.()Ljava/lang/Float;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<global::Java.Lang.Float> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setSize", "(Ljava/lang/Float;)V", "")]
 			set {
 				const string __id = "setSize.(Ljava/lang/Float;)V";

@@ -29,12 +29,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe TitleStyle Style {
-			[Register ("getStyle", "()Lcom/devexpress/braroria/TitleStyle;", "")]
-			get {
-				const string __id = "getStyle.()Lcom/devexpress/braroria/TitleStyle;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<TitleStyle> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setStyle", "(Lcom/devexpress/braroria/TitleStyle;)V", "")]
 			set {
 				const string __id = "setStyle.(Lcom/devexpress/braroria/TitleStyle;)V";
@@ -49,12 +43,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe string Text {
-			[Register ("getText", "()Ljava/lang/String;", "")]
-			get {
-				const string __id = "getText.()Ljava/lang/String;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setText", "(Ljava/lang/String;)V", "")]
 			set {
 				const string __id = "setText.(Ljava/lang/String;)V";
@@ -70,11 +58,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe bool Visible {
-			[Register ("isVisible", "()Z", "")]
-			get {
-				const string __id = "isVisible.()Z";
-				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-			}
 			[Register ("setVisible", "(Z)V", "")]
 			set {
 				const string __id = "setVisible.(Z)V";

@@ -41,11 +41,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe bool ShowPointTooltip {
-			[Register ("isShowPointTooltip", "()Z", "")]
-			get {
-				const string __id = "isShowPointTooltip.()Z";
-				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-			}
 			[Register ("setShowPointTooltip", "(Z)V", "")]
 			set {
 				const string __id = "setShowPointTooltip.(Z)V";
@@ -56,11 +51,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe bool ShowSeriesTooltip {
-			[Register ("isShowSeriesTooltip", "()Z", "")]
-			get {
-				const string __id = "isShowSeriesTooltip.()Z";
-				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-			}
 			[Register ("setShowSeriesTooltip", "(Z)V", "")]
 			set {
 				const string __id = "setShowSeriesTooltip.(Z)V";

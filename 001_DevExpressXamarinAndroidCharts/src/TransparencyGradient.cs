@@ -41,12 +41,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe global::Java.Lang.Float BaselineAlpha {
-			[Register ("getBaselineAlpha", "()Ljava/lang/Float;", "")]
-			get {
-				const string __id = "getBaselineAlpha.()Ljava/lang/Float;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<global::Java.Lang.Float> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setBaselineAlpha", "(Ljava/lang/Float;)V", "")]
 			set {
 				const string __id = "setBaselineAlpha.(Ljava/lang/Float;)V";
@@ -61,12 +55,6 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		public virtual unsafe global::Java.Lang.Float SeriesLineAlpha {
-			[Register ("getSeriesLineAlpha", "()Ljava/lang/Float;", "")]
-			get {
-				const string __id = "getSeriesLineAlpha.()Ljava/lang/Float;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<global::Java.Lang.Float> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
 			[Register ("setSeriesLineAlpha", "(Ljava/lang/Float;)V", "")]
 			set {
 				const string __id = "setSeriesLineAlpha.(Ljava/lang/Float;)V";

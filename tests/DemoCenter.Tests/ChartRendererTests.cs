@@ -56,9 +56,9 @@ namespace DemoCenter.Tests {
 			throw new MissingFieldException(name);
 		}
 
-		// The Java chart's side: it reads the listener it was handed and builds the objects it reports.
-		static T Listener<T>(N.ChartBase chart, string name) where T : class, IJavaObject
-			=> Java.Lang.Object.GetObject<T>(JNIEnv.CallObjectMethod(chart.Handle, JNIEnv.GetMethodID(IntPtr.Zero, "get" + name, "()Ljava/lang/Object;")), JniHandleOwnership.DoNotTransfer);
+		// The Java chart's side: it reads what it was handed and builds the objects it reports.
+		static T Get<T>(Java.Lang.Object owner, string name) where T : class, IJavaObject
+			=> Java.Lang.Object.GetObject<T>(JNIEnv.CallObjectMethod(owner.Handle, JNIEnv.GetMethodID(IntPtr.Zero, "get" + name, "()Ljava/lang/Object;")), JniHandleOwnership.DoNotTransfer);
 
 		static unsafe T JavaObject<T>(params (string name, JValue value)[] values) where T : Java.Lang.Object {
 			var result = Java.Lang.Object.GetObject<T>(JNIEnv.StartCreateInstance(JNIEnv.GetJniName(typeof(T)), "()V"), JniHandleOwnership.TransferLocalRef);
@@ -86,9 +86,9 @@ namespace DemoCenter.Tests {
 			var provider = (INativeSeriesProvider)Field(Field(renderer, "controller"), "userSeriesCollectionController");
 			Assert.Equal(2, ((IDictionary)Field(provider, "seriesControllers")).Count);
 
-			var lineData = (N.INumericSeriesData)Assert.IsType<N.LineSeries>(provider.GetNativeSeries(line)).Data;
+			var lineData = Get<N.INumericSeriesData>(Assert.IsType<N.LineSeries>(provider.GetNativeSeries(line)), "Data");
 			Assert.Equal((2, 2.0, 20.0), (lineData.DataCount, lineData.GetArgument(1), lineData.GetValue(1)));
-			var barData = (N.IQualitativeSeriesData)Assert.IsType<N.BarSeries>(provider.GetNativeSeries(bar)).Data;
+			var barData = Get<N.IQualitativeSeriesData>(Assert.IsType<N.BarSeries>(provider.GetNativeSeries(bar)), "Data");
 			Assert.Equal((1, "a", 5.0), (barData.DataCount, barData.GetArgument(0), barData.GetValue(0)));
 
 			var listener = new DataListener();
@@ -98,14 +98,14 @@ namespace DemoCenter.Tests {
 			Assert.Equal(30, lineData.GetValue(2));
 
 			line.Data = Data(new ObservableCollection<Item> { new Item { Argument = 7.0, Value = 70 } });
-			var newData = (N.INumericSeriesData)provider.GetNativeSeries(line).Data;
+			var newData = Get<N.INumericSeriesData>(provider.GetNativeSeries(line), "Data");
 			Assert.NotSame(lineData, newData);
 			Assert.Equal((1, 7.0), (newData.DataCount, newData.GetArgument(0)));
 
 			var point = new PointSeries { Data = Data(numbers) };
 			chart.Series.Add(point);
 			Assert.Equal(3, ((IDictionary)Field(provider, "seriesControllers")).Count);
-			Assert.Equal(3, ((N.INumericSeriesData)Assert.IsType<N.PointSeries>(provider.GetNativeSeries(point)).Data).DataCount);
+			Assert.Equal(3, Get<N.INumericSeriesData>(Assert.IsType<N.PointSeries>(provider.GetNativeSeries(point)), "Data").DataCount);
 		}
 
 		[Fact]
@@ -117,7 +117,7 @@ namespace DemoCenter.Tests {
 			var renderer = Load(chart);
 			Assert.IsType<N.PieChart>(((ViewRenderer<PieChartView, N.PieChart>)renderer).Control);
 			var controllers = (IDictionary)Field(Field(Field(renderer, "controller"), "seriesCollectionController"), "seriesControllers");
-			var data = Assert.IsType<N.PieSeries>(((PieSeriesController)controllers[pie]).NativeElement).Data;
+			var data = Get<N.IPieSeriesData>(Assert.IsType<N.PieSeries>(((PieSeriesController)controllers[pie]).NativeElement), "Data");
 			Assert.Equal((2, "Gas", 25.0), (data.DataCount, data.GetLabel(1), data.GetValue(1)));
 		}
 
@@ -134,14 +134,14 @@ namespace DemoCenter.Tests {
 			chart.HintShown += (s, e) => hint = e;
 			chart.HintHidden += (s, e) => hidden = true;
 
-			var info = JavaObject<N.SelectionChangedInfo>(("Action", new JValue(N.SelectionAction.Replace)), ("SelectedInfo", new JValue(PointInfo(0, 1))), ("DeselectedInfo", new JValue(PointInfo(0, 0))));
-			Listener<N.ISelectionChangedListener>(native, "SelectionChangedListener").OnSelectionChanged(info);
+			var info = JavaObject<N.SelectionChangedInfo>(("Action", new JValue(Java.Lang.Object.GetObject<N.SelectionAction>(new XAPeerMembers("com/devexpress/braroria/SelectionAction", typeof(N.SelectionAction)).StaticFields.GetObjectValue("Replace.Lcom/devexpress/braroria/SelectionAction;").Handle, JniHandleOwnership.TransferLocalRef))), ("SelectedInfo", new JValue(PointInfo(0, 1))), ("DeselectedInfo", new JValue(PointInfo(0, 0))));
+			Get<N.ISelectionChangedListener>(native, "SelectionChangedListener").OnSelectionChanged(info);
 			Assert.Equal(SelectionAction.Replace, selection.Action);
 			Assert.Same(items[1], ((DataSourceKey)selection.SelectedObjects.Single()).DataObject);
 			Assert.Same(items[0], ((DataSourceKey)selection.DeselectedObjects.Single()).DataObject);
 
 			var hintInfo = JavaObject<N.HintInfo>(("ScreenPoint", new JValue(new Android.Graphics.Point(5, 7))), ("SeriesPointInfos", new JValue(JNIEnv.NewArray(new[] { PointInfo(0, 0) }))));
-			var hintListener = Listener<N.IHintListener>(native, "HintListener");
+			var hintListener = Get<N.IHintListener>(native, "HintListener");
 			hintListener.OnShow(hintInfo);
 			Assert.Equal(new Xamarin.Forms.Point(5, 7), hint.ScreenPoint);
 			Assert.Same(items[0], ((DataSourceKey)hint.SeriesPointData.Single().PointKeyObjects.Single()).DataObject);
@@ -153,11 +153,11 @@ namespace DemoCenter.Tests {
 		public void HintStyleIndentsReachNativeHintStyleEachUnderItsOwnName() {
 			var style = new HintStyle { ItemsIndent = 4, TextIndent = 9 };
 			var chart = new ChartView { Hint = new Hint { Style = style } };
-			var native = ((ViewRenderer<ChartView, N.Chart>)Load(chart)).Control.Hint.Style;
+			var native = Get<N.HintStyle>(Get<N.Hint>(((ViewRenderer<ChartView, N.Chart>)Load(chart)).Control, "Hint"), "Style");
 			style.ItemsIndent = 6;
-			Assert.Equal((6, 9), ((int)native.ItemsIndent, (int)native.TextIndent));
+			Assert.Equal((6, 9), ((int)Get<Java.Lang.Integer>(native, "ItemsIndent"), (int)native.TextIndent));
 			style.TextIndent = 2;
-			Assert.Equal((6, 2), ((int)native.ItemsIndent, (int)native.TextIndent));
+			Assert.Equal((6, 2), ((int)Get<Java.Lang.Integer>(native, "ItemsIndent"), (int)native.TextIndent));
 		}
 	}
 }
