@@ -59,7 +59,7 @@ namespace DevExpress.XamarinForms.DataGrid {
 
         public event EventHandler<DataGridGestureEventArgs> Tap;
 
-        // Called by the platform view when a row is tapped.
+        // Raises Tap for the row that shows item.
         public void RaiseTap(object item) {
             Tap?.Invoke(this, new DataGridGestureEventArgs(item));
         }

@@ -32,8 +32,8 @@ namespace DevExpress.XamarinForms.DataGrid {
     }
 
     public enum SelectionMode { None, Single }
-    public enum ColumnSortOrder { None, Ascending, Descending }
-    public enum ColumnGroupInterval { Default, Value, Date }
+    public enum ColumnSortOrder { None, Descending }
+    public enum ColumnGroupInterval { Default, Date }
     public enum UnboundColumnType { Bound, Decimal }
     public enum SummaryType { Count, Sum }
 }
