@@ -43,7 +43,6 @@ namespace Android.OS
 	public sealed class Bundle : Java.Lang.Object
 	{
 		internal Bundle (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-		public Bundle () { }
 	}
 }
 
@@ -67,8 +66,6 @@ namespace Android.App
 	[Register ("android/app/Application", DoNotGenerateAcw = true)]
 	public class Application : Android.Content.Context
 	{
-		public Application () { }
-		protected Application (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 }
 
@@ -83,7 +80,6 @@ namespace Android.Util
 	public class SparseArray : Java.Lang.Object
 	{
 		protected SparseArray (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-		public SparseArray () { }
 	}
 }
 
@@ -100,7 +96,6 @@ namespace Android.Animation
 	public sealed class AnimatorSet : Animator
 	{
 		internal AnimatorSet (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-		public AnimatorSet () { }
 	}
 }
 

@@ -23,7 +23,6 @@ namespace Android.Graphics
 	public sealed class Rect : Java.Lang.Object
 	{
 		internal Rect (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-		public Rect () { }
 	}
 
 	[Register ("android/graphics/Point", DoNotGenerateAcw = true)]
@@ -40,7 +39,6 @@ namespace Android.Graphics
 	public class Canvas : Java.Lang.Object
 	{
 		protected Canvas (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-		public Canvas () { }
 	}
 
 	[Register ("android/graphics/Typeface", DoNotGenerateAcw = true)]

@@ -13,8 +13,6 @@ namespace Android.Runtime
 	{
 		DoNotTransfer = 0,
 		TransferLocalRef = 1,
-		TransferGlobalRef = 2,
-		DoNotRegister = 16,
 	}
 
 	public interface IJavaObject : IDisposable
@@ -31,13 +29,11 @@ namespace Android.Runtime
 		public string Signature { get; set; }
 		public string Connector { get; set; }
 		public bool DoNotGenerateAcw { get; set; }
-		public int ApiSince { get; set; }
 	}
 
 	public class XAPeerMembers : JniPeerMembers
 	{
 		public XAPeerMembers (string jniPeerTypeName, Type managedPeerType) : base (jniPeerTypeName, managedPeerType) { }
-		public XAPeerMembers (string jniPeerTypeName, Type managedPeerType, bool isInterface) : base (jniPeerTypeName, managedPeerType) { }
 	}
 
 	[StructLayout (LayoutKind.Explicit)]
@@ -45,11 +41,7 @@ namespace Android.Runtime
 	{
 		[FieldOffset (0)] JniArgumentValue value;
 
-		public JValue (bool value) { this.value = new JniArgumentValue (value); }
 		public JValue (int value) { this.value = new JniArgumentValue (value); }
-		public JValue (long value) { this.value = new JniArgumentValue (value); }
-		public JValue (float value) { this.value = new JniArgumentValue (value); }
-		public JValue (double value) { this.value = new JniArgumentValue (value); }
 		public JValue (IntPtr value) { this.value = new JniArgumentValue (value); }
 		public JValue (IJavaObject value) { this.value = new JniArgumentValue (value == null ? IntPtr.Zero : value.Handle); }
 	}
@@ -114,7 +106,6 @@ namespace Android.Runtime
 	{
 		readonly List<T> items = new List<T> ();
 
-		public JavaList () { }
 		public JavaList (IEnumerable<T> items) { this.items.AddRange (items); }
 		public JavaList (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 

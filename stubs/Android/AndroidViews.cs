@@ -6,7 +6,6 @@ using Android.Content;
 using Android.Content.Res;
 using Android.Graphics.Drawables;
 using Android.Runtime;
-using Android.Util;
 using Java.Interop;
 
 namespace Android.Views
@@ -20,13 +19,9 @@ namespace Android.Views
 
 	public enum TextAlignment
 	{
-		Inherit = 0,
-		Gravity = 1,
 		TextStart = 2,
 		TextEnd = 3,
 		Center = 4,
-		ViewStart = 5,
-		ViewEnd = 6,
 	}
 
 	[Register ("android/view/View", DoNotGenerateAcw = true)]
@@ -36,8 +31,6 @@ namespace Android.Views
 
 		protected View (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 		public View (Context context) { JavaVM.Set (Handle, "Context", new JniArgumentValue (context)); }
-		public View (Context context, IAttributeSet attrs) : this (context) { }
-		public View (Context context, IAttributeSet attrs, int defStyleAttr) : this (context) { }
 
 		public Context Context => GetObject<Context> (JavaVM.Get (Handle, "Context").l, JniHandleOwnership.DoNotTransfer);
 		public float Alpha { get; set; } = 1;
@@ -67,8 +60,6 @@ namespace Android.Views
 	{
 		protected ViewGroup (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 		public ViewGroup (Context context) : base (context) { }
-		public ViewGroup (Context context, IAttributeSet attrs) : base (context, attrs) { }
-		public ViewGroup (Context context, IAttributeSet attrs, int defStyleAttr) : base (context, attrs, defStyleAttr) { }
 
 		public virtual void AddView (View child) { }
 		protected abstract void OnLayout (bool changed, int l, int t, int r, int b);

@@ -40,8 +40,7 @@ namespace Java.Interop
 
 	public sealed class JniType
 	{
-		internal JniType (string name) { Name = name; PeerReference = new JniObjectReference (JavaVM.ClassHandle (name)); }
-		public string Name { get; }
+		internal JniType (string name) { PeerReference = new JniObjectReference (JavaVM.ClassHandle (name)); }
 		public JniObjectReference PeerReference { get; }
 	}
 
@@ -212,8 +211,6 @@ namespace Java.Interop
 		public static void Set (IntPtr self, string key, JniArgumentValue value) { lock (sync) values [(self, key)] = value; }
 
 		public static JniArgumentValue Get (IntPtr self, string key) { lock (sync) return values.TryGetValue ((self, key), out var value) ? value : default; }
-
-		public static bool TryGet (IntPtr self, string key, out JniArgumentValue value) { lock (sync) return values.TryGetValue ((self, key), out value); }
 
 		// An object value read with nothing stored is a new Java object, kept for the next read.
 		public static IntPtr GetOrCreate (IntPtr self, string key, Action<IntPtr> created = null)

@@ -107,15 +107,11 @@ namespace Java.Lang
 	[Register ("java/lang/Boolean", DoNotGenerateAcw = true)]
 	public sealed class Boolean : Object
 	{
-		readonly bool value;
-
 		internal Boolean (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-		public Boolean (bool value) { this.value = value; }
+		public Boolean (bool value) { }
 
 		public static Boolean True { get; } = new Boolean (true);
 		public static Boolean False { get; } = new Boolean (false);
-
-		public bool BooleanValue () => value;
 	}
 
 	[Register ("java/lang/String", DoNotGenerateAcw = true)]
@@ -124,7 +120,6 @@ namespace Java.Lang
 		readonly string value;
 
 		internal String (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { value = JNIEnv.GetString (javaReference, transfer); }
-		public String (string value) { this.value = value; }
 
 		public override string ToString () => value;
 	}
