@@ -4,9 +4,6 @@ namespace DemoCenter.Forms.Demo {
     public static class TitleViewExtensions {
         public static readonly BindableProperty IsShadowVisibleProperty =
             BindableProperty.CreateAttached("IsShadowVisible", typeof(bool), typeof(TitleViewExtensions), true);
-        public static bool GetIsShadowVisible(BindableObject element) {
-            return (bool)element.GetValue(IsShadowVisibleProperty);
-        }
         public static void SetIsShadowVisible(BindableObject element, bool value) {
             element.SetValue(IsShadowVisibleProperty, value);
         }

@@ -27,7 +27,7 @@ namespace DemoCenter.Forms.DemoModules.Drawer.Data {
             "The customer was happy with the delivery and asked about the next order."
         };
 
-        public const int MessageCount = 100;
+        const int MessageCount = 100;
 
         public MailMessagesRepository() {
             var messages = new List<MailMessage>();

@@ -10,7 +10,6 @@ namespace DemoCenter.Forms.DemoModules.Grid.ViewModels {
         readonly GridOrdersRepository repository;
         bool isRefreshing;
         bool isUpdateLocked;
-        bool isMarketWorkerStarted;
 
         public MainGridViewModel(GridOrdersRepository repository) {
             this.repository = repository;
@@ -30,9 +29,6 @@ namespace DemoCenter.Forms.DemoModules.Grid.ViewModels {
 
         // Starts the market simulation that moves the quotes every second.
         public void ForceSimulateMarketWorker() {
-            if(isMarketWorkerStarted)
-                return;
-            isMarketWorkerStarted = true;
             Device.StartTimer(TimeSpan.FromSeconds(1), () => {
                 if(!IsUpdateLocked)
                     repository.SimulateMarket();
