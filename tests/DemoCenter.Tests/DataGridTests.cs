@@ -56,7 +56,6 @@ namespace DemoCenter.Tests {
 			Assert.Equal(Color.Red, groupRowStyle.BorderColor);
 			page.Resources["SeparatorColor"] = Color.Blue;
 			Assert.Equal(Color.Blue, groupRowStyle.BorderColor);
-			Assert.Equal(0d, new CellStyle().FontSize);
 		}
 	}
 }

@@ -1,4 +1,5 @@
 using System.Linq;
+using DemoCenter.Forms;
 using DemoCenter.Forms.Data;
 using DemoCenter.Forms.Demo;
 using DemoCenter.Forms.DemoModules.Drawer.Data;
@@ -6,7 +7,6 @@ using DemoCenter.Forms.DemoModules.Drawer.ViewModels;
 using DemoCenter.Forms.DemoModules.Drawer.Views.InnerViews;
 using DemoCenter.Forms.DemoModules.TabView;
 using DemoCenter.Forms.DemoModules.TabView.Pages;
-using DemoCenter.Forms.Droid;
 using DemoCenter.Forms.ViewModels;
 using DemoCenter.Forms.Views;
 using DevExpress.XamarinForms.DataGrid;
@@ -16,15 +16,10 @@ using Xunit;
 
 namespace DemoCenter.Tests {
     public class NavigationDemosTests {
-        class StartedActivity : MainActivity {
-            public StartedActivity() {
-                OnCreate(null);
-            }
-        }
-
         // Starts the app and opens the demo from the catalogue, as a tap on its item does.
         static T Open<T>(string module, string title) where T : Page {
-            new StartedActivity();
+            TestPlatform.Init();
+            TestPlatform.Activity.LoadApplication(new App());
             NavigationPage navigation = (NavigationPage)((DrawerPage)Application.Current.MainPage).MainContent;
             MainViewModel viewModel = (MainViewModel)navigation.CurrentPage.BindingContext;
             viewModel.NavigationDemoCommand.Execute(viewModel.Items.OfType<DemoModuleGroup>().Single(g => g.Module == module).DemoItems.Single(d => d.Title == title));
