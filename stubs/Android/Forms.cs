@@ -99,7 +99,7 @@ namespace Xamarin.Forms
 		public SizeRequest GetNativeSize (VisualElement view, double widthConstraint, double heightConstraint) => new SizeRequest ();
 		public Task<Stream> GetStreamAsync (Uri uri, CancellationToken cancellationToken) => new HttpClient ().GetStreamAsync (uri, cancellationToken);
 		public IIsolatedStorageFile GetUserStoreForApplication () => null;
-		public void OpenUriAction (Uri uri) { }
+		public void OpenUriAction (Uri uri) => Console.WriteLine ("Open URI: " + uri);
 		public void QuitApplication () { }
 
 		// The Android sizes of the named font sizes, in device-independent units.
