@@ -12,13 +12,14 @@ using DevExpress.XamarinForms.Navigation;
 using Xamarin.Forms;
 
 static class Program {
-    static readonly Dictionary<DXCollectionView, List<Element>> realizedItems = new Dictionary<DXCollectionView, List<Element>>();
+    static readonly Dictionary<Element, List<Element>> realizedItems = new Dictionary<Element, List<Element>>();
+    static Android.Content.Context context;
 
     static int Main(string[] args) {
         Type activityType = typeof(DemoCenter.Forms.Droid.Resource).Assembly.GetTypes()
             .Single(t => t.GetCustomAttribute<ActivityAttribute>()?.MainLauncher == true);
-        object activity = Activator.CreateInstance(activityType);
-        activityType.GetMethod("OnCreate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).Invoke(activity, new object[] { null });
+        context = (Android.Content.Context)Activator.CreateInstance(activityType);
+        activityType.GetMethod("OnCreate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).Invoke(context, new object[] { null });
         PrintScreen();
         if(args.Length == 0)
             return 0;
@@ -62,23 +63,31 @@ static class Program {
             Print(child, depth + 1);
     }
 
-    // The logical children; a collection view's items are made from its template, as its native list does on a device.
+    // The logical children; a collection view's items are made from its template, as its native list does on a device,
+    // and a tab view's selected tab from its item template, as its native tab view does, with the renderers they get there.
     static IEnumerable<Element> Children(Element element) {
-        if(!(element is DXCollectionView collectionView))
-            return ((IElementController)element).LogicalChildren;
-        if(!realizedItems.TryGetValue(collectionView, out List<Element> items)) {
-            items = new List<Element>();
-            foreach(object item in collectionView.ItemsSource as IEnumerable ?? new object[0]) {
-                DataTemplate template = collectionView.ItemTemplate is DataTemplateSelector selector
-                    ? selector.SelectTemplate(item, collectionView) : collectionView.ItemTemplate;
-                View view = (View)template.CreateContent();
-                view.BindingContext = item;
-                view.Parent = collectionView;
-                items.Add(view);
-            }
-            realizedItems[collectionView] = items;
+        if(!realizedItems.TryGetValue(element, out List<Element> items)) {
+            if(element is DXCollectionView collectionView)
+                items = (collectionView.ItemsSource as IEnumerable ?? new object[0]).Cast<object>()
+                    .Select(item => (Element)Realize(collectionView.ItemTemplate, item, collectionView)).ToList();
+            else if(element is TabView tabView && tabView.ItemTemplate != null && tabView.SelectedItem != null) {
+                View content = Realize(tabView.ItemTemplate, tabView.SelectedItem, tabView);
+                Xamarin.Forms.Platform.Android.Platform.CreateRendererWithContext(content, context);
+                items = new List<Element> { content };
+            } else
+                return ((IElementController)element).LogicalChildren;
+            realizedItems[element] = items;
         }
         return items;
+    }
+
+    static View Realize(DataTemplate template, object item, Element parent) {
+        if(template is DataTemplateSelector selector)
+            template = selector.SelectTemplate(item, parent);
+        View view = (View)template.CreateContent();
+        view.BindingContext = item;
+        view.Parent = parent;
+        return view;
     }
 
     static View FindTappable(Element element, string text, View tappable) {
