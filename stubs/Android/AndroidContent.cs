@@ -54,6 +54,8 @@ namespace Android.App
 		public Activity () { }
 		protected Activity (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
+		public Android.Views.Window Window { get; } = new Android.Views.Window ();
+
 		protected virtual void OnCreate (Android.OS.Bundle savedInstanceState) { }
 	}
 

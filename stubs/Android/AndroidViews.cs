@@ -37,6 +37,7 @@ namespace Android.Views
 		public Drawable Background { get; set; }
 		public bool Clickable { get; set; }
 		public TextAlignment TextAlignment { get; set; }
+		public StatusBarVisibility SystemUiVisibility { get; set; }
 		public event EventHandler Click;
 
 		public void SetPaddingRelative (int start, int top, int end, int bottom) { }
@@ -76,6 +77,26 @@ namespace Android.Views
 	public sealed class MotionEvent : Java.Lang.Object
 	{
 		internal MotionEvent (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+
+	[Register ("android/view/Window", DoNotGenerateAcw = true)]
+	public class Window : Java.Lang.Object
+	{
+		public View DecorView { get; } = new View ((Context) null);
+		public int StatusBarColor { get; private set; }
+
+		public void SetStatusBarColor (Android.Graphics.Color color) => StatusBarColor = color;
+	}
+
+	public enum StatusBarVisibility
+	{
+		Visible = 0
+	}
+
+	[Flags]
+	public enum SystemUiFlags
+	{
+		LightStatusBar = 8192
 	}
 }
 

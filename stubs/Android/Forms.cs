@@ -26,9 +26,13 @@ namespace Xamarin.Forms
 	{
 		static readonly List<Assembly> assemblies = new List<Assembly> ();
 
+		[Obsolete ("Context is obsolete as of version 2.5. Please use a local context instead.")]
+		public static Context Context { get; private set; }
+
 		// A later call only adds the renderers of assemblies not seen before.
 		public static void Init (Context activity, Bundle bundle)
 		{
+			Context = activity;
 			Device.PlatformServices = new AndroidPlatformServices ();
 			Device.Info = new AndroidDeviceInfo ();
 			Device.SetIdiom (TargetIdiom.Phone);

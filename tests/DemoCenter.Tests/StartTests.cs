@@ -7,6 +7,7 @@ using DemoCenter.Forms.Views;
 using DevExpress.XamarinForms.CollectionView;
 using DevExpress.XamarinForms.Navigation;
 using Xamarin.Forms;
+using Xamarin.Forms.Platform.Android;
 using Xunit;
 
 namespace DemoCenter.Tests {
@@ -74,11 +75,16 @@ namespace DemoCenter.Tests {
         public void ThemeCommandSwitchesToTheOtherThemeAndBack() {
             MainPage page = Start(out _, out MainViewModel viewModel);
             Color light = page.BackgroundColor;
+            Android.Views.Window window = ((Android.App.Activity)Xamarin.Forms.Forms.Context).Window;
             viewModel.ThemeCommand.Execute(viewModel);
             Assert.NotEqual(light, page.BackgroundColor);
             Assert.Equal(Application.Current.Resources["BackgroundThemeColor"], page.BackgroundColor);
+            Assert.Equal((int)page.BackgroundColor.ToAndroid(), window.StatusBarColor);
+            Assert.Equal(Android.Views.StatusBarVisibility.Visible, window.DecorView.SystemUiVisibility);
             viewModel.ThemeCommand.Execute(viewModel);
             Assert.Equal(light, page.BackgroundColor);
+            Assert.Equal((int)light.ToAndroid(), window.StatusBarColor);
+            Assert.Equal((Android.Views.StatusBarVisibility)Android.Views.SystemUiFlags.LightStatusBar, window.DecorView.SystemUiVisibility);
         }
     }
 }
