@@ -7,7 +7,7 @@ namespace Com.Devexpress.Bravivia {
 	/// The native list that the collection view's renderer drives.
 	/// </summary>
 	[global::Android.Runtime.Register ("com/devexpress/bravivia/BraviViaNative", DoNotGenerateAcw=true)]
-	public partial class BraviViaNative : global::Android.Views.ViewGroup {
+	public class BraviViaNative : global::Android.Views.ViewGroup {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/devexpress/bravivia/BraviViaNative", typeof (BraviViaNative));
 
 		internal static IntPtr class_ref {
@@ -310,17 +310,13 @@ namespace Com.Devexpress.Bravivia {
 		public virtual unsafe void UpdateItems ()
 		{
 			_members.InstanceMethods.InvokeVirtualVoidMethod ("updateItems.()V", this, null);
-			OnItemsChanged ();
 		}
 
 		[Register ("rebuild", "()V", "")]
 		public virtual unsafe void Rebuild ()
 		{
 			_members.InstanceMethods.InvokeVirtualVoidMethod ("rebuild.()V", this, null);
-			OnItemsChanged ();
 		}
-
-		partial void OnItemsChanged ();
 
 		[Register ("scrollToItem", "(I)V", "")]
 		public virtual unsafe void ScrollToItem (int index)

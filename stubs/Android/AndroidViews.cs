@@ -59,10 +59,15 @@ namespace Android.Views
 	[Register ("android/view/ViewGroup", DoNotGenerateAcw = true)]
 	public abstract class ViewGroup : View
 	{
+		readonly List<View> children = new List<View> ();
+
 		protected ViewGroup (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 		public ViewGroup (Context context) : base (context) { }
 
-		public virtual void AddView (View child) { }
+		public int ChildCount => children.Count;
+		public View GetChildAt (int index) => children [index];
+		public virtual void AddView (View child) => children.Add (child);
+		public virtual void RemoveAllViews () => children.Clear ();
 		protected abstract void OnLayout (bool changed, int l, int t, int r, int b);
 	}
 

@@ -2,7 +2,11 @@
 // JavaVM below keeps the handle table and a value store per Java object (see README).
 using System;
 using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
 using System.Runtime.InteropServices;
+using Android.Runtime;
+using Android.Views;
 using System.Threading;
 
 namespace Java.Interop
@@ -226,11 +230,16 @@ namespace Java.Interop
 			return handle;
 		}
 
-		// setFoo stores its argument under "Foo"; getFoo/isFoo return it. Every other call does nothing.
+		// setFoo stores its argument under "Foo"; getFoo/isFoo return it. The native list's updateItems and
+		// rebuild show its items. Every other call does nothing.
 		public static unsafe JniArgumentValue Call (IntPtr self, string encodedMember, JniArgumentValue* parameters)
 		{
 			var dot = encodedMember.IndexOf ('.');
 			var name = encodedMember.Substring (0, dot);
+			if ((name == "updateItems" || name == "rebuild") && Peer (self) is ViewGroup list && Peer (Get (self, "ItemsViewProvider").l) is Java.Lang.Object provider) {
+				ShowItems (list, provider);
+				return default;
+			}
 			if (Prefixed (name, "set") && parameters != null) {
 				Set (self, name.Substring (3), parameters [0]);
 				return default;
@@ -242,6 +251,32 @@ namespace Java.Interop
 			if (returnType == 'L' || returnType == '[')
 				return new JniArgumentValue (GetOrCreate (self, key));
 			return Get (self, key);
+		}
+
+		// A list that shows all its items: it recycles the item views it showed, then asks its item view
+		// provider for the count and a bound view per item, and shows them in their order.
+		static void ShowItems (ViewGroup list, Java.Lang.Object provider)
+		{
+			for (int i = 0; i < list.ChildCount; i++) {
+				var view = list.GetChildAt (i);
+				CallManaged (provider, "recycleView", "(Landroid/view/View;II)V", view, i, Get (view.Handle, "viewType").i);
+			}
+			list.RemoveAllViews ();
+			var count = (int) CallManaged (provider, "getItemCount", "()I");
+			for (int i = 0; i < count; i++) {
+				var view = (View) CallManaged (provider, "getViewByIndex", "(I)Landroid/view/View;", i);
+				CallManaged (provider, "updateView", "(Landroid/view/View;I)V", view, i);
+				Set (view.Handle, "viewType", new JniArgumentValue ((int) CallManaged (provider, "getViewTypeByIndex", "(I)I", i)));
+				list.AddView (view);
+			}
+		}
+
+		// Java calling a method that a managed class implements: the interface method its Register attribute names.
+		static object CallManaged (Java.Lang.Object peer, string name, string signature, params object [] args)
+		{
+			var method = peer.GetType ().GetInterfaces ().SelectMany (type => type.GetMethods ())
+				.First (m => m.GetCustomAttribute<RegisterAttribute> () is RegisterAttribute register && register.Name == name && register.Signature == signature);
+			return method.Invoke (peer, BindingFlags.DoNotWrapExceptions, null, args, null);
 		}
 
 		static bool Prefixed (string name, string prefix) => name.Length > prefix.Length && name.StartsWith (prefix, StringComparison.Ordinal) && char.IsUpper (name [prefix.Length]);
