@@ -1,7 +1,9 @@
 // Stands in for the Android host: the Xamarin.Forms Android platform (renderers, the activity
 // that loads the app, extensions). Renderers get their elements as on a device; nothing is drawn.
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
+using System.Linq;
 using Android.Content;
 using Android.Graphics;
 using Android.OS;
@@ -9,6 +11,8 @@ using Android.Widget;
 using Xamarin.Forms.Internals;
 using AView = Android.Views.View;
 using AViewGroup = Android.Views.ViewGroup;
+
+[assembly: Xamarin.Forms.ExportRenderer (typeof (Xamarin.Forms.Page), typeof (Xamarin.Forms.Platform.Android.PageRenderer))]
 
 namespace Xamarin.Forms.Platform.Android
 {
@@ -81,6 +85,12 @@ namespace Xamarin.Forms.Platform.Android
 	sealed class DefaultRenderer : VisualElementRenderer<VisualElement>
 	{
 		public DefaultRenderer (Context context) : base (context) { }
+	}
+
+	// A page on the platform: Forms hands it the requests for the platform (alerts, action sheets).
+	public class PageRenderer : VisualElementRenderer<Page>
+	{
+		public PageRenderer (Context context) : base (context) { }
 	}
 
 	public class FormsEditText : EditText
@@ -178,7 +188,8 @@ namespace Xamarin.Forms.Platform.Android
 		}
 
 		// As the platform does for what it shows: each element with a registered renderer gets one,
-		// and so do the pages pushed later on a NavigationPage.
+		// and so do the pages pushed later on a NavigationPage. A pushed page appears and the one below
+		// it disappears; Back makes the popped page disappear and the one it returns to appear.
 		internal static void CreateRenderers (Element element, Context context)
 		{
 			if (element is VisualElement visual && GetRenderer (visual) == null
@@ -186,9 +197,29 @@ namespace Xamarin.Forms.Platform.Android
 				SetRenderer (visual, renderer);
 				renderer.SetElement (visual);
 			}
-			if (element is NavigationPage navigation)
-				navigation.Pushed += (sender, e) => CreateRenderers (e.Page, context);
+			if (element is NavigationPage navigation) {
+				navigation.Pushed += (sender, e) => {
+					CreateRenderers (e.Page, context);
+					var stack = navigation.Navigation.NavigationStack;
+					stack [stack.Count - 2].SendDisappearing ();
+					e.Page.SendAppearing ();
+				};
+				navigation.Popped += (sender, e) => {
+					e.Page.SendDisappearing ();
+					navigation.CurrentPage.SendAppearing ();
+				};
+			}
 			CreateChildRenderers (element, context);
+		}
+
+		// A shown page appears with the pages it shows: a container passes it on to its current page,
+		// another page to the pages it holds (a drawer's main content).
+		internal static void SendAppearing (Page page)
+		{
+			page.SendAppearing ();
+			if (!(page is IPageContainer<Page>))
+				foreach (var child in page.LogicalChildren.OfType<Page> ())
+					SendAppearing (child);
 		}
 
 		static void CreateChildRenderers (Element element, Context context)
@@ -200,16 +231,66 @@ namespace Xamarin.Forms.Platform.Android
 
 	public class FormsAppCompatActivity : global::Android.App.Activity
 	{
+		// The dialog shown over the activity, until the user taps one of its buttons.
+		public PlatformDialog Dialog { get; private set; }
+
 		protected void LoadApplication (Application application)
 		{
 			Application.Current = application;
+			MessagingCenter.Unsubscribe<Page, AlertArguments> (this, Page.AlertSignalName);
+			MessagingCenter.Unsubscribe<Page, ActionSheetArguments> (this, Page.ActionSheetSignalName);
+			MessagingCenter.Subscribe<Page, AlertArguments> (this, Page.AlertSignalName, (page, args) =>
+				ShowDialog (page, args.Title, args.Message, new [] { args.Accept, args.Cancel }, button => args.SetResult (button == args.Accept)));
+			MessagingCenter.Subscribe<Page, ActionSheetArguments> (this, Page.ActionSheetSignalName, (page, args) =>
+				ShowDialog (page, args.Title, null, new [] { args.Destruction }.Concat (args.Buttons).Append (args.Cancel), args.SetResult));
 			application.PropertyChanged += (sender, e) => {
 				if (e.PropertyName == nameof (Application.MainPage))
-					Platform.CreateRenderers (application.MainPage, this);
+					ShowPage (application.MainPage);
 			};
 			if (application.MainPage != null)
-				Platform.CreateRenderers (application.MainPage, this);
+				ShowPage (application.MainPage);
 		}
+
+		void ShowPage (Page page)
+		{
+			Platform.CreateRenderers (page, this);
+			Platform.SendAppearing (page);
+		}
+
+		// A page's request reaches the activity that shows the page.
+		void ShowDialog (Page page, string title, string message, IEnumerable<string> buttons, Action<string> tapped)
+		{
+			if (Platform.GetRenderer (page)?.View.Context != this)
+				return;
+			Dialog = new PlatformDialog (title, message, buttons.Where (button => button != null).ToArray (), button => {
+				Dialog = null;
+				tapped (button);
+			});
+			Console.WriteLine (Dialog);
+		}
+	}
+
+	// An alert or action sheet over the activity: its title, message and buttons.
+	public sealed class PlatformDialog
+	{
+		readonly Action<string> tapped;
+
+		internal PlatformDialog (string title, string message, IReadOnlyList<string> buttons, Action<string> tapped)
+		{
+			Title = title;
+			Message = message;
+			Buttons = buttons;
+			this.tapped = tapped;
+		}
+
+		public string Title { get; }
+		public string Message { get; }
+		public IReadOnlyList<string> Buttons { get; }
+
+		// The user's tap on one of its buttons closes it with that answer.
+		public void Tap (string button) => tapped (button);
+
+		public override string ToString () => "Dialog: " + Title + (Message != null ? " \"" + Message + "\"" : "") + " [" + string.Join ("] [", Buttons) + "]";
 	}
 
 	public static class ContextExtensions

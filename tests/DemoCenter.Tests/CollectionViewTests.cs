@@ -123,6 +123,10 @@ namespace DemoCenter.Tests {
 
             native.Listener.ItemTap(1);
             Assert.Equal(calls[0].Name, view.Navigation.NavigationStack.Last().Title);
+            // Back shows the calls again, and another tap opens that caller.
+            Application.Current.MainPage.SendBackButtonPressed();
+            native.Listener.ItemTap(2);
+            Assert.Equal(calls[1].Name, view.Navigation.NavigationStack.Last().Title);
         }
     }
 }

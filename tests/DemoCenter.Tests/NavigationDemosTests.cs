@@ -56,7 +56,11 @@ namespace DemoCenter.Tests {
             int contactCount = viewModel.PhoneListData.Sum(g => g.Contacts.Count);
             Assert.All(viewModel.PhoneListData, g => Assert.All(g.Contacts, c => Assert.StartsWith(g.GroupName, c.FullName)));
 
-            viewModel.SetGroupByParameter(GroupParameterName.Category);
+            ((IMenuItemController)page.ToolbarItems[0]).Activate();
+            Assert.Equal(new[] { "Alphabeticaly", "Category", "Cancel" }, TestPlatform.Activity.Dialog.Buttons);
+            TestPlatform.Activity.Dialog.Tap("Category");
+            Assert.Null(TestPlatform.Activity.Dialog);
+            Assert.Equal(Position.Left, tabView.HeaderPanelPosition);
             Assert.Same(viewModel.PhoneListData, tabView.ItemsSource);
             Assert.Equal(new object[] { "All", "Family", "Friends", "Work" }, tabView.Items.Select(i => ((PhoneListGroup)i.BindingContext).GroupName));
             Assert.Equal(contactCount, viewModel.PhoneListData[0].Contacts.Count);
@@ -66,7 +70,9 @@ namespace DemoCenter.Tests {
             groupList.BindingContext = viewModel.PhoneListData[2];
             Assert.Same(viewModel.PhoneListData[2].Contacts, groupList.ItemsSource);
 
-            viewModel.SetGroupByParameter(GroupParameterName.Alphabeticaly);
+            ((IMenuItemController)page.ToolbarItems[0]).Activate();
+            TestPlatform.Activity.Dialog.Tap("Alphabeticaly");
+            Assert.Equal(Position.Top, tabView.HeaderPanelPosition);
             Assert.Equal(viewModel.PhoneListData.Select(g => g.GroupName).OrderBy(n => n), viewModel.PhoneListData.Select(g => g.GroupName));
             Assert.Equal(contactCount, viewModel.PhoneListData.Sum(g => g.Contacts.Count));
             Assert.Equal(viewModel.PhoneListData.Count, tabView.Items.Count);

@@ -114,10 +114,10 @@ namespace DemoCenter.Tests {
         public void DemoPagesOpenWithTheirRenderersAndATapOpensTheAppointmentPage() {
             TestPlatform.Init();
             Assert.IsType<DayViewRenderer>(Platform.GetRenderer(Open<DayView>(new FirstLookDemo())));
-            Assert.IsType<WeekViewRenderer>(Platform.GetRenderer(Open<WeekView>(new WeekViewDemo())));
-            var page = new MultiDayViewDemo();
-            var view = Open<DayView>(page);
-            var renderer = (DayViewRenderer)Platform.GetRenderer(view);
+            Assert.IsType<DayViewRenderer>(Platform.GetRenderer(Open<DayView>(new MultiDayViewDemo())));
+            var page = new WeekViewDemo();
+            var view = Open<WeekView>(page);
+            var renderer = (WeekViewRenderer)Platform.GetRenderer(view);
             Assert.NotNull(renderer.Control);
             var tapped = new List<SchedulerGestureEventArgs>();
             view.Tap += (s, e) => tapped.Add(e);
@@ -136,11 +136,11 @@ namespace DemoCenter.Tests {
             Assert.Equal("Renamed", ((TeamAppointment)appointment.Appointment.SourceObject).Subject);
             Assert.Single(page.Navigation.NavigationStack);
 
+            // The demo page appears again after the save, so a second tap in the same visit opens a page.
             ((INativeGestureListener)renderer).Tap(HitInfo(SchedulerHitTest.AllDayAreaCell, container.LogicalIndex));
             Assert.True(tapped[1].IntervalInfo.AllDay);
-            var newPage = EditHelper.CreateAppointmentPageOnTap(view.DataStorage, tapped[1], true);
+            var newPage = (ContentPage)page.Navigation.NavigationStack.Last();
             Assert.Equal("New Appointment", newPage.Title);
-            page.Navigation.PushAsync(newPage);
             ((IMenuItemController)newPage.ToolbarItems[0]).Activate();
             var added = ((EmployeeCalendarViewModel)page.BindingContext).Appointments.Last();
             Assert.Equal((true, container.Interval.Start), (added.AllDay, added.Start));
