@@ -411,10 +411,12 @@ namespace DevExpress.XamarinForms.Navigation {
         /// The style resolver is assigned before the collection is built, so ActualStyle is already
         /// non-null when the collection receives this instance. The theme is loaded on every
         /// construction, after both fields are set.
+        /// When tabs arrive and none is selected, the first is selected, as a native tab view does.
         /// </summary>
         public TabView() {
             this.style = new TabViewStyleResolver(this);
             this.tabItemCollection = new TabItemCollection<TabViewItem>(this, this);
+            this.tabItemCollection.CollectionChanged += (sender, e) => { if(SelectedItemIndex < 0 && Items.Count > 0) SelectedItemIndex = 0; };
             NavigationThemeLoader.Instance.LoadTheme();
         }
         /// <summary>

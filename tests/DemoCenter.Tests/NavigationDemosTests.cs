@@ -49,6 +49,14 @@ namespace DemoCenter.Tests {
         }
 
         [Fact]
+        public void HeaderPanelPositionOpensOnItsFirstTab() {
+            PhoneListView page = Open<PhoneListView>("Tab View", "Header Panel Position");
+            PhoneListViewModel viewModel = (PhoneListViewModel)page.BindingContext;
+            Assert.Equal(0, ((TabView)page.Content).SelectedItemIndex);
+            Assert.Same(viewModel.PhoneListData[0], viewModel.SelectedItem);
+        }
+
+        [Fact]
         public void RegroupingThePhoneListRebuildsTheTabs() {
             PhoneListView page = Open<PhoneListView>("Tab View", "Header Panel Position");
             PhoneListViewModel viewModel = (PhoneListViewModel)page.BindingContext;
