@@ -104,6 +104,16 @@ namespace DemoCenter.Tests {
             Assert.False(pullToRefresh.IsRefreshing);
         }
 
+        [Fact]
+        public void TheTappedMessageStaysSelectedWhenPullToRefreshAddsANewOne() {
+            var view = OpenDemo("Pull to Refresh");
+            var native = ((ViewRenderer<DXCollectionView, BraviViaNative>)Platform.GetRenderer(view)).Control;
+            native.Listener.ItemTap(1);
+            native.Listener.PullToRefresh();
+            Assert.Equal(new[] { ItemViewType.Item, ItemViewType.Item, ItemViewType.Selected, ItemViewType.Item },
+                Enumerable.Range(0, 4).Select(i => (ItemViewType)native.ItemsViewProvider.GetViewTypeByIndex(i)));
+        }
+
         [Theory]
         [InlineData("Horizontal Scrolling", 5)]
         [InlineData("Row Auto Height", 8)]

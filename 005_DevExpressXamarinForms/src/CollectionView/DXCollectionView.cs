@@ -3,6 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Collections.Specialized;
 using System.ComponentModel;
+using System.Linq;
 using System.Windows.Input;
 using DevExpress.XamarinForms.CollectionView.Internal;
 using Xamarin.Forms;
@@ -41,7 +42,7 @@ namespace DevExpress.XamarinForms.CollectionView {
         };
 
         readonly ListViewDataAdapter dataAdapter = new ListViewDataAdapter();
-        readonly List<int> selectedIndexes = new List<int>();
+        readonly List<object> selectedItems = new List<object>();
         INativeCollectionView nativeView;
 
         public IEnumerable ItemsSource {
@@ -132,7 +133,7 @@ namespace DevExpress.XamarinForms.CollectionView {
         /// <summary>
         /// Item handles of the selected items.
         /// </summary>
-        public IReadOnlyList<int> SelectedIndexes { get { return selectedIndexes; } }
+        public IReadOnlyList<int> SelectedIndexes { get { return selectedItems.Select(dataAdapter.IndexOf).Where(handle => handle >= 0).ToList(); } }
 
         public event EventHandler<CollectionViewGestureEventArgs> Tap;
 
@@ -163,7 +164,7 @@ namespace DevExpress.XamarinForms.CollectionView {
             if (itemHandle < 0) {
                 return ItemViewType.Group;
             }
-            return selectedIndexes.Contains(itemHandle) ? ItemViewType.Selected : ItemViewType.Item;
+            return selectedItems.Contains(GetItem(itemHandle)) ? ItemViewType.Selected : ItemViewType.Item;
         }
 
         internal DataTemplate GetTemplate(int visibleIndex, out bool isSelectedItemTemplate) {
@@ -178,12 +179,12 @@ namespace DevExpress.XamarinForms.CollectionView {
         internal void ItemTap(int visibleIndex) {
             var itemHandle = GetItemHandleByVisibleIndex(visibleIndex);
             if (itemHandle >= 0 && SelectionMode != SelectionMode.None) {
-                var wasSelected = selectedIndexes.Remove(itemHandle);
+                var wasSelected = selectedItems.Remove(GetItem(itemHandle));
                 if (SelectionMode == SelectionMode.Single) {
-                    selectedIndexes.Clear();
+                    selectedItems.Clear();
                 }
                 if (!wasSelected || SelectionMode == SelectionMode.Single) {
-                    selectedIndexes.Add(itemHandle);
+                    selectedItems.Add(GetItem(itemHandle));
                 }
                 OnPropertyChanged(nameof(SelectedIndexes));
             }
@@ -244,7 +245,7 @@ namespace DevExpress.XamarinForms.CollectionView {
         void OnItemsSourceChanged(IEnumerable oldValue, IEnumerable newValue) {
             UnsubscribeCollectionChanged(oldValue);
             SubscribeCollectionChanged(newValue);
-            selectedIndexes.Clear();
+            selectedItems.Clear();
             UpdateData();
         }
 

@@ -91,6 +91,10 @@ namespace DevExpress.XamarinForms.CollectionView.Internal {
             return itemHandle >= 0 && itemHandle < items.Count ? items[itemHandle] : null;
         }
 
+        public int IndexOf(object item) {
+            return items.IndexOf(item);
+        }
+
         public void Reset(IEnumerable source, GroupDescription groupDescription) {
             items.Clear();
             rowHandles.Clear();
