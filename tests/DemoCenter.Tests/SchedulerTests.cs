@@ -111,6 +111,16 @@ namespace DemoCenter.Tests {
         }
 
         [Fact]
+        public void TheTimeRulerNamesTheMonthOfTheFirstShownDay() {
+            TestPlatform.Init();
+            var view = Open<DayView>(new FirstLookDemo());
+            var newYear = new DateTime(2027, 1, 1);
+            ((INativeDayViewBaseInterop)Platform.GetRenderer(view)).RequestContainers((newYear - DateTime.Today).Days);
+            var header = ((DayViewVisualData)view.VisualData).TimeRuler.Header;
+            Assert.Equal((newYear.ToString("MMM"), "2027"), (header.Text, header.AdditionalText));
+        }
+
+        [Fact]
         public void DemoPagesOpenWithTheirRenderersAndATapOpensTheAppointmentPage() {
             TestPlatform.Init();
             Assert.IsType<DayViewRenderer>(Platform.GetRenderer(Open<DayView>(new FirstLookDemo())));

@@ -66,7 +66,7 @@ namespace DevExpress.XamarinForms.Scheduler.Internal {
             CellContainers = indices.Select(i => new DayCellContainerViewModel(this, i)).ToList();
             AllDayCellContainers = indices.Select(i => new AllDayCellContainerViewModel(this, i)).ToList();
             DateHeaders = CellContainers.Select(c => new DayViewHeaderItemViewModel(c.Interval.Start)).ToList();
-            TimeRuler = new TimeRulerViewModel(CellContainers[0].Interval.Start);
+            TimeRuler = new TimeRulerViewModel(CellContainers.First(c => c.LogicalIndex >= view.FirstIndex).Interval.Start);
         }
         public IList<DayCellContainerViewModel> CellContainers { get; }
         public IList<AllDayCellContainerViewModel> AllDayCellContainers { get; }
