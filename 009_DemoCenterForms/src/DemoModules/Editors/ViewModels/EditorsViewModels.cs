@@ -196,7 +196,7 @@ namespace DemoCenter.Forms.DemoModules.Editors.ViewModels {
             new NamedValue<string>("Number", "N2"),
             new NamedValue<string>("Integer", "N0"),
             new NamedValue<string>("Currency", "C"),
-            new NamedValue<string>("Percent", "P0")
+            new NamedValue<string>("Percent", "0'%'")
         };
         public decimal? Value {
             get { return value; }
