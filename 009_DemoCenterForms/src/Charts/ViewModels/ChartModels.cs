@@ -213,7 +213,7 @@ namespace DemoCenter.Forms.Charts.ViewModels {
 
     public class AreaGradientFillChartModel : ChartModelBase {
         public AreaGradientFillChartModel() : base("Stock Prices") { }
-        public IList StockPrices { get; } = Enumerable.Range(0, 240).Select(i => new StockPrice(new DateTime(2019, 6, 1).AddDays(i), Math.Round(140 + 0.2 * i + 8 * Math.Sin(i / 9.0), 2))).ToList();
+        public IList StockPrices { get; } = Enumerable.Range(0, 253).Select(i => new StockPrice(new DateTime(2019, 6, 1).AddDays(i), Math.Round(140 + 0.2 * i + 8 * Math.Sin(i / 9.0), 2))).ToList();
     }
 
     public class StockPrice {
