@@ -59,6 +59,7 @@ static class Program {
         Console.WriteLine(new string(' ', 2 * depth) + element.GetType().Name
             + (text != null ? " Text=\"" + text + "\"" : "")
             + (element is Page page && page.Title != null ? " Title=\"" + page.Title + "\"" : ""));
+        PrintDataFormEditors(element, depth + 1);
         foreach(Element child in Children(element))
             Print(child, depth + 1);
     }
@@ -88,6 +89,16 @@ static class Program {
         view.BindingContext = item;
         view.Parent = parent;
         return view;
+    }
+
+    // A data form's editors, as its platform form shows them: each label and the value its editor shows.
+    static void PrintDataFormEditors(Element element, int depth) {
+        if(!(element is DevExpress.XamarinForms.DataForm.DataFormView form
+            && Xamarin.Forms.Platform.Android.Platform.GetRenderer(form) is Xamarin.Forms.Platform.Android.DataFormRenderer renderer))
+            return;
+        foreach((string label, VisualElement editor) in renderer.Editors)
+            Console.WriteLine(new string(' ', 2 * depth) + label + ": " + (editor is DevExpress.XamarinForms.Editors.EditBase edit ? edit.DisplayText
+                : editor is Switch toggle ? (toggle.IsToggled ? "on" : "off") : ((DevExpress.XamarinForms.Editors.CheckEdit)editor).IsChecked?.ToString()));
     }
 
     static View FindTappable(Element element, string text, View tappable) {

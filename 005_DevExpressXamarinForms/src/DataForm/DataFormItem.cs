@@ -92,6 +92,15 @@ namespace DevExpress.XamarinForms.DataForm {
             return LayoutAlignment.Fill;
         }
         private protected abstract VisualElement CreateEditor();
+        /// <summary>
+        /// The platform form makes the item's editor through this, and gives it the display format (DisplayFormat or the default).
+        /// </summary>
+        internal VisualElement CreateEditorForPlatform() {
+            return CreateEditor();
+        }
+        internal void ApplyDisplayFormat(VisualElement editor) {
+            ApplyDisplayFormat(editor, DisplayFormat ?? DefaultDisplayFormat);
+        }
         internal virtual void CustomizeEditor(VisualElement editor) {
         }
         internal virtual IPropertyMapper RegisterMapper(VisualElement editor) {

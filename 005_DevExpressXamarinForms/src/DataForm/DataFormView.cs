@@ -240,17 +240,17 @@ namespace DevExpress.XamarinForms.DataForm {
         /// INotifyDataErrorInfo), then the whole form (the ValidateForm event). True when nothing has an error.
         /// </summary>
         public bool Validate() {
-            DataFormPropertyValidator preValidators = DataFormPropertyValidatorFactory.CreatePreValidators();
-            DataFormPropertyValidator postValidators = DataFormPropertyValidatorFactory.CreatePostValidators();
             bool hasErrors = false;
-            foreach (DataFormItem item in Items) {
-                object value = item.GetValue();
-                ErrorInfo result = preValidators.ProceedValidation(this, item, value);
-                if (!result.HasError)
-                    result = postValidators.ProceedValidation(this, item, value);
-                hasErrors |= result.HasError;
-            }
+            foreach (DataFormItem item in Items)
+                hasErrors |= ValidateItem(item, item.GetValue()).HasError;
             return !DataFormValidatorFactory.CreateValidators().Validate(this).HasErrors && !hasErrors;
+        }
+        /// <summary>
+        /// Checks one item's value as Validate does: the pre-validators, then, when they pass, the post-validators.
+        /// </summary>
+        internal ErrorInfo ValidateItem(DataFormItem item, object value) {
+            ErrorInfo result = DataFormPropertyValidatorFactory.CreatePreValidators().ProceedValidation(this, item, value);
+            return result.HasError ? result : DataFormPropertyValidatorFactory.CreatePostValidators().ProceedValidation(this, item, value);
         }
         internal ErrorInfo RaiseValidateProperty(string propertyName, object newValue, object currentValue) {
             var args = new DataFormPropertyValidationEventArgs(propertyName, newValue, currentValue);
