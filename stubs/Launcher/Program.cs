@@ -11,7 +11,9 @@ using Android.App;
 using Android.Views;
 using Com.Devexpress.Bravivia;
 using DevExpress.XamarinForms.CollectionView;
+using DevExpress.XamarinForms.DataForm;
 using DevExpress.XamarinForms.DataGrid;
+using DevExpress.XamarinForms.Editors;
 using DevExpress.XamarinForms.Navigation;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
@@ -69,6 +71,10 @@ static class Program {
         if(element is DataGridView grid)
             foreach(string row in GridRows(grid))
                 Console.WriteLine(new string(' ', 2 * depth + 2) + row);
+        if(element is DataFormView form && Platform.GetRenderer(form) is DataFormRenderer renderer)
+            foreach((string label, VisualElement editor) in renderer.Editors)
+                Console.WriteLine(new string(' ', 2 * depth + 2) + label + ": " + (editor is EditBase edit ? edit.DisplayText
+                    : editor is Switch toggle ? (toggle.IsToggled ? "on" : "off") : ((CheckEdit)editor).IsChecked?.ToString()));
         foreach(Element child in Children(element))
             Print(child, depth + 1);
     }
