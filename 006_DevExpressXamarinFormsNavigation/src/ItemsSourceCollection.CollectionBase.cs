@@ -159,7 +159,7 @@ namespace DevExpress.XamarinForms.Navigation {
 		void ItemsSourceCollectionChanged(object sender, NotifyCollectionChangedEventArgs e) {
 			switch(e.Action) {
 				case NotifyCollectionChangedAction.Add:
-					bool endAdd = e.NewStartingIndex == tabItems.Count || e.NewStartingIndex == -1;
+					bool endAdd = e.NewStartingIndex == tabItems.Count;
 					for(int i = 0; i < e.NewItems.Count; i++) {
 						TTabItem newTab = TabItemFactory.Create<TTabItem>(settings, parent, e.NewItems[i]);
 						if(endAdd) Add(newTab);

@@ -1,9 +1,40 @@
 using System;
 using System.Collections.Generic;
 using Android.Runtime;
+using Java.Interop;
 
 namespace Com.Devexpress.Bravivia.Swipes
 {
+	// Metadata.xml XPath interface reference: path="/api/package[@name='com.devexpress.bravivia.swipes']/interface[@name='DXSwipeItemsViewProvider']"
+	[Register ("com/devexpress/bravivia/swipes/DXSwipeItemsViewProvider", DoNotGenerateAcw=true)]
+	public partial interface IDXSwipeItemsViewProvider : IJavaObject, IJavaPeerable
+	{
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.devexpress.bravivia.swipes']/interface[@name='DXSwipeItemsViewProvider']/method[@name='getAllowFullSwipe' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='com.devexpress.bravivia.swipes.DXSwipeGroup']]"
+		[Register ("getAllowFullSwipe", "(ILcom/devexpress/bravivia/swipes/DXSwipeGroup;)Ljava/lang/Boolean;", "GetGetAllowFullSwipe_ILcom_devexpress_bravivia_swipes_DXSwipeGroup_Handler:Com.Devexpress.Bravivia.Swipes.IDXSwipeItemsViewProviderInvoker, DevExpress.Xamarin.Android.CollectionView")]
+		Java.Lang.Boolean? GetAllowFullSwipe (int p0, DXSwipeGroup? p1);
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.devexpress.bravivia.swipes']/interface[@name='DXSwipeItemsViewProvider']/method[@name='getSwipeViewColors' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='com.devexpress.bravivia.swipes.DXSwipeGroup']]"
+		[Register ("getSwipeViewColors", "(ILcom/devexpress/bravivia/swipes/DXSwipeGroup;)Ljava/util/List;", "GetGetSwipeViewColors_ILcom_devexpress_bravivia_swipes_DXSwipeGroup_Handler:Com.Devexpress.Bravivia.Swipes.IDXSwipeItemsViewProviderInvoker, DevExpress.Xamarin.Android.CollectionView")]
+		IList<Java.Lang.Integer>? GetSwipeViewColors (int p0, DXSwipeGroup? p1);
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.devexpress.bravivia.swipes']/interface[@name='DXSwipeItemsViewProvider']/method[@name='getSwipeViewSizes' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='com.devexpress.bravivia.swipes.DXSwipeGroup']]"
+		[Register ("getSwipeViewSizes", "(ILcom/devexpress/bravivia/swipes/DXSwipeGroup;)Ljava/util/List;", "GetGetSwipeViewSizes_ILcom_devexpress_bravivia_swipes_DXSwipeGroup_Handler:Com.Devexpress.Bravivia.Swipes.IDXSwipeItemsViewProviderInvoker, DevExpress.Xamarin.Android.CollectionView")]
+		IList<Java.Lang.Integer>? GetSwipeViewSizes (int p0, DXSwipeGroup? p1);
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.devexpress.bravivia.swipes']/interface[@name='DXSwipeItemsViewProvider']/method[@name='getSwipeViews' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='com.devexpress.bravivia.swipes.DXSwipeGroup']]"
+		[Register ("getSwipeViews", "(ILcom/devexpress/bravivia/swipes/DXSwipeGroup;)Ljava/util/List;", "GetGetSwipeViews_ILcom_devexpress_bravivia_swipes_DXSwipeGroup_Handler:Com.Devexpress.Bravivia.Swipes.IDXSwipeItemsViewProviderInvoker, DevExpress.Xamarin.Android.CollectionView")]
+		IList<Android.Views.View>? GetSwipeViews (int p0, DXSwipeGroup? p1);
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.devexpress.bravivia.swipes']/interface[@name='DXSwipeItemsViewProvider']/method[@name='isSwipeAllowed' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='com.devexpress.bravivia.swipes.DXSwipeGroup']]"
+		[Register ("isSwipeAllowed", "(ILcom/devexpress/bravivia/swipes/DXSwipeGroup;)Ljava/lang/Boolean;", "GetIsSwipeAllowed_ILcom_devexpress_bravivia_swipes_DXSwipeGroup_Handler:Com.Devexpress.Bravivia.Swipes.IDXSwipeItemsViewProviderInvoker, DevExpress.Xamarin.Android.CollectionView")]
+		Java.Lang.Boolean? IsSwipeAllowed (int p0, DXSwipeGroup? p1);
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.devexpress.bravivia.swipes']/interface[@name='DXSwipeItemsViewProvider']/method[@name='recycleViews' and count(parameter)=3 and parameter[1][@type='int'] and parameter[2][@type='com.devexpress.bravivia.swipes.DXSwipeGroup'] and parameter[3][@type='java.util.List']]"
+		[Register ("recycleViews", "(ILcom/devexpress/bravivia/swipes/DXSwipeGroup;Ljava/util/List;)V", "GetRecycleViews_ILcom_devexpress_bravivia_swipes_DXSwipeGroup_Ljava_util_List_Handler:Com.Devexpress.Bravivia.Swipes.IDXSwipeItemsViewProviderInvoker, DevExpress.Xamarin.Android.CollectionView")]
+		void RecycleViews (int p0, DXSwipeGroup? p1, IList<Android.Views.View>? p2);
+
+	}
+
 	[global::Android.Runtime.Register ("com/devexpress/bravivia/swipes/DXSwipeItemsViewProvider", DoNotGenerateAcw=true)]
 	internal class IDXSwipeItemsViewProviderInvoker : global::Java.Lang.Object, IDXSwipeItemsViewProvider {
 

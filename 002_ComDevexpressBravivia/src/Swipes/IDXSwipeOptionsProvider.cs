@@ -1,8 +1,19 @@
 using System;
 using Android.Runtime;
+using Java.Interop;
 
 namespace Com.Devexpress.Bravivia.Swipes
 {
+	// Metadata.xml XPath interface reference: path="/api/package[@name='com.devexpress.bravivia.swipes']/interface[@name='DXSwipeOptionsProvider']"
+	[Register ("com/devexpress/bravivia/swipes/DXSwipeOptionsProvider", DoNotGenerateAcw=true)]
+	public partial interface IDXSwipeOptionsProvider : IJavaObject, IJavaPeerable
+	{
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.devexpress.bravivia.swipes']/interface[@name='DXSwipeOptionsProvider']/method[@name='isHorizontalListView' and count(parameter)=0]"
+		[Register ("isHorizontalListView", "()Z", "GetIsHorizontalListViewHandler:Com.Devexpress.Bravivia.Swipes.IDXSwipeOptionsProviderInvoker, DevExpress.Xamarin.Android.CollectionView")]
+		bool IsHorizontalListView { get; }
+
+	}
+
 	[global::Android.Runtime.Register ("com/devexpress/bravivia/swipes/DXSwipeOptionsProvider", DoNotGenerateAcw=true)]
 	internal class IDXSwipeOptionsProviderInvoker : global::Java.Lang.Object, IDXSwipeOptionsProvider {
 

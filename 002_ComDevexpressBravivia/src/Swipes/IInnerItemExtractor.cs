@@ -1,8 +1,19 @@
 using System;
 using Android.Runtime;
+using Java.Interop;
 
 namespace Com.Devexpress.Bravivia.Swipes
 {
+	// Metadata.xml XPath interface reference: path="/api/package[@name='com.devexpress.bravivia.swipes']/interface[@name='IInnerItemExtractor']"
+	[Register ("com/devexpress/bravivia/swipes/IInnerItemExtractor", DoNotGenerateAcw=true)]
+	public partial interface IInnerItemExtractor : IJavaObject, IJavaPeerable
+	{
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.devexpress.bravivia.swipes']/interface[@name='IInnerItemExtractor']/method[@name='extractContainerLayout' and count(parameter)=1 and parameter[1][@type='android.view.View']]"
+		[Register ("extractContainerLayout", "(Landroid/view/View;)Lcom/devexpress/bravivia/layouts/ItemContainerLayout;", "GetExtractContainerLayout_Landroid_view_View_Handler:Com.Devexpress.Bravivia.Swipes.IInnerItemExtractorInvoker, DevExpress.Xamarin.Android.CollectionView")]
+		Com.Devexpress.Bravivia.Layouts.ItemContainerLayout? ExtractContainerLayout (Android.Views.View? container);
+
+	}
+
 	[global::Android.Runtime.Register ("com/devexpress/bravivia/swipes/IInnerItemExtractor", DoNotGenerateAcw=true)]
 	internal class IInnerItemExtractorInvoker : global::Java.Lang.Object, IInnerItemExtractor {
 
