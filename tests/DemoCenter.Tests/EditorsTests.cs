@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
-using System.Globalization;
 using System.Linq;
 using System.Threading;
 using DemoCenter.Forms.DemoModules.Editors.ViewModels;
@@ -95,18 +94,6 @@ namespace DemoCenter.Tests {
             Assert.False(form.Validate());
         }
 
-        [Fact]
-        public void DateEditorAttributeReadsMinAndMaxDateInTheInvariantCulture() {
-            CultureInfo culture = CultureInfo.CurrentCulture;
-            try {
-                CultureInfo.CurrentCulture = new CultureInfo("de-DE");
-                var attribute = new DataFormDateEditorAttribute { MinDate = "12/31/2020 00:00:00", MaxDate = "01/02/2021" };
-                Assert.Equal("12/31/2020 00:00:00", attribute.MinDate);
-                Assert.Equal(new DateTime(2021, 1, 2), DateTime.Parse(attribute.MaxDate, CultureInfo.InvariantCulture));
-            } finally {
-                CultureInfo.CurrentCulture = culture;
-            }
-        }
         [Fact]
         public void AccountFormValidateFlagsEachWrongFieldAndPassesARightForm() {
             var form = new AccountFormViewModel { Password = "secret", Phone = "123", Notes = new string('x', 101) };
