@@ -5,6 +5,7 @@ using System.Collections.Specialized;
 using System.ComponentModel;
 using System.Windows.Input;
 using DevExpress.XamarinForms.CollectionView.Internal;
+using DevExpress.XamarinForms.Core.Internal;
 using Xamarin.Forms;
 
 namespace DevExpress.XamarinForms.CollectionView {
@@ -14,27 +15,27 @@ namespace DevExpress.XamarinForms.CollectionView {
     /// headers included.
     /// </summary>
     public class DXCollectionView : View {
-        public static readonly BindableProperty ItemsSourceProperty = BindableProperty.Create(nameof(ItemsSource), typeof(IEnumerable), typeof(DXCollectionView), null, propertyChanged: (b, o, n) => ((DXCollectionView)b).OnItemsSourceChanged((IEnumerable)o, (IEnumerable)n));
-        public static readonly BindableProperty ItemTemplateProperty = BindableProperty.Create(nameof(ItemTemplate), typeof(DataTemplate), typeof(DXCollectionView), null, propertyChanged: OnTemplateChanged);
-        public static readonly BindableProperty GroupHeaderTemplateProperty = BindableProperty.Create(nameof(GroupHeaderTemplate), typeof(DataTemplate), typeof(DXCollectionView), null, propertyChanged: OnTemplateChanged);
-        public static readonly BindableProperty GroupDescriptionProperty = BindableProperty.Create(nameof(GroupDescription), typeof(GroupDescription), typeof(DXCollectionView), null, propertyChanged: (b, o, n) => ((DXCollectionView)b).OnGroupDescriptionChanged((GroupDescription)o, (GroupDescription)n));
-        public static readonly BindableProperty AllowGroupCollapseProperty = BindableProperty.Create(nameof(AllowGroupCollapse), typeof(bool), typeof(DXCollectionView), true);
-        public static readonly BindableProperty OrientationProperty = BindableProperty.Create(nameof(Orientation), typeof(LayoutOrientation), typeof(DXCollectionView), LayoutOrientation.Vertical);
-        public static readonly BindableProperty MinItemSizeProperty = BindableProperty.Create(nameof(MinItemSize), typeof(double), typeof(DXCollectionView), 0d);
-        public static readonly BindableProperty ItemSizeProperty = BindableProperty.Create(nameof(ItemSize), typeof(double), typeof(DXCollectionView), -1d);
-        public static readonly BindableProperty ItemSpacingProperty = BindableProperty.Create(nameof(ItemSpacing), typeof(double), typeof(DXCollectionView), 0d);
-        public static readonly BindableProperty MinGroupHeaderSizeProperty = BindableProperty.Create(nameof(MinGroupHeaderSize), typeof(double), typeof(DXCollectionView), 0d);
-        public static readonly BindableProperty GroupHeaderSizeProperty = BindableProperty.Create(nameof(GroupHeaderSize), typeof(double), typeof(DXCollectionView), -1d);
-        public static readonly BindableProperty IndicatorColorProperty = BindableProperty.Create(nameof(IndicatorColor), typeof(Color), typeof(DXCollectionView), Color.FromHex("#2088FF"));
-        public static readonly BindableProperty IsPullToRefreshEnabledProperty = BindableProperty.Create(nameof(IsPullToRefreshEnabled), typeof(bool), typeof(DXCollectionView), false);
-        public static readonly BindableProperty IsLoadMoreEnabledProperty = BindableProperty.Create(nameof(IsLoadMoreEnabled), typeof(bool), typeof(DXCollectionView), false);
-        public static readonly BindableProperty IsRefreshingProperty = BindableProperty.Create(nameof(IsRefreshing), typeof(bool), typeof(DXCollectionView), false, BindingMode.TwoWay);
-        public static readonly BindableProperty AllowCascadeUpdateProperty = BindableProperty.Create(nameof(AllowCascadeUpdate), typeof(bool), typeof(DXCollectionView), true);
-        public static readonly BindableProperty IsScrollBarVisibleProperty = BindableProperty.Create(nameof(IsScrollBarVisible), typeof(bool), typeof(DXCollectionView), true);
-        public static readonly BindableProperty SelectionModeProperty = BindableProperty.Create(nameof(SelectionMode), typeof(SelectionMode), typeof(DXCollectionView), SelectionMode.Single);
-        public static readonly BindableProperty AllowDragDropItemsProperty = BindableProperty.Create(nameof(AllowDragDropItems), typeof(bool), typeof(DXCollectionView), false);
-        public static readonly BindableProperty PullToRefreshCommandProperty = BindableProperty.Create(nameof(PullToRefreshCommand), typeof(ICommand), typeof(DXCollectionView));
-        public static readonly BindableProperty LoadMoreCommandProperty = BindableProperty.Create(nameof(LoadMoreCommand), typeof(ICommand), typeof(DXCollectionView));
+        public static readonly BindableProperty ItemsSourceProperty = BindingUtils.Instance.CreateBindableProperty((DXCollectionView t) => t.ItemsSource, defaultValue: null, propertyChanged: (b, o, n) => ((DXCollectionView)b).OnItemsSourceChanged((IEnumerable)o, (IEnumerable)n));
+        public static readonly BindableProperty ItemTemplateProperty = BindingUtils.Instance.CreateBindableProperty((DXCollectionView t) => t.ItemTemplate, defaultValue: null, propertyChanged: OnTemplateChanged);
+        public static readonly BindableProperty GroupHeaderTemplateProperty = BindingUtils.Instance.CreateBindableProperty((DXCollectionView t) => t.GroupHeaderTemplate, defaultValue: null, propertyChanged: OnTemplateChanged);
+        public static readonly BindableProperty GroupDescriptionProperty = BindingUtils.Instance.CreateBindableProperty((DXCollectionView t) => t.GroupDescription, defaultValue: null, propertyChanged: (b, o, n) => ((DXCollectionView)b).OnGroupDescriptionChanged((GroupDescription)o, (GroupDescription)n));
+        public static readonly BindableProperty AllowGroupCollapseProperty = BindingUtils.Instance.CreateBindableProperty((DXCollectionView t) => t.AllowGroupCollapse, defaultValue: true);
+        public static readonly BindableProperty OrientationProperty = BindingUtils.Instance.CreateBindableProperty((DXCollectionView t) => t.Orientation, defaultValue: LayoutOrientation.Vertical);
+        public static readonly BindableProperty MinItemSizeProperty = BindingUtils.Instance.CreateBindableProperty((DXCollectionView t) => t.MinItemSize, defaultValue: 0d);
+        public static readonly BindableProperty ItemSizeProperty = BindingUtils.Instance.CreateBindableProperty((DXCollectionView t) => t.ItemSize, defaultValue: -1d);
+        public static readonly BindableProperty ItemSpacingProperty = BindingUtils.Instance.CreateBindableProperty((DXCollectionView t) => t.ItemSpacing, defaultValue: 0d);
+        public static readonly BindableProperty MinGroupHeaderSizeProperty = BindingUtils.Instance.CreateBindableProperty((DXCollectionView t) => t.MinGroupHeaderSize, defaultValue: 0d);
+        public static readonly BindableProperty GroupHeaderSizeProperty = BindingUtils.Instance.CreateBindableProperty((DXCollectionView t) => t.GroupHeaderSize, defaultValue: -1d);
+        public static readonly BindableProperty IndicatorColorProperty = BindingUtils.Instance.CreateBindableProperty((DXCollectionView t) => t.IndicatorColor, defaultValue: Color.FromHex("#2088FF"));
+        public static readonly BindableProperty IsPullToRefreshEnabledProperty = BindingUtils.Instance.CreateBindableProperty((DXCollectionView t) => t.IsPullToRefreshEnabled, defaultValue: false);
+        public static readonly BindableProperty IsLoadMoreEnabledProperty = BindingUtils.Instance.CreateBindableProperty((DXCollectionView t) => t.IsLoadMoreEnabled, defaultValue: false);
+        public static readonly BindableProperty IsRefreshingProperty = BindingUtils.Instance.CreateBindableProperty((DXCollectionView t) => t.IsRefreshing, defaultValue: false, defaultBindingMode: BindingMode.TwoWay);
+        public static readonly BindableProperty AllowCascadeUpdateProperty = BindingUtils.Instance.CreateBindableProperty((DXCollectionView t) => t.AllowCascadeUpdate, defaultValue: true);
+        public static readonly BindableProperty IsScrollBarVisibleProperty = BindingUtils.Instance.CreateBindableProperty((DXCollectionView t) => t.IsScrollBarVisible, defaultValue: true);
+        public static readonly BindableProperty SelectionModeProperty = BindingUtils.Instance.CreateBindableProperty((DXCollectionView t) => t.SelectionMode, defaultValue: SelectionMode.Single);
+        public static readonly BindableProperty AllowDragDropItemsProperty = BindingUtils.Instance.CreateBindableProperty((DXCollectionView t) => t.AllowDragDropItems, defaultValue: false);
+        public static readonly BindableProperty PullToRefreshCommandProperty = BindingUtils.Instance.CreateBindableProperty((DXCollectionView t) => t.PullToRefreshCommand, defaultValue: null);
+        public static readonly BindableProperty LoadMoreCommandProperty = BindingUtils.Instance.CreateBindableProperty((DXCollectionView t) => t.LoadMoreCommand, defaultValue: null);
 
         static readonly Style DefaultSelectedItemStyle = new Style(typeof(VisualElement)) {
             Setters = { new Setter { Property = BackgroundColorProperty, Value = Color.FromHex("#332088FF") } }

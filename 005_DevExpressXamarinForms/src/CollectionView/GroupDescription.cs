@@ -1,3 +1,4 @@
+using DevExpress.XamarinForms.Core.Internal;
 using Xamarin.Forms;
 
 namespace DevExpress.XamarinForms.CollectionView {
@@ -5,8 +6,8 @@ namespace DevExpress.XamarinForms.CollectionView {
     /// Groups the items of a DXCollectionView by the value of one property, and orders the groups.
     /// </summary>
     public class GroupDescription : BindableObject {
-        public static readonly BindableProperty FieldNameProperty = BindableProperty.Create(nameof(FieldName), typeof(string), typeof(GroupDescription));
-        public static readonly BindableProperty SortOrderProperty = BindableProperty.Create(nameof(SortOrder), typeof(DataSortOrder), typeof(GroupDescription), DataSortOrder.Ascending);
+        public static readonly BindableProperty FieldNameProperty = BindingUtils.Instance.CreateBindableProperty((GroupDescription t) => t.FieldName, defaultValue: null);
+        public static readonly BindableProperty SortOrderProperty = BindingUtils.Instance.CreateBindableProperty((GroupDescription t) => t.SortOrder, defaultValue: DataSortOrder.Ascending);
 
         public string FieldName {
             get { return (string)GetValue(FieldNameProperty); }

@@ -1,5 +1,6 @@
 using System.Collections.ObjectModel;
 using System.Windows.Input;
+using DevExpress.XamarinForms.Core.Internal;
 using Xamarin.Forms;
 
 namespace DevExpress.XamarinForms.CollectionView {
@@ -9,8 +10,8 @@ namespace DevExpress.XamarinForms.CollectionView {
     /// </summary>
     [ContentProperty(nameof(ItemView))]
     public class SwipeContainer : View {
-        public static readonly BindableProperty ItemViewProperty = BindableProperty.Create(nameof(ItemView), typeof(View), typeof(SwipeContainer), null, propertyChanged: (b, o, n) => ((SwipeContainer)b).OnChildChanged((Element)o, (Element)n));
-        public static readonly BindableProperty FullSwipeModeProperty = BindableProperty.Create(nameof(FullSwipeMode), typeof(FullSwipeMode), typeof(SwipeContainer), FullSwipeMode.None);
+        public static readonly BindableProperty ItemViewProperty = BindingUtils.Instance.CreateBindableProperty((SwipeContainer t) => t.ItemView, defaultValue: null, propertyChanged: (b, o, n) => ((SwipeContainer)b).OnChildChanged((Element)o, (Element)n));
+        public static readonly BindableProperty FullSwipeModeProperty = BindingUtils.Instance.CreateBindableProperty((SwipeContainer t) => t.FullSwipeMode, defaultValue: FullSwipeMode.None);
 
         public SwipeContainer() {
             StartSwipeItems.CollectionChanged += OnSwipeItemsChanged;
@@ -67,9 +68,9 @@ namespace DevExpress.XamarinForms.CollectionView {
     /// One action shown beside an item when it is swiped.
     /// </summary>
     public abstract class SwipeItemBase : Element {
-        public static readonly BindableProperty BackgroundColorProperty = BindableProperty.Create(nameof(BackgroundColor), typeof(Color), typeof(SwipeItemBase), Color.Gray);
-        public static readonly BindableProperty WidthProperty = BindableProperty.Create(nameof(Width), typeof(double), typeof(SwipeItemBase), 100d);
-        public static readonly BindableProperty CommandProperty = BindableProperty.Create(nameof(Command), typeof(ICommand), typeof(SwipeItemBase));
+        public static readonly BindableProperty BackgroundColorProperty = BindingUtils.Instance.CreateBindableProperty((SwipeItemBase t) => t.BackgroundColor, defaultValue: Color.Gray);
+        public static readonly BindableProperty WidthProperty = BindingUtils.Instance.CreateBindableProperty((SwipeItemBase t) => t.Width, defaultValue: 100d);
+        public static readonly BindableProperty CommandProperty = BindingUtils.Instance.CreateBindableProperty((SwipeItemBase t) => t.Command, defaultValue: null);
 
         public Color BackgroundColor {
             get { return (Color)GetValue(BackgroundColorProperty); }
@@ -101,8 +102,8 @@ namespace DevExpress.XamarinForms.CollectionView {
     /// A swipe item with the predefined look: an image above a caption.
     /// </summary>
     public class SwipeItem : SwipeItemBase {
-        public static readonly BindableProperty CaptionProperty = BindableProperty.Create(nameof(Caption), typeof(string), typeof(SwipeItem));
-        public static readonly BindableProperty ImageProperty = BindableProperty.Create(nameof(Image), typeof(ImageSource), typeof(SwipeItem));
+        public static readonly BindableProperty CaptionProperty = BindingUtils.Instance.CreateBindableProperty((SwipeItem t) => t.Caption, defaultValue: null);
+        public static readonly BindableProperty ImageProperty = BindingUtils.Instance.CreateBindableProperty((SwipeItem t) => t.Image, defaultValue: null);
         View internalView;
 
         public string Caption {
@@ -133,7 +134,7 @@ namespace DevExpress.XamarinForms.CollectionView {
     /// </summary>
     [ContentProperty(nameof(View))]
     public class CustomSwipeItem : SwipeItemBase {
-        public static readonly BindableProperty ViewProperty = BindableProperty.Create(nameof(View), typeof(View), typeof(CustomSwipeItem), null, propertyChanged: (b, o, n) => ((CustomSwipeItem)b).OnViewChanged((View)n));
+        public static readonly BindableProperty ViewProperty = BindingUtils.Instance.CreateBindableProperty((CustomSwipeItem t) => t.View, defaultValue: null, propertyChanged: (b, o, n) => ((CustomSwipeItem)b).OnViewChanged((View)n));
 
         public View View {
             get { return (View)GetValue(ViewProperty); }

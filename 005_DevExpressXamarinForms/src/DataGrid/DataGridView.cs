@@ -34,28 +34,88 @@ namespace DevExpress.XamarinForms.DataGrid {
             TotalSummaries = new ObservableCollection<GridColumnSummary>();
         }
 
-        public IEnumerable ItemsSource { get => (IEnumerable)GetValue(ItemsSourceProperty); set => SetValue(ItemsSourceProperty, value); }
+        public IEnumerable ItemsSource {
+
+            get { return (IEnumerable)GetValue(ItemsSourceProperty); }
+
+            set { SetValue(ItemsSourceProperty, value); }
+
+        }
         public ObservableCollection<GridColumn> Columns { get; }
         public ObservableCollection<GridColumnSummary> GroupSummaries { get; }
         public ObservableCollection<GridColumnSummary> TotalSummaries { get; }
-        public bool IsReadOnly { get => (bool)GetValue(IsReadOnlyProperty); set => SetValue(IsReadOnlyProperty, value); }
-        public bool ShowGroupedColumns { get => (bool)GetValue(ShowGroupedColumnsProperty); set => SetValue(ShowGroupedColumnsProperty, value); }
-        public bool IsColumnHeaderVisible { get => (bool)GetValue(IsColumnHeaderVisibleProperty); set => SetValue(IsColumnHeaderVisibleProperty, value); }
-        public bool AllowGroupCollapse { get => (bool)GetValue(AllowGroupCollapseProperty); set => SetValue(AllowGroupCollapseProperty, value); }
-        public DataTemplate GroupRowTemplate { get => (DataTemplate)GetValue(GroupRowTemplateProperty); set => SetValue(GroupRowTemplateProperty, value); }
-        public GroupRowStyle GroupRowStyle { get => (GroupRowStyle)GetValue(GroupRowStyleProperty); set => SetValue(GroupRowStyleProperty, value); }
-        public CellStyle CellStyle { get => (CellStyle)GetValue(CellStyleProperty); set => SetValue(CellStyleProperty, value); }
-        public TotalSummaryStyle TotalSummaryStyle { get => (TotalSummaryStyle)GetValue(TotalSummaryStyleProperty); set => SetValue(TotalSummaryStyleProperty, value); }
-        public bool AllowCascadeUpdate { get => (bool)GetValue(AllowCascadeUpdateProperty); set => SetValue(AllowCascadeUpdateProperty, value); }
-        public bool IsPullToRefreshEnabled { get => (bool)GetValue(IsPullToRefreshEnabledProperty); set => SetValue(IsPullToRefreshEnabledProperty, value); }
-        public ICommand PullToRefreshCommand { get => (ICommand)GetValue(PullToRefreshCommandProperty); set => SetValue(PullToRefreshCommandProperty, value); }
-        public bool IsRefreshing { get => (bool)GetValue(IsRefreshingProperty); set => SetValue(IsRefreshingProperty, value); }
-        public bool IsUpdateLocked { get => (bool)GetValue(IsUpdateLockedProperty); set => SetValue(IsUpdateLockedProperty, value); }
-        public SelectionMode SelectionMode { get => (SelectionMode)GetValue(SelectionModeProperty); set => SetValue(SelectionModeProperty, value); }
-        public Color BorderColor { get => (Color)GetValue(BorderColorProperty); set => SetValue(BorderColorProperty, value); }
-        public Thickness BorderThickness { get => (Thickness)GetValue(BorderThicknessProperty); set => SetValue(BorderThicknessProperty, value); }
-        public Color IndicatorColor { get => (Color)GetValue(IndicatorColorProperty); set => SetValue(IndicatorColorProperty, value); }
-        public double VerticalLineThickness { get => (double)GetValue(VerticalLineThicknessProperty); set => SetValue(VerticalLineThicknessProperty, value); }
+        public bool IsReadOnly {
+            get { return (bool)GetValue(IsReadOnlyProperty); }
+            set { SetValue(IsReadOnlyProperty, value); }
+        }
+        public bool ShowGroupedColumns {
+            get { return (bool)GetValue(ShowGroupedColumnsProperty); }
+            set { SetValue(ShowGroupedColumnsProperty, value); }
+        }
+        public bool IsColumnHeaderVisible {
+            get { return (bool)GetValue(IsColumnHeaderVisibleProperty); }
+            set { SetValue(IsColumnHeaderVisibleProperty, value); }
+        }
+        public bool AllowGroupCollapse {
+            get { return (bool)GetValue(AllowGroupCollapseProperty); }
+            set { SetValue(AllowGroupCollapseProperty, value); }
+        }
+        public DataTemplate GroupRowTemplate {
+            get { return (DataTemplate)GetValue(GroupRowTemplateProperty); }
+            set { SetValue(GroupRowTemplateProperty, value); }
+        }
+        public GroupRowStyle GroupRowStyle {
+            get { return (GroupRowStyle)GetValue(GroupRowStyleProperty); }
+            set { SetValue(GroupRowStyleProperty, value); }
+        }
+        public CellStyle CellStyle {
+            get { return (CellStyle)GetValue(CellStyleProperty); }
+            set { SetValue(CellStyleProperty, value); }
+        }
+        public TotalSummaryStyle TotalSummaryStyle {
+            get { return (TotalSummaryStyle)GetValue(TotalSummaryStyleProperty); }
+            set { SetValue(TotalSummaryStyleProperty, value); }
+        }
+        public bool AllowCascadeUpdate {
+            get { return (bool)GetValue(AllowCascadeUpdateProperty); }
+            set { SetValue(AllowCascadeUpdateProperty, value); }
+        }
+        public bool IsPullToRefreshEnabled {
+            get { return (bool)GetValue(IsPullToRefreshEnabledProperty); }
+            set { SetValue(IsPullToRefreshEnabledProperty, value); }
+        }
+        public ICommand PullToRefreshCommand {
+            get { return (ICommand)GetValue(PullToRefreshCommandProperty); }
+            set { SetValue(PullToRefreshCommandProperty, value); }
+        }
+        public bool IsRefreshing {
+            get { return (bool)GetValue(IsRefreshingProperty); }
+            set { SetValue(IsRefreshingProperty, value); }
+        }
+        public bool IsUpdateLocked {
+            get { return (bool)GetValue(IsUpdateLockedProperty); }
+            set { SetValue(IsUpdateLockedProperty, value); }
+        }
+        public SelectionMode SelectionMode {
+            get { return (SelectionMode)GetValue(SelectionModeProperty); }
+            set { SetValue(SelectionModeProperty, value); }
+        }
+        public Color BorderColor {
+            get { return (Color)GetValue(BorderColorProperty); }
+            set { SetValue(BorderColorProperty, value); }
+        }
+        public Thickness BorderThickness {
+            get { return (Thickness)GetValue(BorderThicknessProperty); }
+            set { SetValue(BorderThicknessProperty, value); }
+        }
+        public Color IndicatorColor {
+            get { return (Color)GetValue(IndicatorColorProperty); }
+            set { SetValue(IndicatorColorProperty, value); }
+        }
+        public double VerticalLineThickness {
+            get { return (double)GetValue(VerticalLineThicknessProperty); }
+            set { SetValue(VerticalLineThicknessProperty, value); }
+        }
 
         public event EventHandler<DataGridGestureEventArgs> Tap;
 

@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Collections.Specialized;
 using System.Globalization;
 using System.Linq;
+using DevExpress.XamarinForms.Core.Internal;
 using Xamarin.Forms;
 
 namespace DevExpress.XamarinForms.Scheduler {
@@ -67,7 +68,7 @@ namespace DevExpress.XamarinForms.Scheduler {
     }
 
     public class DataSource : BindableObject {
-        public static readonly BindableProperty AppointmentsSourceProperty = BindableProperty.Create(nameof(AppointmentsSource), typeof(IEnumerable), typeof(DataSource), null,
+        public static readonly BindableProperty AppointmentsSourceProperty = BindingUtils.Instance.CreateBindableProperty((DataSource t) => t.AppointmentsSource, defaultValue: null,
             propertyChanged: (b, o, n) => ((DataSource)b).OnAppointmentsSourceChanged(o as INotifyCollectionChanged, n as INotifyCollectionChanged));
         AppointmentMappings appointmentMappings;
 

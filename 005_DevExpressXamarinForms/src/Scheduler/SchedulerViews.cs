@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
+using DevExpress.XamarinForms.Core.Internal;
 using DevExpress.XamarinForms.Scheduler.Internal;
 using Xamarin.Forms;
 
@@ -34,12 +35,8 @@ namespace DevExpress.XamarinForms.Scheduler {
     public abstract class ViewBase : View {
         internal static readonly DateTime Epoch = new DateTime(2000, 1, 3);
 
-        public static readonly BindableProperty StartProperty = BindableProperty.Create(nameof(Start), typeof(DateTime), typeof(ViewBase), DateTime.Today,
+        public static readonly BindableProperty StartProperty = BindingUtils.Instance.CreateBindableProperty((ViewBase t) => t.Start, defaultValue: DateTime.Today,
             propertyChanged: (b, o, n) => { ((ViewBase)b).firstIndex = null; ((ViewBase)b).Invalidate(); });
-
-        internal static BindableProperty CreateProperty<T>(string name, Type owner, T defaultValue) {
-            return BindableProperty.Create(name, typeof(T), owner, defaultValue, propertyChanged: (b, o, n) => ((ViewBase)b).Invalidate());
-        }
 
         SchedulerDataStorage dataStorage;
         ViewVisualData visualData;
@@ -228,7 +225,7 @@ namespace DevExpress.XamarinForms.Scheduler {
     }
 
     public class DayView : DayViewBase {
-        public static readonly BindableProperty DayCountProperty = CreateProperty(nameof(DayCount), typeof(DayView), 1);
+        public static readonly BindableProperty DayCountProperty = BindingUtils.Instance.CreateBindableProperty((DayView t) => t.DayCount, defaultValue: 1, propertyChanged: (b, o, n) => ((ViewBase)b).Invalidate());
         public int DayCount { get { return (int)GetValue(DayCountProperty); } set { SetValue(DayCountProperty, value); } }
         protected override int VisibleCount {
             get { return DayCount; }

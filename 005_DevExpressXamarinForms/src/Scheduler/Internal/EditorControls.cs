@@ -1,4 +1,5 @@
 using System;
+using DevExpress.XamarinForms.Core.Internal;
 using Xamarin.Forms;
 
 namespace DevExpress.XamarinForms.Scheduler.Internal {
@@ -17,18 +18,14 @@ namespace DevExpress.XamarinForms.Scheduler.Internal {
     }
 
     public static class Highlightable {
-        public static readonly BindableProperty HighlightedBackgroundColorProperty = Create(nameof(IHighlightable.HighlightedBackgroundColor), Color.Default);
-        public static readonly BindableProperty BorderColorProperty = Create(nameof(IHighlightable.BorderColor), Color.FromHex("#BDBDBD"));
-        public static readonly BindableProperty HighlightedBorderColorProperty = Create(nameof(IHighlightable.HighlightedBorderColor), Color.FromHex("#1E88E5"));
-        public static readonly BindableProperty BorderThicknessProperty = Create(nameof(IHighlightable.BorderThickness), 1.0);
-        public static readonly BindableProperty HighlightedBorderThicknessProperty = Create(nameof(IHighlightable.HighlightedBorderThickness), 2.0);
-        public static readonly BindableProperty BorderRadiusProperty = Create(nameof(IHighlightable.BorderRadius), 4.0);
-        public static readonly BindableProperty InsetsProperty = Create(nameof(IHighlightable.Insets), new Thickness(8));
-        public static readonly BindableProperty HorizontalTextAlignmentProperty = Create(nameof(DatePickerEx.HorizontalTextAlignment), TextAlignment.Start);
-
-        static BindableProperty Create<T>(string name, T defaultValue) {
-            return BindableProperty.Create(name, typeof(T), typeof(VisualElement), defaultValue);
-        }
+        public static readonly BindableProperty HighlightedBackgroundColorProperty = BindingUtils.Instance.CreateBindableProperty((IHighlightable t) => t.HighlightedBackgroundColor, defaultValue: Color.Default);
+        public static readonly BindableProperty BorderColorProperty = BindingUtils.Instance.CreateBindableProperty((IHighlightable t) => t.BorderColor, defaultValue: Color.FromHex("#BDBDBD"));
+        public static readonly BindableProperty HighlightedBorderColorProperty = BindingUtils.Instance.CreateBindableProperty((IHighlightable t) => t.HighlightedBorderColor, defaultValue: Color.FromHex("#1E88E5"));
+        public static readonly BindableProperty BorderThicknessProperty = BindingUtils.Instance.CreateBindableProperty((IHighlightable t) => t.BorderThickness, defaultValue: 1.0);
+        public static readonly BindableProperty HighlightedBorderThicknessProperty = BindingUtils.Instance.CreateBindableProperty((IHighlightable t) => t.HighlightedBorderThickness, defaultValue: 2.0);
+        public static readonly BindableProperty BorderRadiusProperty = BindingUtils.Instance.CreateBindableProperty((IHighlightable t) => t.BorderRadius, defaultValue: 4.0);
+        public static readonly BindableProperty InsetsProperty = BindingUtils.Instance.CreateBindableProperty((IHighlightable t) => t.Insets, defaultValue: new Thickness(8));
+        public static readonly BindableProperty HorizontalTextAlignmentProperty = BindingUtils.Instance.CreateBindableProperty((DatePickerEx t) => t.HorizontalTextAlignment, defaultValue: TextAlignment.Start);
     }
 
     public class EntryEx : Entry, IHighlightable {
@@ -77,13 +74,13 @@ namespace DevExpress.XamarinForms.Scheduler.Internal {
     }
 
     public class IconImage : Image {
-        public static readonly BindableProperty TintColorProperty = BindableProperty.Create(nameof(TintColor), typeof(Color), typeof(IconImage), Color.Default);
+        public static readonly BindableProperty TintColorProperty = BindingUtils.Instance.CreateBindableProperty((IconImage t) => t.TintColor, defaultValue: Color.Default);
         public Color TintColor { get { return (Color)GetValue(TintColorProperty); } set { SetValue(TintColorProperty, value); } }
     }
 
     public class RippleStackLayout : StackLayout {
-        public static readonly BindableProperty HighlightedBackgroundColorProperty = BindableProperty.Create(nameof(HighlightedBackgroundColor), typeof(Color), typeof(RippleStackLayout), Color.FromHex("#E0E0E0"));
-        public static readonly BindableProperty AllowHighlightBackgroundProperty = BindableProperty.Create(nameof(AllowHighlightBackground), typeof(bool), typeof(RippleStackLayout), true);
+        public static readonly BindableProperty HighlightedBackgroundColorProperty = BindingUtils.Instance.CreateBindableProperty((RippleStackLayout t) => t.HighlightedBackgroundColor, defaultValue: Color.FromHex("#E0E0E0"));
+        public static readonly BindableProperty AllowHighlightBackgroundProperty = BindingUtils.Instance.CreateBindableProperty((RippleStackLayout t) => t.AllowHighlightBackground, defaultValue: true);
         public Color HighlightedBackgroundColor { get { return (Color)GetValue(HighlightedBackgroundColorProperty); } set { SetValue(HighlightedBackgroundColorProperty, value); } }
         public bool AllowHighlightBackground { get { return (bool)GetValue(AllowHighlightBackgroundProperty); } set { SetValue(AllowHighlightBackgroundProperty, value); } }
         public event EventHandler Tapped;
