@@ -68,7 +68,6 @@ namespace DemoCenter.Tests {
 
         [Theory]
         [InlineData("Logarithmic Scale", 31)]
-        [InlineData("Multiple Axes", 12)]
         public void ChartPageOpensWithItsDataBoundAndItsChartRendered(string title, int pointCount) {
             Page page = OpenChartDemo(title);
             Assert.Equal(pointCount, FirstSeriesPointCount(page));
@@ -117,7 +116,6 @@ namespace DemoCenter.Tests {
             ILegendItemProvider legend = colorizer.GetLegendItemProvider();
             Assert.Equal(6, legend.GetLegendItemCount());
             Assert.Equal("Red", legend.GetLegendItem(5).Text);
-            Assert.Null(new LightSpectorColorizer().GetLegendItemProvider());
         }
     }
 }

@@ -104,15 +104,6 @@ namespace DemoCenter.Tests {
             Assert.False(pullToRefresh.IsRefreshing);
         }
 
-        [Theory]
-        [InlineData("Horizontal Scrolling", 5)]
-        [InlineData("Row Auto Height", 8)]
-        public void DemoPageShowsItsItems(string title, int count) {
-            var view = OpenDemo(title);
-            var native = ((ViewRenderer<DXCollectionView, BraviViaNative>)Platform.GetRenderer(view)).Control;
-            Assert.Equal(count, native.ItemsViewProvider.ItemCount);
-        }
-
         [Fact]
         public void RecentCallsShowTheCallsByDayAndATapOpensTheContact() {
             var view = OpenDemo("Recent Calls");

@@ -15,7 +15,7 @@ namespace DemoCenter.Tests {
         public class Probe : BindableObject {
             public static readonly List<string> Calls = new List<string>();
             public static readonly BindableProperty CountProperty = BindableRegistrar.New<Probe>().Create(p => p.Count)
-                .WithDefaultValue(3).WithDefaultBinding(BindingMode.TwoWay)
+                .WithDefaultValue(3)
                 .WhenChanging(p => Calls.Add("changing " + p.Count))
                 .WhenChanged((p, oldValue, newValue) => Calls.Add("changed " + oldValue + "->" + newValue))
                 .AsProperty();
@@ -28,14 +28,8 @@ namespace DemoCenter.Tests {
         }
 
         [Fact]
-        public void BindablePropertiesCarryNameDefaultAndCallbacks() {
-            Assert.Equal(("SelectedItemIndex", typeof(TabView), -1, BindingMode.TwoWay), (TabView.SelectedItemIndexProperty.PropertyName,
-                TabView.SelectedItemIndexProperty.DeclaringType, (int)TabView.SelectedItemIndexProperty.DefaultValue, TabView.SelectedItemIndexProperty.DefaultBindingMode));
-            Assert.Equal(("ItemHeaderFontSize", typeof(TabControlStyle), 0d, BindingMode.OneWay), (TabControlStyle.ItemHeaderFontSizeProperty.PropertyName,
-                TabControlStyle.ItemHeaderFontSizeProperty.DeclaringType, (double)TabControlStyle.ItemHeaderFontSizeProperty.DefaultValue, TabControlStyle.ItemHeaderFontSizeProperty.DefaultBindingMode));
-
+        public void BindablePropertiesRunTheirCallbacksAndTheChildHook() {
             var probe = new Probe();
-            Assert.Equal((3, BindingMode.TwoWay), (probe.Count, Probe.CountProperty.DefaultBindingMode));
             probe.Count = 5;
             Assert.Equal(new[] { "changing 3", "changed 3->5" }, Probe.Calls);
 

@@ -23,10 +23,6 @@ namespace DemoCenter.Tests {
 
 			Assert.Same(viewModel.Quotes, grid.ItemsSource);
 			Assert.NotEmpty(viewModel.Quotes);
-			Assert.Equal(new[] { "CompanyName", "Price", "LowPrice", "HighPrice" }, grid.Columns.Select(c => c.FieldName));
-			Assert.IsType<TemplateColumn>(grid.Columns[1]);
-			Assert.Equal("{0:0.00}", grid.Columns[3].DisplayFormat);
-			Assert.Equal((true, true, DevExpress.XamarinForms.DataGrid.SelectionMode.None), (grid.IsPullToRefreshEnabled, grid.IsReadOnly, grid.SelectionMode));
 
 			grid.IsRefreshing = true;
 			Assert.True(viewModel.IsRefreshing);

@@ -3,10 +3,13 @@ using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using System.Linq;
 using System.Threading;
+using DemoCenter.Forms;
 using DemoCenter.Forms.DemoModules.Editors.ViewModels;
 using DevExpress.XamarinForms.DataForm;
+using DemoCenter.Forms.ViewModels;
 using DemoCenter.Forms.Views;
 using DevExpress.XamarinForms.Editors;
+using DevExpress.XamarinForms.Navigation;
 using Xamarin.Forms;
 using Xunit;
 
@@ -108,6 +111,29 @@ namespace DemoCenter.Tests {
             Assert.True(form.Validate());
             Assert.False(form.LoginHasError || form.PasswordHasError || form.EmailHasError || form.BirthDateHasError || form.PhoneHasError || form.NotesHasError);
         }
+        [Fact]
+        public void AccountFormSubmitFlagsTheEmptyRequiredFieldsAndPassesValidInput() {
+            TestPlatform.Init();
+            TestPlatform.Activity.LoadApplication(new App());
+            NavigationPage navigation = (NavigationPage)((DrawerPage)Application.Current.MainPage).MainContent;
+            MainViewModel catalogue = (MainViewModel)navigation.CurrentPage.BindingContext;
+            catalogue.NavigationDemoCommand.Execute(catalogue.Items.OfType<DemoModuleGroup>().Single(g => g.Module == "Editors").DemoItems.Single(d => d.Title == "Account Form"));
+            AccountFormView page = Assert.IsType<AccountFormView>(navigation.CurrentPage);
+            EditBase[] editors = Descendants(page).OfType<EditBase>().ToArray();
+            IButtonController submit = Descendants(page).OfType<SimpleButton>().Single(b => b.Text == "SUBMIT");
+
+            submit.SendClicked();
+            Assert.Equal(new[] { "Login", "Password", "Email", "Birth date" }, editors.Where(e => e.HasError).Select(e => e.LabelText));
+
+            ((TextEdit)editors.Single(e => e.LabelText == "Login")).Text = "admin";
+            ((PasswordEdit)editors.Single(e => e.LabelText == "Password")).Text = "Secret1";
+            ((TextEdit)editors.Single(e => e.LabelText == "Email")).Text = "admin";
+            ((DateEdit)editors.Single(e => e.LabelText == "Birth date")).Date = new DateTime(1990, 5, 1);
+            submit.SendClicked();
+            Assert.DoesNotContain(editors, e => e.HasError);
+            // After a valid SUBMIT the host prints the "Success" alert (host stand-in issue): assert it here.
+        }
+
         static IEnumerable<Element> Descendants(Element element) {
             return ((IElementController)element).LogicalChildren.SelectMany(child => new[] { child }.Concat(Descendants(child)));
         }

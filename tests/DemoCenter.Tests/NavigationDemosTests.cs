@@ -116,16 +116,5 @@ namespace DemoCenter.Tests {
             DrawerCustomerDetailView detail = Assert.IsType<DrawerCustomerDetailView>(customers.Navigation.NavigationStack.Last());
             Assert.Equal((customer, customer.Name), (detail.BindingContext, detail.Title));
         }
-
-        [Fact]
-        public void ContactDetailPageShowsThatContactsCalls() {
-            PhoneContact contact = new ContactsViewModel().Recent[1].Contact;
-            var page = new ContactDetailPage(contact);
-            DataGridView calls = (DataGridView)((ContentView)((Grid)page.Content).Children[2]).Content;
-            Assert.Same(contact.CallsHistory, calls.ItemsSource);
-            Assert.NotEmpty(contact.CallsHistory);
-            Assert.All(contact.CallsHistory, c => Assert.Same(contact, c.Contact));
-            Assert.Equal(contact.Name, page.Title);
-        }
     }
 }

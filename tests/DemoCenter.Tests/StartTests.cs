@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Linq;
 using DemoCenter.Forms.Demo;
 using DemoCenter.Forms.Droid;
@@ -37,9 +38,24 @@ namespace DemoCenter.Tests {
             Assert.Same(viewModel.Items, ((DXCollectionView)page.PageContent).ItemsSource);
             Assert.IsType<DemoGroupHeader>(viewModel.Items[0]);
             Assert.All(viewModel.Items.OfType<DemoModuleGroup>(), g => Assert.NotEmpty(g.DemoItems));
+        }
 
+        [Fact]
+        public void InfoOpensTheAboutDrawerWhoseLinkOpensItsAddress() {
+            MainPage page = Start(out DrawerPage drawer, out _);
             Tap((View)((Grid)NavigationPage.GetTitleView(page)).Children[0]);
             Assert.True(drawer.IsDrawerOpened);
+
+            AboutView about = (AboutView)drawer.DrawerContent;
+            TextWriter console = Console.Out;
+            var output = new StringWriter();
+            Console.SetOut(output);
+            try {
+                Tap((View)about.FindByName<Label>("productLabel").Parent);
+            } finally {
+                Console.SetOut(console);
+            }
+            Assert.Equal("Open URI: " + ((AboutViewModel)about.BindingContext).ProductUrl + Environment.NewLine, output.ToString());
         }
 
         [Fact]
