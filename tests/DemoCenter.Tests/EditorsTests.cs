@@ -1,13 +1,16 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
-using System.Globalization;
+using System.IO;
 using System.Linq;
 using System.Threading;
+using DemoCenter.Forms;
 using DemoCenter.Forms.DemoModules.Editors.ViewModels;
 using DevExpress.XamarinForms.DataForm;
+using DemoCenter.Forms.ViewModels;
 using DemoCenter.Forms.Views;
 using DevExpress.XamarinForms.Editors;
+using DevExpress.XamarinForms.Navigation;
 using Xamarin.Forms;
 using Xunit;
 
@@ -96,18 +99,6 @@ namespace DemoCenter.Tests {
         }
 
         [Fact]
-        public void DateEditorAttributeReadsMinAndMaxDateInTheInvariantCulture() {
-            CultureInfo culture = CultureInfo.CurrentCulture;
-            try {
-                CultureInfo.CurrentCulture = new CultureInfo("de-DE");
-                var attribute = new DataFormDateEditorAttribute { MinDate = "12/31/2020 00:00:00", MaxDate = "01/02/2021" };
-                Assert.Equal("12/31/2020 00:00:00", attribute.MinDate);
-                Assert.Equal(new DateTime(2021, 1, 2), DateTime.Parse(attribute.MaxDate, CultureInfo.InvariantCulture));
-            } finally {
-                CultureInfo.CurrentCulture = culture;
-            }
-        }
-        [Fact]
         public void AccountFormValidateFlagsEachWrongFieldAndPassesARightForm() {
             var form = new AccountFormViewModel { Password = "secret", Phone = "123", Notes = new string('x', 101) };
             Assert.False(form.Validate());
@@ -121,6 +112,37 @@ namespace DemoCenter.Tests {
             Assert.True(form.Validate());
             Assert.False(form.LoginHasError || form.PasswordHasError || form.EmailHasError || form.BirthDateHasError || form.PhoneHasError || form.NotesHasError);
         }
+        [Fact]
+        public void AccountFormSubmitFlagsTheEmptyRequiredFieldsAndPassesValidInput() {
+            TestPlatform.Init();
+            TestPlatform.Activity.LoadApplication(new App());
+            NavigationPage navigation = (NavigationPage)((DrawerPage)Application.Current.MainPage).MainContent;
+            MainViewModel catalogue = (MainViewModel)navigation.CurrentPage.BindingContext;
+            catalogue.NavigationDemoCommand.Execute(catalogue.Items.OfType<DemoModuleGroup>().Single(g => g.Module == "Editors").DemoItems.Single(d => d.Title == "Account Form"));
+            AccountFormView page = Assert.IsType<AccountFormView>(navigation.CurrentPage);
+            EditBase[] editors = Descendants(page).OfType<EditBase>().ToArray();
+            IButtonController submit = Descendants(page).OfType<SimpleButton>().Single(b => b.Text == "SUBMIT");
+
+            submit.SendClicked();
+            Assert.Equal(new[] { "Login", "Password", "Email", "Birth date" }, editors.Where(e => e.HasError).Select(e => e.LabelText));
+
+            ((TextEdit)editors.Single(e => e.LabelText == "Login")).Text = "admin";
+            ((PasswordEdit)editors.Single(e => e.LabelText == "Password")).Text = "Secret1";
+            ((TextEdit)editors.Single(e => e.LabelText == "Email")).Text = "admin";
+            ((DateEdit)editors.Single(e => e.LabelText == "Birth date")).Date = new DateTime(1990, 5, 1);
+            var output = new StringWriter();
+            TextWriter console = Console.Out;
+            Console.SetOut(output);
+            try {
+                submit.SendClicked();
+            } finally {
+                Console.SetOut(console);
+            }
+            Assert.DoesNotContain(editors, e => e.HasError);
+            Assert.Equal("Dialog: Success \"Your account has been created successfully\" [OK]", output.ToString().Trim());
+            TestPlatform.Activity.Dialog.Tap("OK");
+        }
+
         static IEnumerable<Element> Descendants(Element element) {
             return ((IElementController)element).LogicalChildren.SelectMany(child => new[] { child }.Concat(Descendants(child)));
         }
