@@ -5,9 +5,9 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.InteropServices;
+using System.Threading;
 using Android.Runtime;
 using Android.Views;
-using System.Threading;
 
 namespace Java.Interop
 {
