@@ -179,17 +179,18 @@ namespace DevExpress.XamarinForms.CollectionView {
 
         internal void ItemTap(int visibleIndex) {
             var itemHandle = GetItemHandleByVisibleIndex(visibleIndex);
+            var item = GetItem(itemHandle);
             if (itemHandle >= 0 && SelectionMode != SelectionMode.None) {
-                var wasSelected = selectedItems.Remove(GetItem(itemHandle));
+                var wasSelected = selectedItems.Remove(item);
                 if (SelectionMode == SelectionMode.Single) {
                     selectedItems.Clear();
                 }
                 if (!wasSelected || SelectionMode == SelectionMode.Single) {
-                    selectedItems.Add(GetItem(itemHandle));
+                    selectedItems.Add(item);
                 }
                 OnPropertyChanged(nameof(SelectedIndexes));
             }
-            Tap?.Invoke(this, new CollectionViewGestureEventArgs(GetItem(itemHandle)));
+            Tap?.Invoke(this, new CollectionViewGestureEventArgs(item));
         }
 
         internal bool CanDragItem(int sourceIndex) {
