@@ -138,6 +138,11 @@ namespace DevExpress.XamarinForms.Charts.Android {
 		protected override DevExpress.Xamarin.Android.Charts.ChartElement CreateNativeElement() {
 			return new DevExpress.Xamarin.Android.Charts.AxisLabel();
 		}
+		public override void Dispose() {
+			if(!resolveOverlappingOptionsController.IsDisposed)
+				resolveOverlappingOptionsController.Dispose();
+			base.Dispose();
+		}
 	}
 	class StripAxisLabelController : AxisLabelBaseController {
 
