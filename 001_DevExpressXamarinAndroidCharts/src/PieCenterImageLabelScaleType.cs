@@ -13,6 +13,13 @@ namespace DevExpress.Xamarin.Android.Charts {
 			}
 		}
 
+		[Register ("CenterCrop")]
+		public static PieCenterImageLabelScaleType CenterCrop {
+			get {
+				return global::Java.Lang.Object.GetObject<PieCenterImageLabelScaleType> (_members.StaticFields.GetObjectValue ("CenterCrop.Lcom/devexpress/braroria/PieCenterImageLabelScaleType;").Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
 		[Register ("CenterInside")]
 		public static PieCenterImageLabelScaleType CenterInside {
 			get {

@@ -16,7 +16,7 @@ namespace DevExpress.XamarinForms.Charts.Android {
 		DXPieCenterImageLabelScaleType GetNativeScaleType() {
 			switch(Element.ScaleType) {
 				case PieCenterImageLabelScaleType.AspectFill:
-					return DXPieCenterImageLabelScaleType.CenterInside;
+					return DXPieCenterImageLabelScaleType.CenterCrop;
 				case PieCenterImageLabelScaleType.AspectFit:
 					return DXPieCenterImageLabelScaleType.CenterInside;
 				default:
