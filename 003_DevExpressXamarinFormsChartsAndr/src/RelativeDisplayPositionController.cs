@@ -23,6 +23,8 @@ namespace DevExpress.XamarinForms.Charts.Android {
 			axisController = null;
 		}
 		DevExpress.Xamarin.Android.Charts.AxisBase GetNativeAxis(AxisBase axis) {
+			DisposeAxisController(ref axisXController);
+			DisposeAxisController(ref axisYController);
 			if(axis is AxisX) {
 				axisXController = axisControllerRepository.GetAxisXController((AxisX)axis, this, Context);
 				return axisXController.NativeElement;
