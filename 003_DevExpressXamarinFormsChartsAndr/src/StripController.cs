@@ -29,6 +29,10 @@ namespace DevExpress.XamarinForms.Charts.Android {
         }
         protected sealed override void ClearAction() {
             NativeAxis.RemoveAllStrips();
+            foreach (var controller in controllers.Values) {
+                controller.Dispose();
+            }
+            controllers.Clear();
         }
         public override void Dispose() {
             foreach (var controller in controllers.Values) {

@@ -106,6 +106,20 @@ namespace DemoCenter.Tests {
 			chart.Series.Add(point);
 			Assert.Equal(3, ((IDictionary)Field(provider, "seriesControllers")).Count);
 			Assert.Equal(3, Get<N.INumericSeriesData>(Assert.IsType<N.PointSeries>(provider.GetNativeSeries(point)), "Data").DataCount);
+
+			var axisY = new NumericAxisY();
+			var constantLine = new NumericConstantLine { AxisValue = 15 };
+			var strip = new NumericStrip();
+			axisY.ConstantLines.Add(constantLine);
+			axisY.Strips.Add(strip);
+			chart.AxisY = axisY;
+			axisY.ConstantLines.Clear();
+			axisY.ConstantLines.Add(constantLine);
+			axisY.Strips.Clear();
+			axisY.Strips.Add(strip);
+			var axisController = Field(Field(renderer, "controller"), "axisYController");
+			Assert.Equal(1, ((IDictionary)Field(Field(axisController, "constantLineCollectionController"), "controllers")).Count);
+			Assert.Equal(1, ((IDictionary)Field(Field(axisController, "stripCollectionController"), "controllers")).Count);
 		}
 
 		[Fact]
