@@ -140,7 +140,7 @@ namespace DevExpress.XamarinForms.CollectionView.Android {
             base.Dispose();
             // Clears the element's back-reference so it stops issuing native calls to this
             // controller.
-            Element.SetNativeView(null);
+            Element?.SetNativeView(null);
         }
     }
 }

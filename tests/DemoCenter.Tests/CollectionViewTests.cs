@@ -69,6 +69,11 @@ namespace DemoCenter.Tests {
 
             calls.Add(new Call { Name = "Dan", Date = today.AddDays(-2) });
             Assert.Equal(7, provider.ItemCount);
+
+            // The view leaves the renderer, which the platform then disposes.
+            var renderer = Platform.GetRenderer(view);
+            renderer.SetElement(null);
+            renderer.Dispose();
         }
 
         static DXCollectionView OpenDemo(string title) {
