@@ -52,7 +52,7 @@ namespace DevExpress.XamarinForms.DataForm {
             }
             set {
                 DateTime parsedDate;
-                if (DateTime.TryParse(value, out parsedDate)) {
+                if (DateTime.TryParse(value, CultureInfo.InvariantCulture, DateTimeStyles.None, out parsedDate) || DateTime.TryParse(value, out parsedDate)) {
                     minDate = parsedDate;
                     OnPropertySet(nameof( MinDate));
                 }
@@ -64,7 +64,7 @@ namespace DevExpress.XamarinForms.DataForm {
             }
             set {
                 DateTime parsedDate;
-                if (DateTime.TryParse(value, out parsedDate)) {
+                if (DateTime.TryParse(value, CultureInfo.InvariantCulture, DateTimeStyles.None, out parsedDate) || DateTime.TryParse(value, out parsedDate)) {
                     maxDate = parsedDate;
                     OnPropertySet(nameof( MaxDate));
                 }
