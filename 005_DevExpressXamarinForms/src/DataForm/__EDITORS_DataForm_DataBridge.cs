@@ -181,8 +181,11 @@ namespace DevExpress.XamarinForms.DataForm {
 
         public void Dispose() {
             if (dataForm != null) {
-                if (dataForm.Items != null)
-                    dataForm.Items.CollectionChanged -= DataFormItemsOnCollectionChanged;
+                dataForm.PropertyChanging -= DataFormOnPropertyChanging;
+                dataForm.PropertyChanged -= DataFormOnPropertyChanged;
+                dataForm.ItemsInternal.ItemPropertyChanged -= ItemOnPropertyChanged;
+                dataForm.GroupsInternal.ItemPropertyChanged -= GroupOnPropertyChanged;
+                dataSource.DataFormItemsChanged -= DataFormItemsOnCollectionChanged;
                 if (dataForm.Groups != null)
                     dataForm.Groups.CollectionChanged -= DataFormGroupsOnCollectionChanged;
                 UnSubscribeDataObject(dataForm.DataObject);
