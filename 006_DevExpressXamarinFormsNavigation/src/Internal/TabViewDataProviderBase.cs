@@ -146,6 +146,8 @@ namespace DevExpress.XamarinForms.Navigation.Internal {
                 case NotifyTabItemCollectionChangedAction.Remove:
                     if(cachedItems.Count > e.OldIndex) {
                         cachedItems[e.OldIndex].ClearCache();
+                        UnsubscribeControllerEvents(cachedItems[e.OldIndex]);
+                        cachedItems[e.OldIndex].Dispose();
                         cachedItems.RemoveAt(e.OldIndex);
                         RaiseRemoveItem(e.OldIndex);
                     }
@@ -154,6 +156,7 @@ namespace DevExpress.XamarinForms.Navigation.Internal {
                     if(cachedItems.Count > e.NewIndex) {
                         cachedItems[e.NewIndex].ClearCache();
                         UnsubscribeControllerEvents(cachedItems[e.NewIndex]);
+                        cachedItems[e.NewIndex].Dispose();
                         cachedItems[e.NewIndex] = GetTabItemController(e.NewItem);
                         RaiseReplaceItem(e.NewIndex);
                     }
@@ -162,6 +165,7 @@ namespace DevExpress.XamarinForms.Navigation.Internal {
                     foreach(var item in cachedItems) {
                         UnsubscribeControllerEvents(item);
                         item.ClearCache();
+                        item.Dispose();
                     }
                     cachedItems.Clear();
                     TabItemsToCache();
