@@ -108,9 +108,9 @@ namespace DevExpress.XamarinForms.Navigation {
 				CollectionChanged?.Invoke(parent, NotifyTabItemCollectionChangedEventArgs.AddEventArgs(index, item));
 		}
 		public bool Remove(TTabItem item) {
-			UpdateItemSettings(item, false);
 			int itemIndex = tabItems.IndexOf(item);
 			if(itemIndex >= 0) {
+				UpdateItemSettings(item, false);
 				bool result = tabItems.Remove(item);
 				if(!isBatchUpdate)
 					CollectionChanged?.Invoke(parent, NotifyTabItemCollectionChangedEventArgs.RemoveEventArgs(itemIndex, item));
@@ -179,7 +179,7 @@ namespace DevExpress.XamarinForms.Navigation {
 						Set(e.NewStartingIndex + i, TabItemFactory.Create<TTabItem>(settings, parent, e.NewItems[i]));
 					break;
 				case NotifyCollectionChangedAction.Reset:
-					Clear();
+					SetItemsSource(this.itemsSourceWrapper.List);
 					break;
 				case NotifyCollectionChangedAction.Move:
 					if(e.OldStartingIndex != e.NewStartingIndex) {

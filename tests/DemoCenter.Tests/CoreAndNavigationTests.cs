@@ -67,6 +67,8 @@ namespace DemoCenter.Tests {
             list.Add("C");
             Assert.Same(first, tabView.Items[0]);
             Assert.Equal(new object[] { "A", "B", "C" }, tabView.Items.Select(i => i.BindingContext));
+            list.ResetBindings();
+            Assert.Equal(new object[] { "A", "B", "C" }, tabView.Items.Select(i => i.BindingContext));
         }
 
         [Fact]
