@@ -19,7 +19,12 @@ namespace DevExpress.XamarinForms.Navigation {
         /// instance.
         /// </summary>
         static void OnContentChanged(BindableObject bindable, object oldValue, object newValue) {
-            (bindable as TabPageItem).OnContentChanged();
+            TabPageItem item = bindable as TabPageItem;
+            if (oldValue is BindableObject oldPage)
+                oldPage.PropertyChanged -= item.OnContentPropertyChanged;
+            if (newValue is BindableObject newPage)
+                newPage.PropertyChanged += item.OnContentPropertyChanged;
+            item.OnContentChanged();
         }
 
         public TabPageItem() { }
@@ -51,14 +56,10 @@ namespace DevExpress.XamarinForms.Navigation {
         }
         public Page Content {
             get { return (Page)GetValue(ContentProperty); }
-            // Unsubscribe from the old page before replacing it. Otherwise the old page would keep
+            // The property-changed callback unsubscribes from the old page. Otherwise the old page would keep
             // raising header notifications for this item.
             set {
-                if (Content != null)
-                    ((BindableObject)Content).PropertyChanged -= OnContentPropertyChanged;
                 SetValue(ContentProperty, value);
-                if (Content != null)
-                    ((BindableObject)Content).PropertyChanged += OnContentPropertyChanged;
             }
         }
         VisualElement ITabItem.Content { get { return Content; } }
@@ -79,6 +80,7 @@ namespace DevExpress.XamarinForms.Navigation {
         }
         internal void OnContentChanged() {
             RaisePropertyChanged(nameof(HeaderText));
+            RaisePropertyChanged(nameof(HeaderIcon));
         }
         internal override VisualElement GetContent() {
             return Content;
