@@ -11,8 +11,14 @@ namespace DevExpress.XamarinForms.Scheduler.Android.Internal {
 
     public class TemplatedViewProvider {
         static readonly Dictionary<DataTemplate, HashSetQueue<View>> viewCache = new Dictionary<DataTemplate, HashSetQueue<View>>();
-        Context context;
-        public Context Context { set { context = value; } }
+        static Context context;
+        public Context Context {
+            set {
+                if(context != value)
+                    viewCache.Clear();
+                context = value;
+            }
+        }
         public ViewBase ParentView { get; set; }
         public DataTemplate Template { get; set; }
         protected Dictionary<DataTemplate, HashSetQueue<View>> ViewCache {
