@@ -1,6 +1,7 @@
 using System;
 using System.Threading;
 using System.Collections.Concurrent;
+using System.Collections.Generic;
 using DevExpress.XamarinForms.Scheduler.Android.Internal;
 using DevExpress.XamarinAndroid.Scheduler;
 using DevExpress.XamarinAndroid.Scheduler.Visual;
@@ -14,6 +15,7 @@ namespace DevExpress.XamarinForms.Scheduler.Android.Internal {
             Thread thread;
             bool isInterrupted;
             bool isDisposed;
+            bool isRunning;
 
             public readonly ConcurrentQueue<QueuedView> generatorQueue = new ConcurrentQueue<QueuedView>();
 
@@ -26,21 +28,16 @@ namespace DevExpress.XamarinForms.Scheduler.Android.Internal {
             }
 
             public void Enqueue(IViewProviderContainer viewProviderContainer, int logicalIndex) {
-                generatorQueue.Enqueue(new QueuedView(viewProviderContainer, logicalIndex));
-                isInterrupted = false;
-                switch (thread.ThreadState) {
-                    case ThreadState.Stopped:
+                lock (signal) {
+                    generatorQueue.Enqueue(new QueuedView(viewProviderContainer, logicalIndex));
+                    isInterrupted = false;
+                    if (isRunning) {
+                        Monitor.Pulse(signal);
+                    } else {
+                        isRunning = true;
                         thread = new Thread(ProcessQueue);
                         thread.Start();
-                        break;
-                    case ThreadState.Unstarted:
-                        thread.Start();
-                        break;
-                    case ThreadState.WaitSleepJoin:
-                        lock (signal) {
-                            Monitor.Pulse(signal);
-                        }
-                        break;
+                    }
                 }
             }
 
@@ -53,24 +50,32 @@ namespace DevExpress.XamarinForms.Scheduler.Android.Internal {
                 isDisposed = true;
             }
 
+            void RemoveFromLoader() {
+                ((ICollection<KeyValuePair<ManagedLayoutViewGroup, ViewGenerator>>)viewLoader.generators).Remove(new KeyValuePair<ManagedLayoutViewGroup, ViewGenerator>(ownerPanel, this));
+            }
+
             void ProcessQueue() {
                 while (true) {
-                    if (isInterrupted) {
-                        if (!isDisposed)
-                            viewLoader.generators.TryRemove(ownerPanel, out _);
-                        return;
+                    lock (signal) {
+                        if (isInterrupted) {
+                            isRunning = false;
+                            if (!isDisposed)
+                                RemoveFromLoader();
+                            return;
+                        }
                     }
 
-                    if (generatorQueue.IsEmpty)
-                        lock (signal) {
+                    lock (signal) {
+                        if (generatorQueue.IsEmpty) {
                             Monitor.Wait(signal, 60000);
                             if (generatorQueue.IsEmpty) {
+                                isRunning = false;
                                 if (!isDisposed)
-                                    viewLoader.generators.TryRemove(ownerPanel, out _);
+                                    RemoveFromLoader();
                                 break;
                             }
-
                         }
+                    }
 
                     while (generatorQueue.TryDequeue(out QueuedView queuedView)) {
                         if (isInterrupted)
@@ -82,7 +87,7 @@ namespace DevExpress.XamarinForms.Scheduler.Android.Internal {
                         if (!isDisposed) {
                             var viewContainer = queuedView.ViewProviderContainer;
                             Device.BeginInvokeOnMainThread(() => {
-                                viewContainer.OwnerPanel.ViewLoaded(viewContainer, view);
+                                viewContainer.OwnerPanel?.ViewLoaded(viewContainer, view);
                             });
                         }
                     }
