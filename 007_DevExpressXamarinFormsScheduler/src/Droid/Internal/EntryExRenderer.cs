@@ -73,6 +73,7 @@ namespace DevExpress.XamarinForms.Scheduler.Droid.Internal
                 case nameof(EntryEx.BorderColor):
                 case nameof(EntryEx.HighlightedBorderColor):
                 case nameof(EntryEx.BorderThickness):
+                case nameof(EntryEx.HighlightedBorderThickness):
                 case nameof(EntryEx.BorderRadius):
                     UpdateBackground(element);
                     break;
