@@ -49,7 +49,7 @@ namespace DevExpress.XamarinForms.Charts
         }
 
         public void SortByInitialIndex() {
-            indexComparator.Sort((a, b) => { return a.InitialIndex > b.InitialIndex ? 1 : -1; });
+            indexComparator = indexComparator.OrderBy(s => s.InitialIndex).ToList();
             currentSorting = SortType.ByInitialIndex;
         }
 
@@ -73,10 +73,10 @@ namespace DevExpress.XamarinForms.Charts
         /// <summary>
         /// Walks the series' rows from the highest InitialIndex down and shifts each later row by
         /// one, until it reaches the first row before the insertion point. The new row takes the
-        /// slot after that row, or 0 if there is none. Returns -1 for an index out of range.
+        /// slot after that row, or 0 if there is none. Returns -1 for a negative index.
         /// </summary>
         public int Insert(Series series, int initialIndex) {
-            if (initialIndex < 0 || initialIndex > indexComparator.Count)
+            if (initialIndex < 0)
                 return -1;
             if (currentSorting != SortType.ByInitialIndex) {
                 SortByInitialIndex();
@@ -91,7 +91,10 @@ namespace DevExpress.XamarinForms.Charts
                 }
                 item.IndexInSeries += 1;
             }
-            indexComparator.Insert(initialIndex, new SeriesMapper(initialIndex, series, indexInSeries));
+            indexComparator.Add(new SeriesMapper(initialIndex, series, indexInSeries));
+            int count;
+            seriesCount.TryGetValue(series, out count);
+            seriesCount[series] = count + 1;
             currentSorting = SortType.None;
             return indexInSeries;
         }
@@ -104,7 +107,7 @@ namespace DevExpress.XamarinForms.Charts
             if (currentSorting != SortType.ByInitialIndex) {
                 SortByInitialIndex();
             }
-            Series series = indexComparator[initialIndex].Series;
+            Series series = GetSeriesMapperByIndex(initialIndex).Series;
             IOrderedEnumerable<SeriesMapper> items = indexComparator.Where(s => s.Series == series).OrderByDescending(s => s.InitialIndex);
             SeriesMapper result = new SeriesMapper();
             foreach (SeriesMapper item in items) {
@@ -114,9 +117,10 @@ namespace DevExpress.XamarinForms.Charts
                 }
                 item.IndexInSeries -= 1;
             }
-            if (result.InitialIndex < 0 || result.InitialIndex > indexComparator.Count)
-                return new SeriesMapper();
-            indexComparator.RemoveAt(result.InitialIndex);
+            if (result.Series == null)
+                return result;
+            indexComparator.Remove(result);
+            seriesCount[series] -= 1;
             currentSorting = SortType.None;
             return result;
         }
@@ -125,19 +129,19 @@ namespace DevExpress.XamarinForms.Charts
             if (currentSorting != SortType.ByInitialIndex) {
                 SortByInitialIndex();
             }
-            return indexComparator[initialIndex];
+            return indexComparator.FirstOrDefault(s => s.InitialIndex == initialIndex) ?? new SeriesMapper();
         }
 
         /// <summary>
-        /// Adds count to InitialIndex for entries from list position startWith onward. A negative
+        /// Adds count to InitialIndex for entries whose InitialIndex is startWith or more. A negative
         /// count is used for removals.
         /// </summary>
         public void UpdateInitialIndexes(int startWith, int count) {
             if (currentSorting != SortType.ByInitialIndex) {
                 SortByInitialIndex();
             }
-            for(int i = startWith; i < indexComparator.Count; i++) {
-                indexComparator[i].InitialIndex += count;
+            foreach (SeriesMapper item in indexComparator.Where(s => s.InitialIndex >= startWith)) {
+                item.InitialIndex += count;
             }
         }
     }
