@@ -4,6 +4,7 @@ namespace DemoCenter.Forms.Themes {
     class ThemeLoader : IThemeChangingHandler {
         private static ThemeLoader instance;
         private IThemeLoader platformLoader;
+        private ResourceDictionary currentThemeDictionary;
         public static ThemeLoader Instance {
             get {
                 if (instance == null) instance = new ThemeLoader();
@@ -22,6 +23,9 @@ namespace DemoCenter.Forms.Themes {
             else
                 dictionary = new DemoCenter.Forms.Themes.DarkTheme();
             if (dictionary != null) {
+                if (currentThemeDictionary != null)
+                    Application.Current.Resources.MergedDictionaries.Remove(currentThemeDictionary);
+                currentThemeDictionary = dictionary;
                 Application.Current.Resources.MergedDictionaries.Add(dictionary);
                 platformLoader?.LoadTheme(dictionary, isLight);
             }
