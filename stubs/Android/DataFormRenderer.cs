@@ -1,4 +1,4 @@
-// Stands in for the platform data form renderer: the platform side that 005's DataFormBridge drives
+// Stands in for the platform data form renderer: the platform side that the core part's DataFormBridge drives
 // through INativeDataForm. It shows one editor per item, in the form's order, made by the item itself
 // (CreateEditor, CustomizeEditor, RegisterMapper, display format), with the object's value in it; an
 // edited value is checked by the form's validation and written to the object as CommitMode says.

@@ -1,4 +1,4 @@
-// Stand-in for the device: creates 010's MainLauncher activity and calls OnCreate, as Android does,
+// Stand-in for the device: creates the Android head's MainLauncher activity and calls OnCreate, as Android does,
 // then prints the screen (the current page's title, the status bar colour, toolbar items, the app's drawer while it is open,
 // the title view and element tree, and an open dialog).
 // Each argument then taps, in turn, what shows that title, as a finger would, and prints the screen again:
