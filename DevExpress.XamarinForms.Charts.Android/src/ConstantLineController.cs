@@ -130,17 +130,17 @@ namespace DevExpress.XamarinForms.Charts.Android {
         readonly ConstantLineStyleController styleController;
 
         public static ConstantLineBaseController Create(ConstantLineBase xamarinConstantLine, Context context) {
-            ConstantLineBaseController constantLineNative = null;
+            ConstantLineBaseController controller = null;
             if (xamarinConstantLine is NumericConstantLine)
-                constantLineNative = new NumericConstantLineController(context);
+                controller = new NumericConstantLineController(context);
             else if (xamarinConstantLine is DateTimeConstantLine)
-                constantLineNative = new DateTimeConstantLineController(context);
+                controller = new DateTimeConstantLineController(context);
             else if (xamarinConstantLine is QualitativeConstantLine)
-                constantLineNative = new QualitativeConstantLineController(context);
-            if (constantLineNative != null) {
-                constantLineNative.UpdateElement(xamarinConstantLine);
+                controller = new QualitativeConstantLineController(context);
+            if (controller != null) {
+                controller.UpdateElement(xamarinConstantLine);
             }
-            return constantLineNative;
+            return controller;
         }
 
 

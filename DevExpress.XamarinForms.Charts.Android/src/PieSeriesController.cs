@@ -10,15 +10,15 @@ namespace DevExpress.XamarinForms.Charts.Android {
 		PieCenterLabelController centerLabelController;
 		DisposableObjectContainer<DevExpress.Xamarin.Android.Charts.IPieSeriesData> seriesData;
 		public static PieSeriesController Create(PieSeries series, Context context) {
-			PieSeriesController NativeSeries = null;
+			PieSeriesController controller = null;
 			if(series is DonutSeries) {
-				NativeSeries = new DonutSeriesController(context);
+				controller = new DonutSeriesController(context);
 			} else if(series is PieSeries) {
-				NativeSeries = new PieSeriesController(context);
+				controller = new PieSeriesController(context);
 			}
-			if(NativeSeries != null)
-				NativeSeries.UpdateElement(series);
-			return NativeSeries;
+			if(controller != null)
+				controller.UpdateElement(series);
+			return controller;
 		}
 		public PieSeriesController(Context context)
 			: base(context) {

@@ -77,7 +77,7 @@ namespace DevExpress.XamarinForms.Charts {
 			legendItems.Clear();
 			if(DataSourceHolder == null)
 				return;
-			var itemsDict = new HashSet<CustomLegendItem>();
+			var uniqueItems = new HashSet<CustomLegendItem>();
 			for(int i = 0; i < DataSourceHolder.RowCount; i++) {
 				// A fresh row is fetched for each index here, unlike the cached row used for
 				// colours.
@@ -96,9 +96,9 @@ namespace DevExpress.XamarinForms.Charts {
 					if(value != null && value is Color)
 						color = (Color)value;
 				}
-				itemsDict.Add(new CustomLegendItem(caption, color));
+				uniqueItems.Add(new CustomLegendItem(caption, color));
 			}
-			legendItems = itemsDict.ToList();
+			legendItems = uniqueItems.ToList();
 		}
 		/// <summary>
 		/// Edits to the source only forward the change. Legend items are rebuilt only when the

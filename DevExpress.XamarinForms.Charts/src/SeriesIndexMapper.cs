@@ -32,24 +32,24 @@ namespace DevExpress.XamarinForms.Charts
     /// </summary>
     class SeriesIndexMapper
     {
-        List<SeriesMapper> indexComparator;
+        List<SeriesMapper> mappers;
         Dictionary<Series, int> seriesCount;
         SortType currentSorting;
 
         public SeriesIndexMapper() {
-            indexComparator = new List<SeriesMapper>();
+            mappers = new List<SeriesMapper>();
             seriesCount = new Dictionary<Series, int>();
             currentSorting = SortType.None;
         }
 
         public void ClearMapper() {
-            indexComparator.Clear();
+            mappers.Clear();
             seriesCount.Clear();
             currentSorting = SortType.None;
         }
 
         public void SortByInitialIndex() {
-            indexComparator = indexComparator.OrderBy(s => s.InitialIndex).ToList();
+            mappers = mappers.OrderBy(s => s.InitialIndex).ToList();
             currentSorting = SortType.ByInitialIndex;
         }
 
@@ -66,7 +66,7 @@ namespace DevExpress.XamarinForms.Charts
             else {
                 seriesCount.Add(series, ++count);
             }
-            indexComparator.Add(new SeriesMapper(initialIndex, series, count - 1));
+            mappers.Add(new SeriesMapper(initialIndex, series, count - 1));
 
         }
 
@@ -82,7 +82,7 @@ namespace DevExpress.XamarinForms.Charts
                 SortByInitialIndex();
             }
 
-            IOrderedEnumerable<SeriesMapper> items = indexComparator.Where(s => s.Series == series).OrderByDescending(s => s.InitialIndex);
+            IOrderedEnumerable<SeriesMapper> items = mappers.Where(s => s.Series == series).OrderByDescending(s => s.InitialIndex);
             int indexInSeries = 0;
             foreach (SeriesMapper item in items) {
                 if (item.InitialIndex < initialIndex) {
@@ -91,7 +91,7 @@ namespace DevExpress.XamarinForms.Charts
                 }
                 item.IndexInSeries += 1;
             }
-            indexComparator.Add(new SeriesMapper(initialIndex, series, indexInSeries));
+            mappers.Add(new SeriesMapper(initialIndex, series, indexInSeries));
             int count;
             seriesCount.TryGetValue(series, out count);
             seriesCount[series] = count + 1;
@@ -108,7 +108,7 @@ namespace DevExpress.XamarinForms.Charts
                 SortByInitialIndex();
             }
             Series series = GetSeriesMapperByIndex(initialIndex).Series;
-            IOrderedEnumerable<SeriesMapper> items = indexComparator.Where(s => s.Series == series).OrderByDescending(s => s.InitialIndex);
+            IOrderedEnumerable<SeriesMapper> items = mappers.Where(s => s.Series == series).OrderByDescending(s => s.InitialIndex);
             SeriesMapper result = new SeriesMapper();
             foreach (SeriesMapper item in items) {
                 if (item.InitialIndex == initialIndex) {
@@ -119,7 +119,7 @@ namespace DevExpress.XamarinForms.Charts
             }
             if (result.Series == null)
                 return result;
-            indexComparator.Remove(result);
+            mappers.Remove(result);
             seriesCount[series] -= 1;
             currentSorting = SortType.None;
             return result;
@@ -129,7 +129,7 @@ namespace DevExpress.XamarinForms.Charts
             if (currentSorting != SortType.ByInitialIndex) {
                 SortByInitialIndex();
             }
-            return indexComparator.FirstOrDefault(s => s.InitialIndex == initialIndex) ?? new SeriesMapper();
+            return mappers.FirstOrDefault(s => s.InitialIndex == initialIndex) ?? new SeriesMapper();
         }
 
         /// <summary>
@@ -140,7 +140,7 @@ namespace DevExpress.XamarinForms.Charts
             if (currentSorting != SortType.ByInitialIndex) {
                 SortByInitialIndex();
             }
-            foreach (SeriesMapper item in indexComparator.Where(s => s.InitialIndex >= startWith)) {
+            foreach (SeriesMapper item in mappers.Where(s => s.InitialIndex >= startWith)) {
                 item.InitialIndex += count;
             }
         }

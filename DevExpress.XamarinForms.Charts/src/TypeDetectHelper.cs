@@ -35,8 +35,8 @@ namespace DevExpress.XamarinForms.Charts {
 			}
 			return DataSourceScaleType.Unknown;
 		}
-		public static DataSourceScaleType DetectArgumentDataType(List<IDataSourceRow> dataSourceHolder, string argumentDataMember) {
-			IDataSourceRow row = dataSourceHolder?.Count > 0 ? dataSourceHolder[0] : null;
+		public static DataSourceScaleType DetectArgumentDataType(List<IDataSourceRow> rows, string argumentDataMember) {
+			IDataSourceRow row = rows?.Count > 0 ? rows[0] : null;
 			if(row != null && !string.IsNullOrEmpty(argumentDataMember)) {
 				object argument = row.GetFieldValue(argumentDataMember);
 				if(argument != null)

@@ -18,18 +18,18 @@ namespace DevExpress.XamarinForms.CollectionView.Android {
         /// returned by GetSwipeViews.
         /// </summary>
         public void SwipeItemTap(int containerIndex, int itemIndex, Com.Devexpress.Bravivia.Swipes.DXSwipeGroup swipeGroup) {
-            var visibleIndex = listView.GetItemHandleByVisibleIndex(containerIndex);
+            var itemHandle = listView.GetItemHandleByVisibleIndex(containerIndex);
             var container = viewProvider.GetSwipeContainer(containerIndex);
             // The item may have been recycled since the swipe started. In that case the tap is
             // ignored.
             if (container == null) {
                 return;
             }
-            var info = listView.GetItem(visibleIndex);
+            var info = listView.GetItem(itemHandle);
             var item = swipeGroup == Com.Devexpress.Bravivia.Swipes.DXSwipeGroup.Start ? container.StartSwipeItems[itemIndex] : container.EndSwipeItems[itemIndex];
             
             if(item != null) {
-                item.Tap(visibleIndex, info);
+                item.Tap(itemHandle, info);
             }
         }
 

@@ -74,9 +74,9 @@ namespace DevExpress.XamarinForms.Navigation {
 			var items = newItemsSource as IEnumerable;
 			if(items != null) {
 				IsReadOnly = true;
-				List<TTabItem> converter=new List<TTabItem>();
-				foreach(var item in items) converter.Add(TabItemFactory.Create<TTabItem>(settings, parent, item));
-				tabItems.AddRange(converter);
+				List<TTabItem> newTabItems=new List<TTabItem>();
+				foreach(var item in items) newTabItems.Add(TabItemFactory.Create<TTabItem>(settings, parent, item));
+				tabItems.AddRange(newTabItems);
 				itemsSourceWrapper.UpdateDataSource(items);
 				itemsSourceWrapper.CollectionChanged += ItemsSourceCollectionChanged;
 			}

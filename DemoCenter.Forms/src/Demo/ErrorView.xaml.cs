@@ -10,8 +10,8 @@ namespace DemoCenter.Forms.Demo {
 
         void Button_Clicked(object sender, System.EventArgs e) {
             this.IsVisible = false;
-            Exception e1 = (this.BindingContext as ErroViewModel)?.CurrentException;
-            throw new System.ApplicationException("An unhandled exception occurred. The application will be terminated.", e1);
+            Exception exception = (this.BindingContext as ErroViewModel)?.CurrentException;
+            throw new System.ApplicationException("An unhandled exception occurred. The application will be terminated.", exception);
         }
     }
 }

@@ -7,7 +7,7 @@ using DemoCenter.Forms.Effects;
 
 namespace DemoCenter.Forms.Views {
     public partial class DrawerMailBoxView : ContentPage {
-        private sealed partial class ct {
+        private sealed partial class FolderTemplateLoader {
             internal object LoadDataTemplate() {
                 IconView FolderIcon = new IconView {
                     HorizontalOptions = LayoutOptions.Center,

@@ -3,7 +3,7 @@ namespace DemoCenter.Forms.Views
 {
 	public partial class DrawerMailBoxView : global::Xamarin.Forms.ContentPage
 	{
-		private sealed partial class cu
+		private sealed partial class MailTemplateLoader
 		{
 			internal object LoadDataTemplate ()
 			{

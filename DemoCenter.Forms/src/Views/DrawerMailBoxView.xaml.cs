@@ -21,12 +21,12 @@ namespace DemoCenter.Forms.Views {
             pageDrawer.IsDrawerOpened = !pageDrawer.IsDrawerOpened;
         }
 
-        private sealed partial class ct {
+        private sealed partial class FolderTemplateLoader {
             internal DrawerMailBoxView root;
             internal object[] parentValues;
         }
 
-        private sealed partial class cu {
+        private sealed partial class MailTemplateLoader {
             internal DrawerMailBoxView root;
             internal object[] parentValues;
         }
@@ -66,12 +66,12 @@ namespace DemoCenter.Forms.Views {
             buttonStyle.Setters.Add(new Setter { Property = Button.FontFamilyProperty, Value = "Roboto" });
             resources.Add(buttonStyle);
 
-            var folderTemplateLoader = new ct { root = this };
+            var folderTemplateLoader = new FolderTemplateLoader { root = this };
             var folderTemplate = new DataTemplate(folderTemplateLoader.LoadDataTemplate);
             folderTemplateLoader.parentValues = new object[] { folderTemplate, resources, this };
             resources.Add("folderTemplate", folderTemplate);
 
-            var mailTemplateLoader = new cu { root = this };
+            var mailTemplateLoader = new MailTemplateLoader { root = this };
             var mailTemplate = new DataTemplate(mailTemplateLoader.LoadDataTemplate);
             mailTemplateLoader.parentValues = new object[] { mailTemplate, resources, this };
             resources.Add("mailTemplate", mailTemplate);

@@ -4,7 +4,7 @@ using Xamarin.Forms;
 
 namespace DevExpress.XamarinForms.Navigation.Internal {
     internal abstract class TabViewTemplatedViewProviderBase<TPlatformView, TVisualElementRenderer> : IDisposable {
-        private readonly Dictionary<TPlatformView, VisualElement> templateToNativeCache = new Dictionary<TPlatformView, VisualElement>();
+        private readonly Dictionary<TPlatformView, VisualElement> contentByNativeView = new Dictionary<TPlatformView, VisualElement>();
         private readonly Element parent;
         private readonly bool isContent;
         private readonly DataTemplate template;
@@ -27,7 +27,7 @@ namespace DevExpress.XamarinForms.Navigation.Internal {
             content.Parent = parent;
             var renderer = CreateRenderer(content);
             var container = GetRendererContainer(renderer);
-            templateToNativeCache[container] = content;
+            contentByNativeView[container] = content;
             return container;
         }
 
@@ -38,7 +38,7 @@ namespace DevExpress.XamarinForms.Navigation.Internal {
         }
 
         public void EnableView(TPlatformView view) {
-            if(templateToNativeCache.TryGetValue(view, out VisualElement content)) {
+            if(contentByNativeView.TryGetValue(view, out VisualElement content)) {
                 ToggleLayout(content, true);
             }
         }
@@ -58,7 +58,7 @@ namespace DevExpress.XamarinForms.Navigation.Internal {
         }
 
         public void Dispose() {
-            templateToNativeCache.Clear();
+            contentByNativeView.Clear();
         }
     }
 }

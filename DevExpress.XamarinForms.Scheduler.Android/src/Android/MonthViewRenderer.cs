@@ -12,19 +12,19 @@ using DevExpress.XamarinAndroid.Scheduler.Visual.Data;
 using DevExpress.XamarinForms.Scheduler.Android.Internal;
 using DevExpress.XamarinForms.Scheduler.Droid.Internal;
 using DevExpress.XamarinForms.Scheduler.Internal;
-using V4 = DevExpress.XamarinAndroid.Scheduler.Visual;
+using NativeMonthView = DevExpress.XamarinAndroid.Scheduler.Visual.MonthView;
 
 [assembly: Xamarin.Forms.ExportRenderer(typeof(DevExpress.XamarinForms.Scheduler.MonthView), typeof(DevExpress.XamarinForms.Scheduler.Android.MonthViewRenderer))]
 
 namespace DevExpress.XamarinForms.Scheduler.Android {
-	public class MonthViewRenderer : SchedulerViewRenderer<MonthView, V4.MonthView>, INativeMonthViewInterop,
+	public class MonthViewRenderer : SchedulerViewRenderer<MonthView, NativeMonthView>, INativeMonthViewInterop,
 		INativeGestureListener, INativeIdleProvider {
 		bool disableApplyChanges;
 		UpdateDescriptor currentUpdateDescriptor;
 		ViewLoaders viewLoaders = new ViewLoaders();
 		public MonthViewRenderer(Context context) : base(context) { }
 		protected override void InitializeNativeView(MonthView element) { 
-			V4.MonthView view = new V4.MonthView(Context);
+			NativeMonthView view = new NativeMonthView(Context);
 			element.UseWideExtraRanges = true;
 			element.ApplyChanges += OnApplyChanges;
 			element.RequestNativeIdle += OnRequestNativeIdle;
