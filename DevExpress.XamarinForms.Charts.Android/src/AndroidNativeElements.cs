@@ -58,7 +58,6 @@ namespace DevExpress.XamarinForms.Charts.Android {
         public N UpdateElement(T value) {
             if(element != value) {
                 UnsubscribeEvents();
-                T oldValue = element;
                 element = value;
                 chartElement = element as IChartElement;
                 UpdateNativeElement();

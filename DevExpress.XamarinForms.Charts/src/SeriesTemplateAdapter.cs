@@ -20,9 +20,9 @@ namespace DevExpress.XamarinForms.Charts {
         /// Used when no template is set, so every group becomes a LineSeries.
         /// </summary>
         static readonly DataTemplate DefaultDataTemplate = new DataTemplate(() => { return new LineSeries(); });
-        public static readonly BindableProperty SeriesDataMemberProperty = ChartsBindingUtils.ChartsInstance.CreateBindableProperty((SeriesTemplateAdapter o) => o.SeriesDataMember, (string)null, BindingMode.TwoWay, null, OnDataMemberChanged, null, null, null);
+        public static readonly BindableProperty SeriesDataMemberProperty = ChartsBindingUtils.ChartsInstance.CreateBindableProperty((SeriesTemplateAdapter o) => o.SeriesDataMember, null, BindingMode.TwoWay, null, OnDataMemberChanged, null, null, null);
         public static readonly BindableProperty SeriesTemplateProperty = ChartsBindingUtils.ChartsInstance.CreateBindableProperty((SeriesTemplateAdapter o) => o.SeriesTemplate, DefaultDataTemplate, BindingMode.TwoWay, null, OnDataMemberChanged, null, null, null);
-        public static readonly BindableProperty ArgumentDataMemberProperty = ChartsBindingUtils.ChartsInstance.CreateBindableProperty((SeriesTemplateAdapter o) => o.ArgumentDataMember, (string)null, BindingMode.TwoWay, null, OnDataMemberChanged, null, null, null);
+        public static readonly BindableProperty ArgumentDataMemberProperty = ChartsBindingUtils.ChartsInstance.CreateBindableProperty((SeriesTemplateAdapter o) => o.ArgumentDataMember, null, BindingMode.TwoWay, null, OnDataMemberChanged, null, null, null);
         static readonly BindablePropertyKey ValueDataMembersPropertyKey = ChartsBindingUtils.ChartsInstance.CreateBindablePropertyReadOnly((SeriesTemplateAdapter o) => o.ValueDataMembers, null, BindingMode.TwoWay, null, OnDataMemberChanged, null);
         public static readonly BindableProperty ValueDataMembersProperty = ValueDataMembersPropertyKey.BindableProperty;
 

@@ -4,7 +4,7 @@ using Xamarin.Forms;
 
 namespace DevExpress.XamarinForms.Charts {
     public abstract class XYSeries : Series, IXYSeriesDataOwner {
-        public static readonly BindableProperty DataProperty = ChartsBindingUtils.ChartsInstance.CreateBindableProperty((XYSeries o) => o.Data, (IXYSeriesData)null, BindingMode.TwoWay, null, OnDataValueChanged, null, null, null);
+        public static readonly BindableProperty DataProperty = ChartsBindingUtils.ChartsInstance.CreateBindableProperty((XYSeries o) => o.Data, null, BindingMode.TwoWay, null, OnDataValueChanged, null, null, null);
 
         static void OnDataValueChanged(BindableObject obj, object oldValue, object newValue) {
             ((XYSeries)obj).OnDataChanged((IXYSeriesData)oldValue, (IXYSeriesData)newValue);

@@ -153,8 +153,7 @@ namespace DevExpress.XamarinForms.CollectionView.Android {
             if (!visibleViewsCache.TryGetValue(visibleIndex, out var container)) {
                 return null;
             }
-            var swipeContainer = container.RootElement as SwipeContainer;
-            return swipeContainer;
+            return container.RootElement as SwipeContainer;
         }
 
         /// <summary>
@@ -165,10 +164,9 @@ namespace DevExpress.XamarinForms.CollectionView.Android {
             var result = new List<View>();
             var swipeItems = TryGetSwipeItems(visibleIndex, swipeGroup);
             if (swipeItems != null) {
-                var isSelectedItemTemplate = false;
-                var rootItemTemplate = GetTemplate(visibleIndex, out isSelectedItemTemplate);
+                var rootItemTemplate = GetTemplate(visibleIndex, out _);
                 foreach (var item in swipeItems) {
-                    var view = (Xamarin.Forms.View)null;
+                    Xamarin.Forms.View view = null;
                     var customItem = item as CustomSwipeItem;
                     if (customItem != null) {
                         view = customItem.View;
@@ -255,8 +253,7 @@ namespace DevExpress.XamarinForms.CollectionView.Android {
             if (!visibleViewsCache.TryGetValue(visibleIndex, out var container)) {
                 return null;
             }
-            var swipeContainer = container.RootElement as SwipeContainer;
-            return swipeContainer;
+            return container.RootElement as SwipeContainer;
         }
     }
 }

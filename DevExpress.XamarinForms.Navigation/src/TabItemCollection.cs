@@ -53,10 +53,10 @@ namespace DevExpress.XamarinForms.Navigation {
 		}
 
 		IEnumerator<TTabItem> IEnumerable<TTabItem>.GetEnumerator() {
-			return (IEnumerator<TTabItem>) tabItems.GetEnumerator();
+			return tabItems.GetEnumerator();
 		}
 		IEnumerator IEnumerable.GetEnumerator() {
-			return (IEnumerator) tabItems.GetEnumerator();
+			return tabItems.GetEnumerator();
 		}
 		public TabItemCollection(ITabItemSizeSettings settings, Element parent) {
 			this.settings = settings;
@@ -186,15 +186,15 @@ namespace DevExpress.XamarinForms.Navigation {
 						if(e.OldStartingIndex < e.NewStartingIndex) {
 							for(int i = e.NewItems.Count - 1; i >= 0; i--) {
 								int number = e.NewItems.Count - 1 - i;
-								TTabItem item = (TTabItem)tabItems[e.OldStartingIndex + number];
+								TTabItem item = tabItems[e.OldStartingIndex + number];
 								RemoveAt(e.OldStartingIndex + number);
-								Insert(e.NewStartingIndex + number, (TTabItem)item);
+								Insert(e.NewStartingIndex + number, item);
 							}
 						} else {
 							for(int i = 0; i < e.NewItems.Count; i++) {
-								TTabItem item = (TTabItem)tabItems[e.OldStartingIndex + i];
+								TTabItem item = tabItems[e.OldStartingIndex + i];
 								RemoveAt(e.OldStartingIndex + i);
-								Insert(e.NewStartingIndex + i, (TTabItem)item);
+								Insert(e.NewStartingIndex + i, item);
 							}
 						}
 					}

@@ -74,7 +74,7 @@ namespace DemoCenter.Forms.Views {
 				Filled = "boxmode_filled"
 			};
 			boxModeComboBox.SetBinding(ComboBoxEdit.SelectedItemProperty, "SelectedBoxMode");
-			boxModeComboBox.SetBinding(EditBase.StartIconProperty, new Binding("SelectedBoxMode", converter: (IValueConverter)((IMarkupExtension)boxModeConverter).ProvideValue(null)));
+			boxModeComboBox.SetBinding(EditBase.StartIconProperty, new Binding("SelectedBoxMode", converter: boxModeConverter.ProvideValue(null)));
 			boxModeComboBox.StartIconColor = (Color)FindStaticResource("IconForegroundColor");
 			boxModeComboBox.SetBinding(ItemsEditBase.ItemsSourceProperty, "BoxModes");
 			boxModeComboBox.ItemTemplate = (DataTemplate)FindStaticResource("BoxModeComboBoxItemTemplate");
@@ -91,7 +91,7 @@ namespace DemoCenter.Forms.Views {
 				Round = "cornermode_round"
 			};
 			cornerModeComboBox.SetBinding(ComboBoxEdit.SelectedItemProperty, "SelectedCornerMode");
-			cornerModeComboBox.SetBinding(EditBase.StartIconProperty, new Binding("SelectedCornerMode", converter: (IValueConverter)((IMarkupExtension)cornerModeConverter).ProvideValue(null)));
+			cornerModeComboBox.SetBinding(EditBase.StartIconProperty, new Binding("SelectedCornerMode", converter: cornerModeConverter.ProvideValue(null)));
 			cornerModeComboBox.StartIconColor = (Color)FindStaticResource("IconForegroundColor");
 			cornerModeComboBox.SetBinding(ItemsEditBase.ItemsSourceProperty, "CornerModes");
 			cornerModeComboBox.ItemTemplate = (DataTemplate)FindStaticResource("CornerModeComboBoxItemTemplate");

@@ -87,10 +87,10 @@ namespace DemoCenter.Forms.Views {
                 Style = GetStaticResource<Style>("ComboBoxStyleBase")
             };
             boxModeComboBox.SetBinding(ComboBoxEdit.SelectedItemProperty, "SelectedBoxMode");
-            BoxModeToImageSourceConverter boxModeConverter = ((IMarkupExtension<BoxModeToImageSourceConverter>)new BoxModeToImageSourceConverterExtension {
+            BoxModeToImageSourceConverter boxModeConverter = new BoxModeToImageSourceConverterExtension {
                 Outlined = ImageSource.FromFile("boxmode_outlined"),
                 Filled = ImageSource.FromFile("boxmode_filled")
-            }).ProvideValue(null);
+            }.ProvideValue(null);
             boxModeComboBox.SetBinding(EditBase.StartIconProperty, new Binding("SelectedBoxMode", converter: boxModeConverter));
             boxModeComboBox.StartIconColor = GetStaticResource<Color>("IconForegroundColor");
             boxModeComboBox.SetBinding(ItemsEditBase.ItemsSourceProperty, "BoxModes");
@@ -113,10 +113,10 @@ namespace DemoCenter.Forms.Views {
                 Style = GetStaticResource<Style>("ComboBoxStyleBase")
             };
             cornerModeComboBox.SetBinding(ComboBoxEdit.SelectedItemProperty, "SelectedCornerMode");
-            CornerModeToImageSourceConverter cornerModeConverter = ((IMarkupExtension<CornerModeToImageSourceConverter>)new CornerModeToImageSourceConverterExtension {
+            CornerModeToImageSourceConverter cornerModeConverter = new CornerModeToImageSourceConverterExtension {
                 Cut = ImageSource.FromFile("cornermode_cut"),
                 Round = ImageSource.FromFile("cornermode_round")
-            }).ProvideValue(null);
+            }.ProvideValue(null);
             cornerModeComboBox.SetBinding(EditBase.StartIconProperty, new Binding("SelectedCornerMode", converter: cornerModeConverter));
             cornerModeComboBox.StartIconColor = GetStaticResource<Color>("IconForegroundColor");
             cornerModeComboBox.SetBinding(ItemsEditBase.ItemsSourceProperty, "CornerModes");

@@ -85,10 +85,10 @@ namespace DemoCenter.Forms.Views {
 			ComboBoxEdit boxModeComboBox = new ComboBoxEdit();
 			boxModeComboBox.Style = (Style)GetResource("ComboBoxStyleBase");
 			boxModeComboBox.SetBinding(ComboBoxEdit.SelectedItemProperty, "SelectedBoxMode");
-			IValueConverter boxModeConverter = ((IMarkupExtension<BoxModeToImageSourceConverter>)new BoxModeToImageSourceConverterExtension {
+			IValueConverter boxModeConverter = new BoxModeToImageSourceConverterExtension {
 				Outlined = ImageSource.FromFile("boxmode_outlined"),
 				Filled = ImageSource.FromFile("boxmode_filled")
-			}).ProvideValue(null);
+			}.ProvideValue(null);
 			boxModeComboBox.SetBinding(EditBase.StartIconProperty, new Binding("SelectedBoxMode", converter: boxModeConverter));
 			boxModeComboBox.StartIconColor = (Color)GetResource("IconForegroundColor");
 			boxModeComboBox.SetBinding(ItemsEditBase.ItemsSourceProperty, "BoxModes");
@@ -106,10 +106,10 @@ namespace DemoCenter.Forms.Views {
 			ComboBoxEdit cornerModeComboBox = new ComboBoxEdit();
 			cornerModeComboBox.Style = (Style)GetResource("ComboBoxStyleBase");
 			cornerModeComboBox.SetBinding(ComboBoxEdit.SelectedItemProperty, "SelectedCornerMode");
-			IValueConverter cornerModeConverter = ((IMarkupExtension<CornerModeToImageSourceConverter>)new CornerModeToImageSourceConverterExtension {
+			IValueConverter cornerModeConverter = new CornerModeToImageSourceConverterExtension {
 				Cut = ImageSource.FromFile("cornermode_cut"),
 				Round = ImageSource.FromFile("cornermode_round")
-			}).ProvideValue(null);
+			}.ProvideValue(null);
 			cornerModeComboBox.SetBinding(EditBase.StartIconProperty, new Binding("SelectedCornerMode", converter: cornerModeConverter));
 			cornerModeComboBox.StartIconColor = (Color)GetResource("IconForegroundColor");
 			cornerModeComboBox.SetBinding(ItemsEditBase.ItemsSourceProperty, "CornerModes");

@@ -37,7 +37,7 @@ namespace DemoCenter.Forms.Views {
             if(length == 0) return;
             double itemWidth = width / length;
             for(int i = 0; i < length; i++) {
-                ((DevExpress.XamarinForms.Navigation.TabItem)tabControl.Items[i]).HeaderWidth = (TabItemLength)itemWidth;
+                tabControl.Items[i].HeaderWidth = itemWidth;
             }
         }
     }

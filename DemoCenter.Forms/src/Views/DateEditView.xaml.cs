@@ -42,10 +42,10 @@ namespace DemoCenter.Forms.Views {
 
             var settings = new StackLayout { Spacing = 0, Padding = new Thickness(0) };
 
-            var boxModeConverter = ((IMarkupExtension<BoxModeToImageSourceConverter>)new BoxModeToImageSourceConverterExtension {
+            var boxModeConverter = new BoxModeToImageSourceConverterExtension {
                 Outlined = ImageSource.FromFile("boxmode_outlined"),
                 Filled = ImageSource.FromFile("boxmode_filled")
-            }).ProvideValue(null);
+            }.ProvideValue(null);
             var boxModeComboBox = new ComboBoxEdit { Style = (Style)FindStaticResource("ComboBoxStyleBase") };
             boxModeComboBox.SetBinding(ComboBoxEdit.SelectedItemProperty, "SelectedBoxMode");
             boxModeComboBox.SetBinding(EditBase.StartIconProperty, new Binding("SelectedBoxMode", converter: boxModeConverter));
@@ -55,10 +55,10 @@ namespace DemoCenter.Forms.Views {
             settings.Children.Add(CreateLayoutItem("Box Mode", boxModeComboBox));
             settings.Children.Add(CreateSeparator());
 
-            var cornerModeConverter = ((IMarkupExtension<CornerModeToImageSourceConverter>)new CornerModeToImageSourceConverterExtension {
+            var cornerModeConverter = new CornerModeToImageSourceConverterExtension {
                 Cut = ImageSource.FromFile("cornermode_cut"),
                 Round = ImageSource.FromFile("cornermode_round")
-            }).ProvideValue(null);
+            }.ProvideValue(null);
             var cornerModeComboBox = new ComboBoxEdit { Style = (Style)FindStaticResource("ComboBoxStyleBase") };
             cornerModeComboBox.SetBinding(ComboBoxEdit.SelectedItemProperty, "SelectedCornerMode");
             cornerModeComboBox.SetBinding(EditBase.StartIconProperty, new Binding("SelectedCornerMode", converter: cornerModeConverter));

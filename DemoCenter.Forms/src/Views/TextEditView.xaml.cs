@@ -59,7 +59,7 @@ namespace DemoCenter.Forms.Views
             ComboBoxEdit boxModeComboBox = new ComboBoxEdit { Style = GetResource<Style>("ComboBoxStyleBase") };
             boxModeComboBox.SetBinding(ComboBoxEdit.SelectedItemProperty, "SelectedBoxMode");
             boxModeComboBox.SetBinding(EditBase.StartIconProperty, new Binding("SelectedBoxMode",
-                converter: ((IMarkupExtension<BoxModeToImageSourceConverter>)boxModeConverter).ProvideValue(null)));
+                converter: boxModeConverter.ProvideValue(null)));
             boxModeComboBox.StartIconColor = GetResource<Color>("IconForegroundColor");
             boxModeComboBox.SetBinding(ItemsEditBase.ItemsSourceProperty, "BoxModes");
             boxModeComboBox.ItemTemplate = GetResource<DataTemplate>("BoxModeComboBoxItemTemplate");
@@ -74,7 +74,7 @@ namespace DemoCenter.Forms.Views
             ComboBoxEdit cornerModeComboBox = new ComboBoxEdit { Style = GetResource<Style>("ComboBoxStyleBase") };
             cornerModeComboBox.SetBinding(ComboBoxEdit.SelectedItemProperty, "SelectedCornerMode");
             cornerModeComboBox.SetBinding(EditBase.StartIconProperty, new Binding("SelectedCornerMode",
-                converter: ((IMarkupExtension<CornerModeToImageSourceConverter>)cornerModeConverter).ProvideValue(null)));
+                converter: cornerModeConverter.ProvideValue(null)));
             cornerModeComboBox.StartIconColor = GetResource<Color>("IconForegroundColor");
             cornerModeComboBox.SetBinding(ItemsEditBase.ItemsSourceProperty, "CornerModes");
             cornerModeComboBox.ItemTemplate = GetResource<DataTemplate>("CornerModeComboBoxItemTemplate");

@@ -68,10 +68,10 @@ namespace DemoCenter.Forms.Views {
             var boxModeItem = CreateItemContainer("Box Mode");
             var boxModeComboBox = new ComboBoxEdit { Style = (Style)FindStaticResource("ComboBoxStyleBase") };
             boxModeComboBox.SetBinding(ComboBoxEdit.SelectedItemProperty, "SelectedBoxMode");
-            var boxModeConverter = ((IMarkupExtension<BoxModeToImageSourceConverter>)new BoxModeToImageSourceConverterExtension {
+            var boxModeConverter = new BoxModeToImageSourceConverterExtension {
                 Outlined = ImageSource.FromFile("boxmode_outlined"),
                 Filled = ImageSource.FromFile("boxmode_filled")
-            }).ProvideValue(null);
+            }.ProvideValue(null);
             boxModeComboBox.SetBinding(EditBase.StartIconProperty, new Binding("SelectedBoxMode", converter: boxModeConverter));
             boxModeComboBox.StartIconColor = (Color)FindStaticResource("IconForegroundColor");
             boxModeComboBox.SetBinding(ItemsEditBase.ItemsSourceProperty, "BoxModes");
@@ -83,10 +83,10 @@ namespace DemoCenter.Forms.Views {
             var cornerModeItem = CreateItemContainer("Corner Mode");
             var cornerModeComboBox = new ComboBoxEdit { Style = (Style)FindStaticResource("ComboBoxStyleBase") };
             cornerModeComboBox.SetBinding(ComboBoxEdit.SelectedItemProperty, "SelectedCornerMode");
-            var cornerModeConverter = ((IMarkupExtension<CornerModeToImageSourceConverter>)new CornerModeToImageSourceConverterExtension {
+            var cornerModeConverter = new CornerModeToImageSourceConverterExtension {
                 Cut = ImageSource.FromFile("cornermode_cut"),
                 Round = ImageSource.FromFile("cornermode_round")
-            }).ProvideValue(null);
+            }.ProvideValue(null);
             cornerModeComboBox.SetBinding(EditBase.StartIconProperty, new Binding("SelectedCornerMode", converter: cornerModeConverter));
             cornerModeComboBox.StartIconColor = (Color)FindStaticResource("IconForegroundColor");
             cornerModeComboBox.SetBinding(ItemsEditBase.ItemsSourceProperty, "CornerModes");

@@ -228,7 +228,7 @@ namespace DevExpress.XamarinForms.DataForm {
         }
 
         T GetTypedobject(object dataFormDataObject) {
-            return dataFormDataObject is T ? dataFormDataObject as T : null;
+            return dataFormDataObject as T;
         }
 
         protected abstract void SubscribeObject(T typedObj);
