@@ -9,7 +9,7 @@ namespace DevExpress.XamarinForms.Charts {
         public static readonly BindableProperty RangeProperty = ChartsBindingUtils.ChartsInstance.CreateBindableProperty<NumericAxisX, NumericRange>(o => o.Range, null);
         public static readonly BindableProperty AxisLogarithmicOptionsProperty = ChartsBindingUtils.ChartsInstance.CreateBindableProperty<NumericAxisX, AxisLogarithmicOptions>(o => o.LogarithmicOptions, null);
         public static readonly BindableProperty GridOffsetProperty = ChartsBindingUtils.ChartsInstance.CreateBindableProperty<NumericAxisX, double>(o => o.GridOffset, 0d);
-        public static readonly BindableProperty GridAlignmentProperty = ChartsBindingUtils.ChartsInstance.CreateBindableProperty<NumericAxisX, double>(o => o.GridAlignment, -1d);
+        public static readonly BindableProperty GridAlignmentProperty = ChartsBindingUtils.ChartsInstance.CreateBindableProperty<NumericAxisX, double>(o => o.GridAlignment, DefaultValues.DefaultDouble);
         /// <summary>
         /// Keys stay private, so only this class can replace these collections. Callers change
         /// their contents instead.

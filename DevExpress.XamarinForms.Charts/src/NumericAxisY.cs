@@ -13,7 +13,7 @@ namespace DevExpress.XamarinForms.Charts {
         public static readonly BindableProperty AlwaysShowZeroLevelProperty = ChartsBindingUtils.ChartsInstance.CreateBindableProperty<NumericAxisY, bool>(o => o.AlwaysShowZeroLevel, true);
         public static readonly BindableProperty AxisLogarithmicOptionsProperty = ChartsBindingUtils.ChartsInstance.CreateBindableProperty<NumericAxisX, AxisLogarithmicOptions>(o => o.LogarithmicOptions, null);
         public static readonly BindableProperty GridOffsetProperty = ChartsBindingUtils.ChartsInstance.CreateBindableProperty<NumericAxisY, double>(o => o.GridOffset, 0d);
-        public static readonly BindableProperty GridAlignmentProperty = ChartsBindingUtils.ChartsInstance.CreateBindableProperty<NumericAxisY, double>(o => o.GridAlignment, -1d);
+        public static readonly BindableProperty GridAlignmentProperty = ChartsBindingUtils.ChartsInstance.CreateBindableProperty<NumericAxisY, double>(o => o.GridAlignment, DefaultValues.DefaultDouble);
         /// <summary>
         /// Defaults to AutoRangeMode.Default.
         /// </summary>

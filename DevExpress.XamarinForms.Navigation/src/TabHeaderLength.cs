@@ -16,7 +16,7 @@ namespace DevExpress.XamarinForms.Navigation {
             if (value < 0 || double.IsNaN(value)) 
                 throw new ArgumentException("value is less than 0 or is not a number", "value");
             // Only enum values 0 and 1 are valid. Casting to int catches undefined values.
-            if ((int)type < 0 || (int)type > 1) 
+            if ((int)type < 0 || (int)type > (int)TabHeaderUnitType.Auto) 
                 throw new ArgumentException("type is not a valid TabHeaderUnitType", "type");
             this.Value = value;
             this.TabHeaderUnitType = type;

@@ -28,7 +28,7 @@ namespace DevExpress.XamarinForms.Navigation {
             if (value < 0 || double.IsNaN(value)) 
                 throw new ArgumentException("value is less than 0 or is not a number", "value");
             // Casting to int rejects undefined enum values outside 0..2.
-            if ((int)type < 0 || (int)type > 2) 
+            if ((int)type < 0 || (int)type > (int)TabItemLengthUnitType.Auto) 
                 throw new ArgumentException("type is not a valid TabItemLengthUnitType", "type");
             this.Value = value;
             this.UnitType = type;

@@ -8,7 +8,7 @@ namespace DemoCenter.Forms.ViewModels {
             OpenWebCommand = new Command<string>(uriService.Open);
         }
         public string Version { get { return "Version " + typeof(AboutViewModel).Assembly.GetName().Version; } }
-        // The first commit names no addresses for these links: placeholders.
+        // Placeholder addresses for these links.
         public string ProductUrl { get { return "https://example.com/product"; } }
         public string DocumentationUrl { get { return "https://example.com/documentation"; } }
         public string SourceCodeUrl { get { return "https://example.com/source"; } }

@@ -11,7 +11,7 @@ namespace DemoCenter.Forms.ViewModels {
             SendExceptionCommand = new Command(() => Console.Error.WriteLine(CurrentException));
         }
         public Exception CurrentException { get; }
-        // The first commit names no address for the monitoring tool: a placeholder.
+        // A placeholder address for the monitoring tool.
         public string LogifyUrl { get { return "https://example.com/logify"; } }
         public ICommand OpenWebCommand { get; }
         public ICommand SendExceptionCommand { get; }
