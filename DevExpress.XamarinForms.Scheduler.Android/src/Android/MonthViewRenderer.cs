@@ -86,20 +86,20 @@ namespace DevExpress.XamarinForms.Scheduler.Android {
 			DateTimeRange interval;
 			ICellContainerViewModel containerViewModel = null;
 			var viewModel = Element.VisualData;
-			int indices = (int)hitInfo.Indices.Poll();
-			if(viewModel is DayViewVisualData finalViewModel) {
+			int containerLogicalIndex = (int)hitInfo.Indices.Poll();
+			if(viewModel is DayViewVisualData dayViewModel) {
 				if(inAllDayArea) {
-					int containerIndex = finalViewModel.AllDayCellContainers.BinarySearch(indices, vm => vm.LogicalIndex);
-					containerViewModel = finalViewModel.AllDayCellContainers[containerIndex];
+					int containerIndex = dayViewModel.AllDayCellContainers.BinarySearch(containerLogicalIndex, vm => vm.LogicalIndex);
+					containerViewModel = dayViewModel.AllDayCellContainers[containerIndex];
 					interval = containerViewModel.Interval;
 				} else {
-					int containerIndex = finalViewModel.CellContainers.BinarySearch(indices, vm => vm.LogicalIndex);
-					containerViewModel = finalViewModel.CellContainers[containerIndex];
+					int containerIndex = dayViewModel.CellContainers.BinarySearch(containerLogicalIndex, vm => vm.LogicalIndex);
+					containerViewModel = dayViewModel.CellContainers[containerIndex];
 					int cellIndex = (int)hitInfo.Indices.Poll();
 					interval = containerViewModel.Cells[cellIndex].Interval;
 				}
 			} else if(viewModel is MonthViewVisualData monthViewModel) {
-				int weekIndex = monthViewModel.Weeks.BinarySearch(indices, vm => vm.LogicalIndex);
+				int weekIndex = monthViewModel.Weeks.BinarySearch(containerLogicalIndex, vm => vm.LogicalIndex);
 				containerViewModel = monthViewModel.Weeks[weekIndex];
 				interval = containerViewModel.Cells[(int)hitInfo.Indices.Poll()].Interval;
 			} else
