@@ -27,30 +27,21 @@ namespace DevExpress.XamarinForms.Charts
     }
 
     /// <summary>
-    /// Entries are sorted by InitialIndex only on demand. currentSorting records whether the list
-    /// is known to be sorted, and methods that add entries clear it.
+    /// Entries are found by InitialIndex, so their order in the list does not matter.
     /// </summary>
     class SeriesIndexMapper
     {
         List<SeriesMapper> mappers;
         Dictionary<Series, int> seriesCount;
-        SortType currentSorting;
 
         public SeriesIndexMapper() {
             mappers = new List<SeriesMapper>();
             seriesCount = new Dictionary<Series, int>();
-            currentSorting = SortType.None;
         }
 
         public void ClearMapper() {
             mappers.Clear();
             seriesCount.Clear();
-            currentSorting = SortType.None;
-        }
-
-        public void SortByInitialIndex() {
-            mappers = mappers.OrderBy(s => s.InitialIndex).ToList();
-            currentSorting = SortType.ByInitialIndex;
         }
 
         /// <summary>
@@ -78,9 +69,6 @@ namespace DevExpress.XamarinForms.Charts
         public int Insert(Series series, int initialIndex) {
             if (initialIndex < 0)
                 return -1;
-            if (currentSorting != SortType.ByInitialIndex) {
-                SortByInitialIndex();
-            }
 
             IOrderedEnumerable<SeriesMapper> items = mappers.Where(s => s.Series == series).OrderByDescending(s => s.InitialIndex);
             int indexInSeries = 0;
@@ -95,7 +83,6 @@ namespace DevExpress.XamarinForms.Charts
             int count;
             seriesCount.TryGetValue(series, out count);
             seriesCount[series] = count + 1;
-            currentSorting = SortType.None;
             return indexInSeries;
         }
 
@@ -104,9 +91,6 @@ namespace DevExpress.XamarinForms.Charts
         /// mapper when none matches.
         /// </summary>
         public SeriesMapper Remove (int initialIndex) {
-            if (currentSorting != SortType.ByInitialIndex) {
-                SortByInitialIndex();
-            }
             Series series = GetSeriesMapperByIndex(initialIndex).Series;
             IOrderedEnumerable<SeriesMapper> items = mappers.Where(s => s.Series == series).OrderByDescending(s => s.InitialIndex);
             SeriesMapper result = new SeriesMapper();
@@ -121,14 +105,10 @@ namespace DevExpress.XamarinForms.Charts
                 return result;
             mappers.Remove(result);
             seriesCount[series] -= 1;
-            currentSorting = SortType.None;
             return result;
         }
 
         public SeriesMapper GetSeriesMapperByIndex(int initialIndex) {
-            if (currentSorting != SortType.ByInitialIndex) {
-                SortByInitialIndex();
-            }
             return mappers.FirstOrDefault(s => s.InitialIndex == initialIndex) ?? new SeriesMapper();
         }
 
@@ -137,9 +117,6 @@ namespace DevExpress.XamarinForms.Charts
         /// count is used for removals.
         /// </summary>
         public void UpdateInitialIndexes(int startWith, int count) {
-            if (currentSorting != SortType.ByInitialIndex) {
-                SortByInitialIndex();
-            }
             foreach (SeriesMapper item in mappers.Where(s => s.InitialIndex >= startWith)) {
                 item.InitialIndex += count;
             }
