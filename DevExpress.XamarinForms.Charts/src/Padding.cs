@@ -2,8 +2,7 @@ using System.ComponentModel;
 
 namespace DevExpress.XamarinForms.Charts {
     /// <summary>
-    /// The constructor order is left, right, top, bottom, not the left, top, right, bottom order of
-    /// Xamarin.Forms Thickness.
+    /// The constructor order is left, top, right, bottom, as in Xamarin.Forms Thickness.
     /// </summary>
     [TypeConverter(typeof(PaddingTypeConverter))]
     public struct Padding {
@@ -20,7 +19,7 @@ namespace DevExpress.XamarinForms.Charts {
         public int Height { get { return Bottom - Top; } }
         public bool IsEmpty { get { return Left == Default && Right == Default && Top == Default && Bottom == Default; } }
         public Padding(int all) : this(all, all, all, all) { }
-        public Padding(int left, int right, int top, int bottom) {
+        public Padding(int left, int top, int right, int bottom) {
             Left = left;
             Right = right;
             Top = top;

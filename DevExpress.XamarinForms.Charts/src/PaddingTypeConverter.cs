@@ -5,7 +5,7 @@ using Xamarin.Forms;
 namespace DevExpress.XamarinForms.Charts {
     /// <summary>
     /// Parses padding text in three forms: comma-separated, space-separated, or a single integer.
-    /// Values always go to the four-argument Padding constructor, whose order is left, right, top,
+    /// Values always go to the four-argument Padding constructor, whose order is left, top, right,
     /// bottom.
     /// </summary>
     public class PaddingTypeConverter : TypeConverter {

@@ -97,6 +97,16 @@ namespace DemoCenter.Tests {
 		}
 
 		[Fact]
+		public void PaddingTextGivesEachSideItsValue() {
+			(int, int, int, int) Sides(string text) {
+				var padding = (Padding)new PaddingTypeConverter().ConvertFromInvariantString(text);
+				return (padding.Left, padding.Top, padding.Right, padding.Bottom);
+			}
+			Assert.Equal((1, 2, 3, 4), Sides("1,2,3,4"));
+			Assert.Equal((4, 1, 2, 3), Sides("1 2 3 4"));
+		}
+
+		[Fact]
 		public void SeriesTemplateAdapterMakesOneSeriesPerGroup() {
 			var source = new ObservableCollection<Point> {
 				new Point { Group = "A", Argument = 1.0, Value = 1 }, new Point { Group = "B", Argument = 1.0, Value = 2 }, new Point { Group = "A", Argument = 2.0, Value = 3 }
