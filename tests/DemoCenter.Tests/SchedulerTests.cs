@@ -152,6 +152,8 @@ namespace DemoCenter.Tests {
             var newPage = (ContentPage)page.Navigation.NavigationStack.Last();
             Assert.Equal("New Appointment", newPage.Title);
             ((IMenuItemController)newPage.ToolbarItems[0]).Activate();
+            // The page that left detaches its all-day switch from the switch's renderer.
+            Platform.GetRenderer(((StackLayout)((StackLayout)((ScrollView)newPage.Content).Content).Children[2]).Children[1]).SetElement(null);
             var added = ((EmployeeCalendarViewModel)page.BindingContext).Appointments.Last();
             Assert.Equal((true, container.Interval.Start), (added.AllDay, added.Start));
             ((INativeGestureListener)renderer).Tap(HitInfo(null));

@@ -25,6 +25,7 @@ namespace DevExpress.XamarinForms.Scheduler.Android.Internal
         protected override void OnElementChanged(ElementChangedEventArgs<X.Switch> e)
         {
             base.OnElementChanged(e);
+            if (e.NewElement == null) return;
             Control.SetOnCheckedChangeListener(this);
             this.UpdateOnColor();
             this.UpdateBackground();
