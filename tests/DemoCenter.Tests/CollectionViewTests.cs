@@ -76,6 +76,21 @@ namespace DemoCenter.Tests {
             renderer.Dispose();
         }
 
+        [Fact]
+        public void ASwipeItemTapRunsItsCommandWithTheItemOfThatRow() {
+            var calls = new ObservableCollection<Call> { new Call { Name = "Ann", Date = DateTime.Today } };
+            var tapped = new List<object>();
+            var view = new DXCollectionView {
+                ItemsSource = calls,
+                GroupDescription = new GroupDescription { FieldName = nameof(Call.Date) },
+                GroupHeaderTemplate = new DataTemplate(() => new Label()),
+                ItemTemplate = new DataTemplate(() => new SwipeContainer { ItemView = new Label(), EndSwipeItems = { new DevExpress.XamarinForms.CollectionView.SwipeItem { Command = new Command(tapped.Add) } } })
+            };
+            // Row 1 under the group header shows item 0.
+            ShowOnPlatform(view).SwipeViewListener.SwipeItemTap(1, 0, Com.Devexpress.Bravivia.Swipes.DXSwipeGroup.End);
+            Assert.Equal(new object[] { calls[0] }, tapped);
+        }
+
         static DXCollectionView OpenDemo(string title) {
             TestPlatform.Init();
             TestPlatform.Activity.LoadApplication(new App());
